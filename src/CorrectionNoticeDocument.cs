@@ -1,0 +1,187 @@
+using Microsoft.Office.Interop.Word;
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace wordop
+{
+    /// <summary>
+    /// Builds a notice to correct violations in its own hidden Word instance. Call savetofile or
+    /// Quit to end the Word process.
+    /// </summary>
+    public class CorrectionNoticeDocument
+    {
+        public CorrectionNoticeDocument()
+        {
+            // Missing.Value stands for every omitted optional argument in the COM calls below.
+            this.Nothing = Missing.Value;
+            this.wordApp = new ApplicationClass();
+            this.wordApp.Visible = false;
+            this.wordDoc = this.wordApp.Documents.Add(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            // The save name is read when liantoword starts, so any new filename must be set before
+            // then.
+            this.filename = "民行纠正违法通知书";
+            this.UnitName = "";
+            this.Content = "";
+            this.Date = "";
+            this.DocumentNumber = "";
+        }
+        public string UnitName;
+        public string Content;
+        public string Date;
+        public string DocumentNumber;
+        public string filename
+        {
+            get
+            {
+                return this.FileName;
+            }
+            set
+            {
+                this.FileName = value;
+            }
+        }
+
+        /// <summary>
+        /// Paragraphs are appended one after another: the unit name, title, document number, body,
+        /// then date. Their order in code is their order on the page.
+        /// </summary>
+        public void liantoword()
+        {
+            // The save target is fixed at this point for savetofile.
+            this.strFileName = (object)this.filename;
+            pubfun.CurrentProgressForm = new showjincheng();
+            Control.CheckForIllegalCrossThreadCalls = false;
+            Thread thread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
+            thread.Start();
+            this.wordApp.Selection.PageSetup.LeftMargin = this.wordApp.CentimetersToPoints(Convert.ToSingle("2"));
+            this.wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints(Convert.ToSingle("2"));
+            this.wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
+            this.wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
+            this.wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
+            this.wordApp.ActiveWindow.View.SeekView = WdSeekView.wdSeekCurrentPageFooter;
+            this.wordApp.Selection.ParagraphFormat.Borders[WdBorderType.wdBorderBottom].LineStyle = WdLineStyle.wdLineStyleNone;
+            WdFieldType type = WdFieldType.wdFieldPage;
+            this.wordApp.ActiveWindow.ActivePane.View.SeekView = WdSeekView.wdSeekCurrentPageHeader;
+            object alignment = WdPageNumberAlignment.wdAlignPageNumberCenter;
+            object firstPage = true;
+            alignment = WdPageNumberAlignment.wdAlignPageNumberCenter;
+            // Page numbers are centred in the primary footer, with the first page numbered too.
+            this.wordApp.Selection.Sections[1].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref alignment, ref firstPage);
+            this.wordApp.Selection.Sections[1].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.NumberStyle = WdPageNumberStyle.wdPageNumberStyleArabicFullWidth;
+            int num = (int)this.wordApp.Selection.PageSetup.PageHeight;
+            int num2 = (int)this.wordApp.Selection.PageSetup.PageWidth;
+            pubfun.CurrentProgressForm.ProgressValue = 10;
+            Paragraph paragraph = this.wordDoc.Paragraphs.Add(ref this.Nothing);
+            paragraph.Range.Text = this.UnitName;
+            paragraph.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
+            paragraph.Range.Font.Name = "黑体";
+            paragraph.Range.Font.Size = 22f;
+            paragraph.Range.Font.Bold = 1;
+            paragraph.Format.SpaceAfter = 5f;
+            paragraph.Range.InsertParagraphAfter();
+            Paragraph paragraph2 = this.wordDoc.Paragraphs.Add(ref this.Nothing);
+            paragraph2.Range.Text = "纠正违法通知书";
+            paragraph2.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
+            paragraph2.Range.Font.Name = "黑体";
+            paragraph2.Range.Font.Size = 22f;
+            paragraph2.Range.Font.Bold = 1;
+            paragraph2.Format.SpaceAfter = 15f;
+            paragraph2.Range.InsertParagraphAfter();
+
+            Paragraph paragraph3 = this.wordDoc.Paragraphs.Add(ref this.Nothing);
+            paragraph3.Range.Text = this.DocumentNumber;
+            pubfun.CurrentProgressForm.ProgressValue = 25;
+            paragraph3.Range.Font.Name = "宋体";
+            paragraph3.Range.Font.Size = 12f;
+            paragraph3.Range.Font.Bold = 0;
+            // The indent is measured in characters of the current font, not in points.
+            paragraph3.Format.CharacterUnitFirstLineIndent = 19f;
+            paragraph3.Format.SpaceAfter = 0f;
+            paragraph3.Range.InsertParagraphAfter();
+
+            // The iteration count is pubfun.len, not array.Length. getpara must leave the two
+            // equal, or indexing fails.
+            string[] array = pubfun.getpara(this.Content.Trim());
+            int num3 = pubfun.len;
+            int num4 = pubfun.len;
+            for (int i = 0; i < num4; i++)
+            {
+                Paragraph paragraph4 = this.wordDoc.Paragraphs.Add(ref this.Nothing);
+                paragraph4.Range.Text = array[i].Trim();
+                paragraph4.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
+                paragraph4.Range.Font.Size = 14f;
+                paragraph4.Range.Font.Name = "仿宋_GB2312";
+                // The paragraph mark in Range.Text is trimmed off before comparing. A line equal
+                // to UnitName gets a 21-character indent.
+                if (paragraph4.Range.Text.Trim() == this.UnitName)
+                {
+                    paragraph4.Format.CharacterUnitFirstLineIndent = 21f;
+                }
+                else if (paragraph4.Range.Text.ToString().Trim().Length >= 2 && paragraph4.Range.Text.Substring(0, 2) == "二〇")
+                {
+                    paragraph4.Format.CharacterUnitFirstLineIndent = 20f;
+                }
+                else
+                {
+                    paragraph4.Format.CharacterUnitFirstLineIndent = 2f;
+                }
+                paragraph4.Range.InsertParagraphAfter();
+            }
+            Paragraph paragraph5 = this.wordDoc.Paragraphs.Add(ref this.Nothing);
+            paragraph5.Range.Text = this.Date;
+            paragraph5.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
+            paragraph5.Range.Font.Name = "仿宋_GB2312";
+            paragraph5.Range.Font.Size = (float)14;
+            paragraph5.Format.CharacterUnitFirstLineIndent = 19f;
+            paragraph5.Range.InsertParagraphAfter();
+            pubfun.CurrentProgressForm.ProgressValue = 100;
+            thread.Abort();
+        }
+
+        /// <summary>
+        /// Uses Word's default print settings. Call it before savetofile, which closes the
+        /// document.
+        /// </summary>
+        public void printfile()
+        {
+            this.wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
+        }
+
+        /// <summary>
+        /// Saves to the name taken in liantoword, then closes the document and quits Word.
+        /// </summary>
+        public void savetofile()
+        {
+            this.wordDoc.SaveAs(ref this.strFileName, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+        }
+
+        /// <summary>
+        /// Releases the document and the Word process without an explicit save choice.
+        /// </summary>
+        public void Quit()
+        {
+            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+        }
+
+        private string FileName;
+
+        private object strFileName;
+
+        private ApplicationClass wordApp;
+
+        private Microsoft.Office.Interop.Word.Document wordDoc;
+
+        private Selection MySelection;
+
+        private Range MyRange;
+
+        private object location;
+
+        private object Nothing;
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using System.Windows.Forms;
+using System.Reflection;
+using Word = Microsoft.Office.Interop.Word;
+namespace wordop
+{
+    /// <summary>
+    /// Builds a landscape A4 register of resubmitted cases with nine columns, one header row and
+    /// nine data rows. Word opens visibly as soon as the object is created, and each instance owns
+    /// its own Word process.
+    /// </summary>
+    public class ReReportCaseRegister
+    {
+        string FileName;
+        object strFileName;
+        //定义操作对象；
+        //设置操作对象变量名；
+        Word.ApplicationClass wordApp;
+        Word.Document wordDoc;
+        Word.Selection MySelection;
+        Word.Range MyRange;
+        object location;
+        object Nothing;
+        //通过用户界面，将用户输入的数据直接复制到此类中；
+        public int[] SerialNumbers = new int[9];
+        public string[] CaseCauses = new string[9];
+        public string[] Suspects = new string[9];
+        public string[] Transferors = new string[9];
+        public string[] ReportTimes = new string[9];
+        public string[] ReceiveTimes = new string[9];
+        public string[] Receivers = new string[9];
+        public string[] FileVolumeCounts = new string[9];
+        public string[] Remarks = new string[9];
+
+
+        /// <summary>
+        /// Rows of total are the nine table columns in order and columns of total are the nine data
+        /// rows. The table is written only from total.
+        /// </summary>
+        public string[,] total = new string[9, 9];
+
+        public ReReportCaseRegister()
+        {
+            // Missing.Value is passed for every optional COM argument so Word applies its own
+            // default for it.
+            Nothing = Missing.Value;
+            wordApp = new Word.ApplicationClass();
+            wordApp.Visible = true;
+            wordDoc = wordApp.Documents.Add(ref Nothing, ref Nothing,
+                ref Nothing, ref Nothing);
+            filename = "退查重报案件登记表";
+            // Runs once, at construction. The table gets whatever total holds when liantoword
+            // runs, and an unset serial number is written as "0".
+            for (int i = 0; i < 9; i++)
+            {
+                total[0, i] = SerialNumbers[i].ToString();
+                total[1, i] = CaseCauses[i];
+                total[2, i] = Suspects[i];
+                total[3, i] = Transferors[i];
+                total[4, i] = ReportTimes[i];
+                total[5, i] = ReceiveTimes[i];
+                total[6, i] = Receivers[i];
+                total[7, i] = FileVolumeCounts[i];
+                total[8, i] = Remarks[i];
+            }
+        }
+
+
+        public string filename
+        {
+            get { return FileName; }
+            set { FileName = value; }
+        }
+        public void liantoword()
+        {
+            // SaveAs takes the file name by ref object. liantoword must run before savetofile, or
+            // SaveAs receives a null name.
+            strFileName = filename;
+            // Removes any earlier file with this name, so SaveAs later writes a new file.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
+            //设定页面格式；
+            wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
+            wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
+            wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
+            //宽度设定；
+            wordApp.Selection.PageSetup.PaperSize = Word.WdPaperSize.wdPaperA4;
+            wordApp.Selection.PageSetup.Orientation = Word.WdOrientation.wdOrientLandscape;
+            wordApp.Selection.ParagraphFormat.LineSpacing = 11;
+            //设定一级标题
+
+            Word.Paragraph newparagraph0 = wordDoc.Paragraphs.Add(ref Nothing);
+            newparagraph0.Range.Text = "退 查 重 报 案 件 登 记 表";
+            //设定对齐格式；
+            newparagraph0.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
+            //设定字体格式；
+            newparagraph0.Range.Font.Color = Word.WdColor.wdColorBlack;
+            newparagraph0.Range.Font.Name = "黑体";
+            newparagraph0.Range.Font.Size = 24;
+            newparagraph0.Range.Font.Bold = 1;
+            newparagraph0.Format.SpaceAfter = 6;
+            // Ends the title paragraph so the paragraph added next does not inherit the heading
+            // format.
+            newparagraph0.Range.InsertParagraphAfter();
+
+            //设定正文格式，关于输入格式可以调整此格式；
+            Word.Paragraph newparagraph = wordDoc.Paragraphs.Add(ref Nothing);
+            newparagraph.Range.Text = "";
+            //设定字体格式；
+            newparagraph.Range.Font.Size = 12;
+            newparagraph.Format.SpaceAfter = 0;
+
+            //建立表格；
+
+            Word.Table newTable =
+                wordDoc.Tables.Add(newparagraph.Range, 10, 27, ref Nothing, ref Nothing);
+            //设定画线；
+            newTable.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+            newTable.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+            //设定对其格式；
+            newTable.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
+            newTable.Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            newTable.Range.Cells.Height = 35;
+            //设定字体和格式；
+            newTable.Range.Font.Name = "黑体";
+            newTable.Range.Font.Bold = 0;
+            //合并单元格；
+            for (int i = 1; i < 11; i++)
+            {
+                newTable.Cell(i, 2).Merge(newTable.Cell(i, 4));
+                newTable.Cell(i, 3).Merge(newTable.Cell(i, 6));
+                newTable.Cell(i, 4).Merge(newTable.Cell(i, 6));
+                newTable.Cell(i, 5).Merge(newTable.Cell(i, 8));
+                newTable.Cell(i, 6).Merge(newTable.Cell(i, 8));
+                newTable.Cell(i, 7).Merge(newTable.Cell(i, 9));
+                newTable.Cell(i, 8).Merge(newTable.Cell(i, 9));
+                newTable.Cell(i, 9).Merge(newTable.Cell(i, 12));
+            }
+
+            newTable.Cell(1, 1).Range.Text = "序号";
+            newTable.Cell(1, 2).Range.Text = "案   由";
+            newTable.Cell(1, 3).Range.Text = "犯 罪 嫌 疑 人";
+            newTable.Cell(1, 4).Range.Text = "移送人";
+            newTable.Cell(1, 5).Range.Text = "重报时间";
+            newTable.Cell(1, 6).Range.Text = "接收时间";
+            newTable.Cell(1, 7).Range.Text = "接 收 人";
+            newTable.Cell(1, 8).Range.Text = "卷宗\n册数";
+            newTable.Cell(1, 9).Range.Text = "备    注";
+            //从字符串数组中获取相关的数据，在表格中写入信息；
+            for (int i = 0; i < 9; i++)
+                for (int j = 0; j < 9; j++)
+                    newTable.Cell(j + 2, i + 1).Range.Text = total[i, j];
+        }
+
+        public void printfile()
+        {
+            // Prints with default settings. Call it before savetofile, which quits Word.
+            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+        }
+        public void savetofile()
+        {
+            wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+                ref Nothing, ref Nothing, ref Nothing);
+            // Closes the document and quits Word, so the instance is finished after this.
+            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+        }
+        public void CloseAndQuit()
+        {
+            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+        }
+
+
+
+    }
+}
