@@ -3,7 +3,6 @@ using System.Threading;
 using Microsoft.Office.Interop.Word;
 using System.Windows.Forms;
 using System.Reflection;
-using setup;
 namespace wordop
 {
 	/// <summary>
