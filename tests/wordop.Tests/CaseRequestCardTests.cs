@@ -29,7 +29,7 @@ namespace wordop.Tests
             Console.SetOut(output);
             try
             {
-                card.liantoword();
+                DocumentRunner.WithDialogsClosed(card.liantoword);
                 card.printfile();
             }
             finally
@@ -46,7 +46,7 @@ namespace wordop.Tests
         {
             string path = Path.GetTempFileName();
             var card = NewCard(path);
-            card.liantoword();
+            DocumentRunner.WithDialogsClosed(card.liantoword);
             card.quit();
             Assert.False(File.Exists(path));
         }
