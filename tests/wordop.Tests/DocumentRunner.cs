@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Diagnostics;
+using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -15,26 +18,90 @@ namespace wordop.Tests
     {
         /// <summary>
         /// Sets a temporary filename, calls liantoword() with any closing message box dismissed,
-        /// then savetofile(), and returns the saved text.
+        /// then savetofile(), and returns the saved text. The run takes place in a process of its
+        /// own (this assembly's Main), which is started again if Mono crashes or hangs in it:
+        /// liantoword ends its progress form's thread with Thread.Abort, and under Mono an abort
+        /// that lands while that window is being made (the stand-in builds a document at once,
+        /// where Word takes seconds) now and then crashes the process. An exception of the
+        /// document's own ends the test.
         /// </summary>
         public static string Save(object document)
         {
+            string inputs = Path.GetTempFileName();
             string path = Path.Combine(Path.GetTempPath(), "wordop-" + Guid.NewGuid().ToString("N") + ".doc");
-            var type = document.GetType();
-            var property = type.GetProperty("filename");
-            if (property != null)
-                property.SetValue(document, path);
-            else
-                type.GetField("filename").SetValue(document, path);
-            WithDialogsClosed(() => type.GetMethod("liantoword", Type.EmptyTypes).Invoke(document, null));
-            type.GetMethod("savetofile", Type.EmptyTypes).Invoke(document, null);
+            var values = new Dictionary<string, object>();
+            foreach (var field in document.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+                if (field.FieldType.IsSerializable)
+                    values[field.Name] = field.GetValue(document);
+            using (var stream = File.Create(inputs))
+                new BinaryFormatter().Serialize(stream, values);
             try
             {
-                return File.ReadAllText(path);
+                string failures = "";
+                for (int attempt = 1; attempt <= 3; attempt++)
+                {
+                    var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(DocumentRunner).Assembly.CodeBase).LocalPath + "\" \"" +
+                        document.GetType().FullName + "\" \"" + inputs + "\" \"" + path + "\"")
+                    {
+                        UseShellExecute = false,
+                        RedirectStandardOutput = true,
+                        RedirectStandardError = true,
+                    };
+                    using (var run = Process.Start(start))
+                    {
+                        run.OutputDataReceived += (sender, e) => { };
+                        run.BeginOutputReadLine();
+                        var errors = run.StandardError.ReadToEndAsync();
+                        if (!run.WaitForExit(60000))
+                        {
+                            run.Kill();
+                            failures += "attempt " + attempt + ": no end in 60 s\n";
+                            continue;
+                        }
+                        run.WaitForExit();
+                        if (run.ExitCode == 0)
+                            return File.ReadAllText(path);
+                        if (run.ExitCode == DocumentFailed)
+                            throw new InvalidOperationException(errors.Result);
+                        failures += "attempt " + attempt + ": exit code " + run.ExitCode + " " + errors.Result + "\n";
+                    }
+                }
+                throw new InvalidOperationException("the document process crashed each time:\n" + failures);
             }
             finally
             {
+                File.Delete(inputs);
                 File.Delete(path);
+            }
+        }
+
+        private const int DocumentFailed = 3;
+
+        /// <summary>The document process: TYPE INPUTS PATH, as Save starts it.</summary>
+        public static int Main(string[] args)
+        {
+            try
+            {
+                object document = Activator.CreateInstance(typeof(pubfun).Assembly.GetType(args[0], true));
+                Dictionary<string, object> values;
+                using (var stream = File.OpenRead(args[1]))
+                    values = (Dictionary<string, object>)new BinaryFormatter().Deserialize(stream);
+                foreach (var value in values)
+                    document.GetType().GetField(value.Key).SetValue(document, value.Value);
+                var type = document.GetType();
+                var property = type.GetProperty("filename");
+                if (property != null)
+                    property.SetValue(document, args[2]);
+                else
+                    type.GetField("filename").SetValue(document, args[2]);
+                WithDialogsClosed(() => type.GetMethod("liantoword", Type.EmptyTypes).Invoke(document, null));
+                type.GetMethod("savetofile", Type.EmptyTypes).Invoke(document, null);
+                return 0;
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e is TargetInvocationException ? e.InnerException : e);
+                return DocumentFailed;
             }
         }
 
@@ -48,13 +115,8 @@ namespace wordop.Tests
             var closed = new List<Form>();
             var seen = new Dictionary<Form, DateTime>();
             bool done = false;
-            Thread caller = Thread.CurrentThread;
-            showjincheng progress = pubfun.CurrentProgressForm;
-            var started = new ManualResetEventSlim();
             var closer = new Thread(() =>
             {
-                started.Set();
-                WaitForProgressForm(caller, progress, ref done);
                 while (!Volatile.Read(ref done))
                 {
                     try
@@ -85,7 +147,6 @@ namespace wordop.Tests
             });
             closer.IsBackground = true;
             closer.Start();
-            started.Wait();
             try
             {
                 action();
@@ -96,37 +157,6 @@ namespace wordop.Tests
                 closer.Join();
             }
             return closed;
-        }
-
-        /// <summary>
-        /// liantoword shows its progress form on a thread of its own and ends that thread with
-        /// Thread.Abort once the document is built. Word takes seconds to build one; the stand-in
-        /// takes none, and under Mono an abort that lands while the form's window is still being
-        /// made can crash the process. So once the action has made a new progress form, its
-        /// thread is held until that form is on screen, as it would be with Word.
-        /// </summary>
-        private static void WaitForProgressForm(Thread caller, showjincheng before, ref bool done)
-        {
-            var spin = new SpinWait();
-            while (pubfun.CurrentProgressForm == before && !Volatile.Read(ref done))
-                spin.SpinOnce();
-            showjincheng form = pubfun.CurrentProgressForm;
-            if (form == before)
-                return;
-#pragma warning disable 618 // Suspend and Resume are the only way to hold a thread from outside.
-            caller.Suspend();
-            try
-            {
-                DateTime start = DateTime.UtcNow;
-                while (!(form.IsHandleCreated && form.Visible) && DateTime.UtcNow - start < TimeSpan.FromSeconds(2))
-                    Thread.Sleep(10);
-                Thread.Sleep(100);
-            }
-            finally
-            {
-                caller.Resume();
-            }
-#pragma warning restore 618
         }
     }
 }
