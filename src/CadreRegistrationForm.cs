@@ -100,6 +100,7 @@ namespace wordop
         /// </summary>
         public void liantoword()
         {
+            strFileName = filename;
             //进度条
             pubfun.CurrentProgressForm = new showjincheng();
 
