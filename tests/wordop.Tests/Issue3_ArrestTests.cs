@@ -9,24 +9,13 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestApprovalDocument
             {
-                DocumentNumber = "赵明",
-                Approver = "钱明",
-                Handler = "孙明",
-                Issuer = "李明",
-                IssueTime = "周明",
-                CaseInfo = "吴明|郑明|王明",
-                SuspectInfo = "冯明|癸|褚明|卫明|蒋明|沈明|韩明|杨明|朱明|秦明|尤明|何明",
-                SealPath = "许明.jpg",
+                DocumentNumber = "京检〔2024〕126号", Approver = "钱明", Handler = "孙明", Issuer = "李明",
+                IssueTime = "2024年11月5日", CaseInfo = "吴明|郑明|王明",
+                SuspectInfo = "冯明|癸|褚明|卫明|蒋明|沈明|韩明|杨明|朱明|秦明|尤明|何明", SealPath = "许明.jpg",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.DocumentNumber,
-                doc.Approver,
-                doc.Handler,
-                doc.Issuer,
-                doc.IssueTime,
-                doc.CaseInfo,
-                doc.SuspectInfo,
-                doc.SealPath);
+                doc.DocumentNumber, doc.Approver, doc.Handler, doc.Issuer, doc.IssueTime, doc.CaseInfo,
+                doc.SuspectInfo, doc.SealPath);
         }
 
         [Fact]
@@ -34,24 +23,13 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestDenialDocument
             {
-                number = "赵明",
-                approverName = "钱明",
-                handlerName = "孙明",
-                issuerName = "李明",
-                issueDate = "周明",
-                chargeContent = "吴明|郑明|王明|冯明",
-                bodyContent = "陈明|甲|卫明|蒋明|沈明|韩明|杨明|朱明|秦明|尤明|许明|何明",
-                sealImagePath = "吕明.jpg",
+                number = "京检〔2024〕127号", approverName = "钱明", handlerName = "孙明", issuerName = "李明",
+                issueDate = "2024年12月6日", chargeContent = "吴明|郑明|王明|冯明",
+                bodyContent = "陈明|甲|卫明|蒋明|沈明|韩明|杨明|朱明|秦明|尤明|许明|何明", sealImagePath = "吕明.jpg",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.number,
-                doc.approverName,
-                doc.handlerName,
-                doc.issuerName,
-                doc.issueDate,
-                doc.chargeContent,
-                doc.bodyContent,
-                doc.sealImagePath);
+                doc.number, doc.approverName, doc.handlerName, doc.issuerName, doc.issueDate,
+                doc.chargeContent, doc.bodyContent, doc.sealImagePath);
         }
 
         [Fact]
@@ -60,21 +38,12 @@ namespace wordop.Tests.Issue3
             var doc = new ArrestNoticeDocument
             {
                 chargeText = "赵明|钱明|孙明|李明|周明|吴明|郑明|王明|冯明|陈明|褚明",
-                bodyText = "卫明|蒋明|沈明|韩明|杨明|朱明|秦明|尤明|许明|何明|吕明|施明|张明|孔明|曹明",
-                approverName = "严明",
-                handlerName = "华明",
-                issuerName = "金明",
-                issueDate = "魏明",
-                docNumber = "陶明",
+                bodyText = "卫明|蒋明|沈明|韩明|杨明|朱明|秦明|尤明|许明|何明|吕明|施明|张明|孔明|曹明", approverName = "严明",
+                handlerName = "华明", issuerName = "金明", issueDate = "2024年1月7日", docNumber = "京检〔2024〕128号",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.chargeText,
-                doc.bodyText,
-                doc.approverName,
-                doc.handlerName,
-                doc.issuerName,
-                doc.issueDate,
-                doc.docNumber);
+                doc.chargeText, doc.bodyText, doc.approverName, doc.handlerName, doc.issuerName,
+                doc.issueDate, doc.docNumber);
         }
 
         [Fact]
@@ -82,21 +51,12 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestNoticeDocument2
             {
-                CaseReason = "赵明|钱明|孙明|李明|周明|吴明|郑明|王明",
-                Offense = "冯明|陈明|褚明|卫明|蒋明|沈明|韩明|杨明|朱明",
-                Approver = "秦明",
-                Handler = "尤明",
-                IssueDate = "许明",
-                Issuer = "何明",
-                DocumentNumber = "吕明",
+                CaseReason = "赵明|钱明|孙明|李明|周明|吴明|郑明|王明", Offense = "冯明|陈明|褚明|卫明|蒋明|沈明|韩明|杨明|朱明",
+                Approver = "秦明", Handler = "尤明", IssueDate = "2024年2月8日", Issuer = "何明",
+                DocumentNumber = "京检〔2024〕129号",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.CaseReason,
-                doc.Offense,
-                doc.Approver,
-                doc.Handler,
-                doc.IssueDate,
-                doc.Issuer,
+                doc.CaseReason, doc.Offense, doc.Approver, doc.Handler, doc.IssueDate, doc.Issuer,
                 doc.DocumentNumber);
         }
 
@@ -105,14 +65,10 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestOpinionDocument
             {
-                DocumentNumber = "赵明",
-                Content = "钱明\r\n孙明",
-                DocumentDate = "李明",
+                DocumentNumber = "京检〔2024〕130号", Content = "钱明\r\n孙明", DocumentDate = "2024年3月9日",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.DocumentNumber,
-                doc.Content,
-                doc.DocumentDate);
+                doc.DocumentNumber, doc.Content, doc.DocumentDate);
         }
 
         [Fact]
@@ -120,14 +76,10 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestProposalWriter
             {
-                Content = "赵明\r\n钱明",
-                SignatureLine = "孙明",
-                Recipient = "李明",
+                Content = "赵明\r\n钱明", SignatureLine = "孙明", Recipient = "李明",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.Content,
-                doc.SignatureLine,
-                doc.Recipient);
+                doc.Content, doc.SignatureLine, doc.Recipient);
         }
 
         [Fact]
@@ -135,16 +87,11 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestRequest
             {
-                Content = "赵明\r\n钱明",
-                DocumentNumber = "孙明",
-                HandlerName = "李明",
-                HandlerSignDate = "周明",
+                Content = "赵明\r\n钱明", DocumentNumber = "京检〔2024〕131号", HandlerName = "李明",
+                HandlerSignDate = "2024年4月10日",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.Content,
-                doc.DocumentNumber,
-                doc.HandlerName,
-                doc.HandlerSignDate);
+                doc.Content, doc.DocumentNumber, doc.HandlerName, doc.HandlerSignDate);
         }
 
         [Fact]
@@ -152,12 +99,10 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestRequestDocument
             {
-                DocumentNumber = "赵明",
-                ReportBody = "钱明\r\n孙明",
+                DocumentNumber = "京检〔2024〕132号", ReportBody = "钱明\r\n孙明",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.DocumentNumber,
-                doc.ReportBody);
+                doc.DocumentNumber, doc.ReportBody);
         }
 
         [Fact]
@@ -165,30 +110,16 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestRequestWriter
             {
-                BureauChiefOpinion = "赵明",
-                SectionChiefOpinion = "钱明",
-                HandlerOpinion = "孙明",
-                BureauChiefSignDate = "李明",
-                SectionChiefSignDate = "周明",
-                HandlerSignDate = "吴明",
-                InvestigationDeptSignDate = "郑明",
-                BureauChiefSignImagePath = "王明.jpg",
-                SectionChiefSignImagePath = "冯明.jpg",
-                Content = "陈明",
-                DocumentNumber = "褚明",
+                BureauChiefOpinion = "赵明", SectionChiefOpinion = "钱明", HandlerOpinion = "孙明",
+                BureauChiefSignDate = "2024年5月11日", SectionChiefSignDate = "2024年6月12日",
+                HandlerSignDate = "2024年7月13日", InvestigationDeptSignDate = "2024年8月14日",
+                BureauChiefSignImagePath = "王明.jpg", SectionChiefSignImagePath = "冯明.jpg", Content = "陈明",
+                DocumentNumber = "京检〔2024〕133号",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.BureauChiefOpinion,
-                doc.SectionChiefOpinion,
-                doc.HandlerOpinion,
-                doc.BureauChiefSignDate,
-                doc.SectionChiefSignDate,
-                doc.HandlerSignDate,
-                doc.InvestigationDeptSignDate,
-                doc.BureauChiefSignImagePath,
-                doc.SectionChiefSignImagePath,
-                doc.Content,
-                doc.DocumentNumber);
+                doc.BureauChiefOpinion, doc.SectionChiefOpinion, doc.HandlerOpinion, doc.BureauChiefSignDate,
+                doc.SectionChiefSignDate, doc.HandlerSignDate, doc.InvestigationDeptSignDate,
+                doc.BureauChiefSignImagePath, doc.SectionChiefSignImagePath, doc.Content, doc.DocumentNumber);
         }
 
         [Fact]
@@ -198,32 +129,20 @@ namespace wordop.Tests.Issue3
             {
                 ApprovalNumbers = new[] { "赵明", "钱明", "孙明", "李明", "周明", "吴明", "郑明", "王明", "冯明", "陈明", "褚明", "卫明" },
                 SuspectNames = new[] { "蒋明", "沈明", "韩明", "杨明", "朱明", "秦明", "尤明", "许明", "何明", "吕明", "施明", "张明" },
-                ReferralNumber = "孔明",
-                CaseCause = "曹明",
-                CaseStartTime = "严明",
-                CaseEndTime = "华明",
-                Handler = "金明",
+                ReferralNumber = "京检〔2024〕134号", CaseCause = "曹明", CaseStartTime = "2024年9月15日",
+                CaseEndTime = "2024年10月16日", Handler = "金明",
                 ApprovedSuspects = new[] { "魏明", "陶明", "姜明", "赵芳", "钱芳", "孙芳", "李芳", "周芳", "吴芳", "郑芳" },
                 RejectedSuspects = new[] { "王芳", "冯芳", "陈芳", "褚芳", "卫芳", "蒋芳", "沈芳", "韩芳", "杨芳", "朱芳" },
                 ChasingSuspects = new[] { "秦芳", "尤芳", "许芳", "何芳", "吕芳", "施芳", "张芳", "孔芳", "曹芳", "严芳" },
                 SupervisionSuspects = new[] { "华芳", "金芳", "魏芳", "陶芳", "姜芳", "赵伟", "钱伟", "孙伟", "李伟", "周伟" },
-                CaseSummary = "吴伟\r\n郑伟",
-                Remarks = "王伟",
+                CaseSummary = "吴伟\r\n郑伟", Remarks = "王伟",
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                string.Join("|", doc.ApprovalNumbers),
-                string.Join("|", doc.SuspectNames),
-                doc.ReferralNumber,
-                doc.CaseCause,
-                doc.CaseStartTime,
-                doc.CaseEndTime,
-                doc.Handler,
-                string.Join("|", doc.ApprovedSuspects),
-                string.Join("|", doc.RejectedSuspects),
-                string.Join("|", doc.ChasingSuspects),
-                string.Join("|", doc.SupervisionSuspects),
-                doc.CaseSummary,
-                doc.Remarks);
+                string.Join("|", doc.ApprovalNumbers), string.Join("|", doc.SuspectNames), doc.ReferralNumber,
+                doc.CaseCause, doc.CaseStartTime, doc.CaseEndTime, doc.Handler,
+                string.Join("|", doc.ApprovedSuspects), string.Join("|", doc.RejectedSuspects),
+                string.Join("|", doc.ChasingSuspects), string.Join("|", doc.SupervisionSuspects),
+                doc.CaseSummary, doc.Remarks);
         }
 
         [Fact]
@@ -231,24 +150,13 @@ namespace wordop.Tests.Issue3
         {
             var doc = new ArrestReviewOpinionWriter
             {
-                DocumentNumber = "赵明",
-                Body = "钱明",
-                Handler = "孙明",
-                DepartmentHead = "李明",
-                DeputyProsecutor = "周明",
-                DepartmentOpinion = "吴明",
-                DeputyOpinion = "郑明",
+                DocumentNumber = "京检〔2024〕135号", Body = "钱明", Handler = "孙明", DepartmentHead = "李明",
+                DeputyProsecutor = "周明", DepartmentOpinion = "吴明", DeputyOpinion = "郑明",
                 SignatureDates = new[] { "王明", "冯明", "陈明" },
             };
             Inputs.AssertHeld(DocumentRunner.Save(doc),
-                doc.DocumentNumber,
-                doc.Body,
-                doc.Handler,
-                doc.DepartmentHead,
-                doc.DeputyProsecutor,
-                doc.DepartmentOpinion,
-                doc.DeputyOpinion,
-                string.Join("|", doc.SignatureDates));
+                doc.DocumentNumber, doc.Body, doc.Handler, doc.DepartmentHead, doc.DeputyProsecutor,
+                doc.DepartmentOpinion, doc.DeputyOpinion, string.Join("|", doc.SignatureDates));
         }
     }
 }
