@@ -14,10 +14,21 @@ namespace wordop.Tests
         [Fact]
         public void SavedCardHoldsItsInputs()
         {
-            string text = DocumentRunner.Save(NewCard(null));
-            Assert.Contains("盗窃案", text);
-            Assert.Contains("张三", text);
-            Assert.Contains("某日在某商场窃取手机一部", text);
+            var card = NewCard(null);
+            card.Department = "反贪局";
+            card.RequestMatters = "是否立案侦查";
+            card.HandlerOpinion = "建议立案";
+            card.SectionChiefOpinion = "同意立案";
+            card.DeputyLeaderOpinion = "抓紧办理";
+            card.ProcuratorOpinion = "批准立案";
+            card.CaseManagementHandlerOpinion = "材料齐全";
+            card.CaseManagementHeadOpinion = "予以受理";
+            card.DeputyLeaderReviewOpinion = "复核同意";
+            card.Remarks = "另案处理一人";
+            string text = DocumentRunner.Save(card);
+            foreach (string value in new[] { "盗窃案", "张三", "某日在某商场窃取手机一部", "反贪局", "是否立案侦查", "建议立案", "同意立案", "抓紧办理", "批准立案",
+                "材料齐全", "予以受理", "复核同意", "另案处理一人" })
+                Assert.Contains(value, text);
         }
 
         [Fact]
