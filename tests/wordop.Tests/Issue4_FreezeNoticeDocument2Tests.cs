@@ -1,0 +1,24 @@
+using Xunit;
+
+namespace wordop.Tests.Issue4
+{
+    public class Issue4_FreezeNoticeDocument2Tests
+    {
+        [Fact]
+        public void FreezeNoticeDocument2SavesItsInputs()
+        {
+            var doc = new FreezeNoticeDocument2
+            {
+                FreezeReason = "理由01|理由02|理由03|理由04|理由05|理由06|理由07|理由08|理由09|理由10|理由11|理由12|理由13|理由14|理由15|理由16|理由17",
+                AccountHolderInfo = "情况18|情况19|情况20|情况21|情况22|情况23|情况24|情况25|情况26|情况27|情况28|情况29|情况30|情况31|情况32|情况33|情况34|情况35",
+                Approver = "批准人36",
+                Handler = "承办人37",
+                Issuer = "填发人38",
+                DocumentNumber = "文号39",
+            };
+            string text = DocumentRunner.Save(doc);
+            foreach (var value in new[] { "理由01", "理由02", "理由03", "理由04", "理由05", "理由06", "理由07", "理由08", "理由09", "理由10", "理由11", "理由12", "理由13", "理由14", "理由15", "理由16", "理由17", "情况18", "情况19", "情况20", "情况21", "情况22", "情况23", "情况24", "情况25", "情况26", "情况27", "情况28", "情况29", "情况30", "情况31", "情况32", "情况33", "情况34", "情况35", "批准人36", "承办人37", "填发人38", "文号39" })
+                Assert.Contains(value, text);
+        }
+    }
+}

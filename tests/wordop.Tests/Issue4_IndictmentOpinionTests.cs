@@ -1,0 +1,21 @@
+using Xunit;
+
+namespace wordop.Tests.Issue4
+{
+    public class Issue4_IndictmentOpinionTests
+    {
+        [Fact]
+        public void IndictmentOpinionSavesItsInputs()
+        {
+            var doc = new IndictmentOpinion
+            {
+                Content = "内容01\r\n内容02",
+                Date = "日期03",
+                DocumentNumber = "文号04",
+            };
+            string text = DocumentRunner.Save(doc);
+            foreach (var value in new[] { "内容01", "内容02", "日期03", "文号04" })
+                Assert.Contains(value, text);
+        }
+    }
+}
