@@ -60,9 +60,9 @@ namespace wordop
             
             this.filename = "test";
 
-            // Author is not given a starting value here and stays null until set.
             this.SequenceNo = "";
             this.DocumentNo = "";
+            this.Author = "";
             this.ContentsTitle = "";
             this.Date = "";
             this.PageNo = "";
@@ -148,6 +148,13 @@ namespace wordop
             table1.Cell(1, 5).Range.Text = "日\n期";
             table1.Cell(1, 6).Range.Text = "页\n号";
             table1.Cell(1, 7).Range.Text = "备\n注";
+            table1.Cell(4, 1).Range.Text = SequenceNo;
+            table1.Cell(4, 2).Range.Text = DocumentNo;
+            table1.Cell(4, 3).Range.Text = Author;
+            table1.Cell(4, 4).Range.Text = ContentsTitle;
+            table1.Cell(4, 5).Range.Text = Date;
+            table1.Cell(4, 6).Range.Text = PageNo;
+            table1.Cell(4, 7).Range.Text = Remark;
             
         }
 

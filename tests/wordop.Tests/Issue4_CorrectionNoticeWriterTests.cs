@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -14,8 +15,7 @@ namespace wordop.Tests.Issue4
                 Content = "内容03|内容04\r\n内容05",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "文号01", "日期02", "内容03", "内容04", "内容05" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "文号01", "日期02", "内容03", "内容04", "内容05" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -25,8 +26,7 @@ namespace wordop.Tests.Issue4
                 ProsecutorApproval = "审批14",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "姓名01", "事项02", "事项03", "男04", "岁数05", "汉族06", "住址07", "事项08", "事项09", "事项10", "事项11", "承办人12", "意见13", "审批14" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "姓名01", "事项02", "事项03", "男04", "岁数05", "汉族06", "住址07", "事项08", "事项09", "事项10", "事项11", "承办人12", "意见13", "审批14" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -19,8 +20,7 @@ namespace wordop.Tests.Issue4
                 SealImagePath = "章15",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "文号01", "批准人02", "承办人03", "填发人04", "填发日05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "章15" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "文号01", "批准人02", "承办人03", "填发人04", "填发日05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "章15" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -29,8 +30,7 @@ namespace wordop.Tests.Issue4
                 Remarks = "备注18",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "文号01", "事项02", "事项03", "事项04", "事项05", "情况06", "情况07", "情况08", "事项09", "单位10", "职务11", "内容12", "理由13", "承办人14", "意见15", "意见16", "意见17", "备注18" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "文号01", "事项02", "事项03", "事项04", "事项05", "情况06", "情况07", "情况08", "事项09", "单位10", "职务11", "内容12", "理由13", "承办人14", "意见15", "意见16", "意见17", "备注18" }.Where(v => !text.Contains(v)));
         }
     }
 }

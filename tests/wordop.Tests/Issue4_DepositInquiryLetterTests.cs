@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -16,8 +17,7 @@ namespace wordop.Tests.Issue4
                 DocumentNumber = "文号26",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16", "内容17", "内容18", "内容19", "内容20", "内容21", "内容22", "内容23", "批准人24", "填发人25", "文号26" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16", "内容17", "内容18", "内容19", "内容20", "内容21", "内容22", "内容23", "批准人24", "填发人25", "文号26" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -24,8 +25,7 @@ namespace wordop.Tests.Issue4
                 HandlerName = "承办人13",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "案由01", "文号02", "日期03", "日期04", "姓名05", "男06", "汉族07", "岁数08", "单位09", "事项10", "意见11", "批示12", "承办人13" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "案由01", "文号02", "日期03", "日期04", "姓名05", "男06", "汉族07", "岁数08", "单位09", "事项10", "意见11", "批示12", "承办人13" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -22,8 +23,7 @@ namespace wordop.Tests.Issue4
                 SignatureLine3 = "签名12",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "文号01", "内容02", "内容03", "姓名04", "事项05", "姓名06", "事项07", "意见08", "意见09", "签名10", "签名11", "签名12" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "文号01", "内容02", "内容03", "姓名04", "事项05", "姓名06", "事项07", "意见08", "意见09", "签名10", "签名11", "签名12" }.Where(v => !text.Contains(v)));
         }
     }
 }

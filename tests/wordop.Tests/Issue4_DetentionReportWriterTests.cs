@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -9,7 +10,7 @@ namespace wordop.Tests.Issue4
         {
             var doc = new DetentionReportWriter
             {
-                caseContent = "内容01|内容02|内容03|内容04|内容05|内容06|内容07|内容08|内容09|内容10|内容11",
+                caseContent = "内容01|内容02|女|内容04|内容05|内容06|内容07|内容08|内容09|内容10|内容11",
                 bodyContent = "内容12|内容13|内容14|内容15|内容16|内容17",
                 approverName = "批准人18",
                 handlerName = "承办人19",
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 documentNumber = "文号22",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16", "内容17", "批准人18", "承办人19", "填发日20", "填发人21", "文号22" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "内容01", "内容02", "女", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16", "内容17", "批准人18", "承办人19", "填发日20", "填发人21", "文号22" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,7 +11,7 @@ namespace wordop.Tests.Issue4
             var doc = new DetentionTransferForm
             {
                 CaseText = "内容01|内容02|内容03|内容04|内容05",
-                SuspectText = "内容06|内容07|内容08|内容09|内容10|内容11|内容12|内容13|内容14|内容15|内容16|内容17|内容18|内容19|内容20|内容21|内容22",
+                SuspectText = "内容06|女|张三|内容09|内容10|刘建国|内容12|李四|王五|内容15|内容16|内容17|内容18|内容19|内容20|内容21|内容22",
                 Approver = "批准人23",
                 Handler = "承办人24",
                 IssueDate = "填发日25",
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 DocumentNumber = "文号27",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16", "内容17", "内容18", "内容19", "内容20", "内容21", "内容22", "批准人23", "承办人24", "填发日25", "填发人26", "文号27" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "女", "张三", "内容09", "内容10", "刘建国", "内容12", "李四", "王五", "内容15", "内容16", "内容17", "内容18", "内容19", "内容20", "内容21", "内容22", "批准人23", "承办人24", "填发日25", "填发人26", "文号27" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -15,8 +16,7 @@ namespace wordop.Tests.Issue4
                 ClosingText = "内容05",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "事项01", "姓名02", "事项03", "事项04", "内容05" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "事项01", "姓名02", "事项03", "事项04", "内容05" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -24,8 +25,7 @@ namespace wordop.Tests.Issue4
                 DocumentNumber = "文号14",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "意见01", "意见02", "意见03", "承办人04", "承办人05", "日期06", "日期07", "日期08", "签名09", "签名10", "签名11", "内容12", "内容13", "文号14" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "意见01", "意见02", "意见03", "承办人04", "承办人05", "日期06", "日期07", "日期08", "签名09", "签名10", "签名11", "内容12", "内容13", "文号14" }.Where(v => !text.Contains(v)));
         }
     }
 }

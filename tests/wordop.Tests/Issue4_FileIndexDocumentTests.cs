@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 Remark = "备注07",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "号01", "号02", "事项03", "内容04", "日期05", "号06", "备注07" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "号01", "号02", "事项03", "内容04", "日期05", "号06", "备注07" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -26,8 +27,7 @@ namespace wordop.Tests.Issue4
                 SignDate3 = "日期15",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "文号01", "案由02", "日期03", "姓名04", "男05", "岁数06", "汉族07", "单位08", "理由09", "意见10", "批示11", "事项12", "日期13", "日期14", "日期15" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "文号01", "案由02", "日期03", "姓名04", "男05", "岁数06", "汉族07", "单位08", "理由09", "意见10", "批示11", "事项12", "日期13", "日期14", "日期15" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 DocumentNumber = "文号15",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "批准人11", "承办人12", "填发日13", "填发人14", "文号15" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "批准人11", "承办人12", "填发日13", "填发人14", "文号15" }.Where(v => !text.Contains(v)));
         }
     }
 }

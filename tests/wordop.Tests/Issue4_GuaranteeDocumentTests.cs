@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -9,8 +10,8 @@ namespace wordop.Tests.Issue4
         {
             var doc = new GuaranteeDocument
             {
-                CaseReason = "理由01|理由02|理由03|理由04|理由05|理由06|理由07|理由08",
-                BodyContent = "内容09|内容10|内容11|内容12|内容13|内容14|内容15|内容16|内容17|内容18",
+                CaseReason = "理由01|理由02|理由03|女|理由05|理由06|理由07|理由08",
+                BodyContent = "内容09|内容10|内容11|内容12|内容13|张三|李四|内容16|内容17|内容18",
                 ApproverName = "批准人19",
                 HandlerName = "承办人20",
                 IssueDate = "填发日21",
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 DocumentNumber = "文号23",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "理由01", "理由02", "理由03", "理由04", "理由05", "理由06", "理由07", "理由08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16", "内容17", "内容18", "批准人19", "承办人20", "填发日21", "填发人22", "文号23" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "理由01", "理由02", "理由03", "女", "理由05", "理由06", "理由07", "理由08", "内容09", "内容10", "内容11", "内容12", "内容13", "张三", "李四", "内容16", "内容17", "内容18", "批准人19", "承办人20", "填发日21", "填发人22", "文号23" }.Where(v => !text.Contains(v)));
         }
     }
 }

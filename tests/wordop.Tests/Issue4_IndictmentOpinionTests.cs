@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -14,8 +15,7 @@ namespace wordop.Tests.Issue4
                 DocumentNumber = "文号04",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "内容01", "内容02", "日期03", "文号04" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "内容01", "内容02", "日期03", "文号04" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -21,8 +22,7 @@ namespace wordop.Tests.Issue4
                 DirectorDate = "日期11",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "内容01", "内容02", "签名03", "签名04", "签名05", "审批06", "意见07", "意见08", "日期09", "日期10", "日期11" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "内容01", "内容02", "签名03", "签名04", "签名05", "审批06", "意见07", "意见08", "日期09", "日期10", "日期11" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -23,8 +24,7 @@ namespace wordop.Tests.Issue4
                 ProsecutorApproval = "审批12",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "姓名01", "文号02", "事项03", "情况04", "事项05", "住址06", "案由07", "日期08", "内容09", "承办人10", "意见11", "审批12" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "姓名01", "文号02", "事项03", "情况04", "事项05", "住址06", "案由07", "日期08", "内容09", "承办人10", "意见11", "审批12" }.Where(v => !text.Contains(v)));
         }
     }
 }

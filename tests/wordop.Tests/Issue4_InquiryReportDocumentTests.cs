@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -23,8 +24,7 @@ namespace wordop.Tests.Issue4
                 ProsecutorApproval = "审批12",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "姓名01", "文号02", "事项03", "住址04", "日期05", "事项06", "住址07", "事项08", "内容09", "承办人10", "意见11", "审批12" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "姓名01", "文号02", "事项03", "住址04", "日期05", "事项06", "住址07", "事项08", "内容09", "承办人10", "意见11", "审批12" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 ChiefOpinion = "意见08",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "文号01", "内容02", "内容03", "承办人04", "事项05", "事项06", "意见07", "意见08" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "文号01", "内容02", "内容03", "承办人04", "事项05", "事项06", "意见07", "意见08" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -24,8 +25,7 @@ namespace wordop.Tests.Issue4
                 HandlerSignDate = "承办人14",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "批示01", "意见02", "意见03", "承办人04", "日期05", "日期06", "日期07", "姓名08", "姓名09", "姓名10", "内容11", "内容12", "文号13", "承办人14" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "批示01", "意见02", "意见03", "承办人04", "日期05", "日期06", "日期07", "姓名08", "姓名09", "姓名10", "内容11", "内容12", "文号13", "承办人14" }.Where(v => !text.Contains(v)));
         }
     }
 }

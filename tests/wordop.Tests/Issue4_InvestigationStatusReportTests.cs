@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -24,8 +25,7 @@ namespace wordop.Tests.Issue4
                 Remarks = "备注13",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "姓名01", "文号02", "情况03", "住址04", "日期05", "姓名06", "住址07", "事项08", "事项09", "承办人10", "意见11", "审批12", "备注13" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "姓名01", "文号02", "情况03", "住址04", "日期05", "姓名06", "住址07", "事项08", "事项09", "承办人10", "意见11", "审批12", "备注13" }.Where(v => !text.Contains(v)));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 DocumentNumber = "文号18",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "案由01", "案由02", "案由03", "案由04", "案由05", "案由06", "事项07", "事项08", "事项09", "事项10", "事项11", "事项12", "事项13", "批准人14", "承办人15", "填发日16", "填发人17", "文号18" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "案由01", "案由02", "案由03", "案由04", "案由05", "案由06", "事项07", "事项08", "事项09", "事项10", "事项11", "事项12", "事项13", "批准人14", "承办人15", "填发日16", "填发人17", "文号18" }.Where(v => !text.Contains(v)));
         }
     }
 }

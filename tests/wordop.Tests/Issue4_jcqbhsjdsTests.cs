@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 wh = "文号15",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "存根01", "存根02", "存根03", "存根04", "正文05", "正文06", "正文07", "正文08", "正文09", "正文10", "批准人11", "承办人12", "填发日13", "填发人14", "文号15" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "存根01", "存根02", "存根03", "存根04", "正文05", "正文06", "正文07", "正文08", "正文09", "正文10", "批准人11", "承办人12", "填发日13", "填发人14", "文号15" }.Where(v => !text.Contains(v)));
         }
     }
 }

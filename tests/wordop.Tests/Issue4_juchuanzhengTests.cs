@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -18,8 +19,7 @@ namespace wordop.Tests.Issue4
                 documentNumber = "文号16",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "批准人12", "承办人13", "填发人14", "填发日15", "文号16" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "批准人12", "承办人13", "填发人14", "填发日15", "文号16" }.Where(v => !text.Contains(v)));
         }
     }
 }

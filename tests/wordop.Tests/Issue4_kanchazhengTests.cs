@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -15,11 +16,10 @@ namespace wordop.Tests.Issue4
                 IssueTime = "填发日04",
                 DocumentNumber = "文号05",
                 CaseReasonText = "理由06|理由07|理由08",
-                OfficialsText = "内容09|内容10|内容11|内容12|内容13|内容14|内容15|内容16",
+                OfficialsText = "内容09|张三|女|内容12|内容13|内容14|内容15|内容16",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "批准人01", "承办人02", "填发人03", "填发日04", "文号05", "理由06", "理由07", "理由08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16" })
-                Assert.Contains(value, text);
+            Assert.Empty(new[] { "批准人01", "承办人02", "填发人03", "填发日04", "文号05", "理由06", "理由07", "理由08", "内容09", "张三", "女", "内容12", "内容13", "内容14", "内容15", "内容16" }.Where(v => !text.Contains(v)));
         }
     }
 }
