@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,12 +9,13 @@ namespace wordop.Tests.Issue4
         {
             var doc = new CorrectionNoticeWriter
             {
-                DocumentNumber = "文号01",
-                Date = "日期02",
+                DocumentNumber = "示检刑〔2024〕11号",
+                Date = "2024年3月12日",
                 Content = "内容03|内容04\r\n内容05",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "文号01", "日期02", "内容03", "内容04", "内容05" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "示检刑〔2024〕11号", "2024年3月12日", "内容03", "内容04", "内容05" })
+                Assert.Contains(value, text);
         }
     }
 }

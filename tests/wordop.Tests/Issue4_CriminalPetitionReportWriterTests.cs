@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,7 +9,7 @@ namespace wordop.Tests.Issue4
         {
             var doc = new CriminalPetitionReportWriter
             {
-                UnitName = "姓名01",
+                UnitName = "李志强",
                 CaseNumber = "事项02",
                 Appellant = "事项03",
                 Gender = "男04",
@@ -21,12 +20,13 @@ namespace wordop.Tests.Issue4
                 PriorConclusion = "事项09",
                 AcceptanceTime = "事项10",
                 AppealGrounds = "事项11",
-                HandlerOpinion = "承办人12",
+                HandlerOpinion = "马永红",
                 SectionChiefOpinion = "意见13",
                 ProsecutorApproval = "审批14",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "姓名01", "事项02", "事项03", "男04", "岁数05", "汉族06", "住址07", "事项08", "事项09", "事项10", "事项11", "承办人12", "意见13", "审批14" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "李志强", "事项02", "事项03", "男04", "岁数05", "汉族06", "住址07", "事项08", "事项09", "事项10", "事项11", "马永红", "意见13", "审批14" })
+                Assert.Contains(value, text);
         }
     }
 }

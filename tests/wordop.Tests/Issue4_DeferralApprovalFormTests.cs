@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,7 +9,7 @@ namespace wordop.Tests.Issue4
         {
             var doc = new DeferralApprovalForm
             {
-                DocumentNumber = "文号01",
+                DocumentNumber = "示检刑〔2024〕11号",
                 LeadSource = "事项02",
                 AntiCorruptionRegNumber = "事项03",
                 ReportTransferNumber = "事项04",
@@ -23,14 +22,15 @@ namespace wordop.Tests.Issue4
                 AccusedPosition = "职务11",
                 MainContent = "内容12",
                 DeferralReason = "理由13",
-                HandlerOpinion = "承办人14",
+                HandlerOpinion = "胡建平",
                 InvestigationChiefOpinion = "意见15",
                 LeadSupervisorOpinion = "意见16",
                 DirectorOpinion = "意见17",
                 Remarks = "备注18",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "文号01", "事项02", "事项03", "事项04", "事项05", "情况06", "情况07", "情况08", "事项09", "单位10", "职务11", "内容12", "理由13", "承办人14", "意见15", "意见16", "意见17", "备注18" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "示检刑〔2024〕11号", "事项02", "事项03", "事项04", "事项05", "情况06", "情况07", "情况08", "事项09", "单位10", "职务11", "内容12", "理由13", "胡建平", "意见15", "意见16", "意见17", "备注18" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,13 +11,14 @@ namespace wordop.Tests.Issue4
             {
                 CaseText = "内容01|内容02|内容03|女|内容05|内容06|内容07|内容08|内容09",
                 LawyerText = "内容10|内容11|内容12|内容13|内容14",
-                Handler = "承办人15",
-                IssueDate = "填发日16",
-                Issuer = "填发人17",
-                DocumentNumber = "文号18",
+                Handler = "郭淑芬",
+                IssueDate = "2024年5月26日",
+                Issuer = "何丽华",
+                DocumentNumber = "示检刑〔2024〕28号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "内容01", "内容02", "内容03", "女", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "承办人15", "填发日16", "填发人17", "文号18" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "内容01", "内容02", "内容03", "女", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "郭淑芬", "2024年5月26日", "何丽华", "示检刑〔2024〕28号" })
+                Assert.Contains(value, text);
         }
     }
 }

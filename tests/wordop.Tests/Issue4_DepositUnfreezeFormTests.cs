@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -11,10 +10,10 @@ namespace wordop.Tests.Issue4
             var doc = new DepositUnfreezeForm
             {
                 CaseCause = "案由01",
-                DocumentNumber = "文号02",
-                FilingDate = "日期03",
-                FreezeDate = "日期04",
-                SuspectName = "姓名05",
+                DocumentNumber = "示检刑〔2024〕12号",
+                FilingDate = "2024年4月13日",
+                FreezeDate = "2024年5月14日",
+                SuspectName = "杨国栋",
                 Gender = "男06",
                 Ethnicity = "汉族07",
                 Age = "岁数08",
@@ -22,10 +21,11 @@ namespace wordop.Tests.Issue4
                 jckyly = "事项10",
                 LeaderOpinion = "意见11",
                 ProsecutorInstruction = "批示12",
-                HandlerName = "承办人13",
+                HandlerName = "朱国庆",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "案由01", "文号02", "日期03", "日期04", "姓名05", "男06", "汉族07", "岁数08", "单位09", "事项10", "意见11", "批示12", "承办人13" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "案由01", "示检刑〔2024〕12号", "2024年4月13日", "2024年5月14日", "杨国栋", "男06", "汉族07", "岁数08", "单位09", "事项10", "意见11", "批示12", "朱国庆" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,14 +11,15 @@ namespace wordop.Tests.Issue4
             {
                 CaseReason = "理由01|理由02|理由03",
                 SuspectInfo = "情况04|女|情况06|张三|李四|情况09|男|情况11|情况12|情况13|情况14|情况15",
-                ApproverName = "批准人16",
-                HandlerName = "承办人17",
-                IssueDate = "填发日18",
-                IssuerName = "填发人19",
-                DocumentNumber = "文号20",
+                ApproverName = "林志刚",
+                HandlerName = "何丽华",
+                IssueDate = "2024年7月28日",
+                IssuerName = "罗晓红",
+                DocumentNumber = "示检刑〔2024〕30号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "理由01", "理由02", "理由03", "情况04", "女", "情况06", "张三", "李四", "情况09", "男", "情况11", "情况12", "情况13", "情况14", "情况15", "批准人16", "承办人17", "填发日18", "填发人19", "文号20" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "理由01", "理由02", "理由03", "情况04", "女", "情况06", "张三", "李四", "情况09", "男", "情况11", "情况12", "情况13", "情况14", "情况15", "林志刚", "何丽华", "2024年7月28日", "罗晓红", "示检刑〔2024〕30号" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,20 +9,21 @@ namespace wordop.Tests.Issue4
         {
             var doc = new DetentionExtensionReport2
             {
-                DocumentNumber = "文号01",
+                DocumentNumber = "示检刑〔2024〕11号",
                 Content = "内容02\r\n内容03",
-                InvestigatorName = "姓名04",
+                InvestigatorName = "陈晓燕",
                 LeaderInCharge = "事项05",
-                ChiefName = "姓名06",
+                ChiefName = "赵海涛",
                 ProcuratorComments = "事项07",
                 LeaderOpinion = "意见08",
                 ChiefOpinion = "意见09",
-                SignatureLine1 = "签名10",
-                SignatureLine2 = "签名11",
-                SignatureLine3 = "签名12",
+                SignatureLine1 = "徐立军",
+                SignatureLine2 = "孙玉珍",
+                SignatureLine3 = "马永红",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "文号01", "内容02", "内容03", "姓名04", "事项05", "姓名06", "事项07", "意见08", "意见09", "签名10", "签名11", "签名12" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "示检刑〔2024〕11号", "内容02", "内容03", "陈晓燕", "事项05", "赵海涛", "事项07", "意见08", "意见09", "徐立军", "孙玉珍", "马永红" })
+                Assert.Contains(value, text);
         }
     }
 }

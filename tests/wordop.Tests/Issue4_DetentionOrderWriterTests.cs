@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,17 +9,18 @@ namespace wordop.Tests.Issue4
         {
             var doc = new DetentionOrderWriter
             {
-                DocumentNumber = "文号01",
-                Approver = "批准人02",
-                Handler = "承办人03",
-                Issuer = "填发人04",
-                IssueDate = "填发日05",
+                DocumentNumber = "示检刑〔2024〕11号",
+                Approver = "张丽娟",
+                Handler = "刘德明",
+                Issuer = "陈晓燕",
+                IssueDate = "2024年6月15日",
                 CaseContent = "内容06|内容07|内容08",
                 SuspectContent = "内容09|内容10|内容11|内容12|内容13|内容14",
                 SealPath = "章15",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "文号01", "批准人02", "承办人03", "填发人04", "填发日05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "章15" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "示检刑〔2024〕11号", "张丽娟", "刘德明", "陈晓燕", "2024年6月15日", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "章15" })
+                Assert.Contains(value, text);
         }
     }
 }

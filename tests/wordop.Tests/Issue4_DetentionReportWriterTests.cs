@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,14 +11,15 @@ namespace wordop.Tests.Issue4
             {
                 caseContent = "内容01|内容02|女|内容04|内容05|内容06|内容07|内容08|内容09|内容10|内容11",
                 bodyContent = "内容12|内容13|内容14|内容15|内容16|内容17",
-                approverName = "批准人18",
-                handlerName = "承办人19",
-                issueDate = "填发日20",
-                issuerName = "填发人21",
-                documentNumber = "文号22",
+                approverName = "高明亮",
+                handlerName = "罗晓红",
+                issueDate = "2024年9月11日",
+                issuerName = "李志强",
+                documentNumber = "示检刑〔2024〕32号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "内容01", "内容02", "女", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16", "内容17", "批准人18", "承办人19", "填发日20", "填发人21", "文号22" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "内容01", "内容02", "女", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "内容12", "内容13", "内容14", "内容15", "内容16", "内容17", "高明亮", "罗晓红", "2024年9月11日", "李志强", "示检刑〔2024〕32号" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,14 +11,15 @@ namespace wordop.Tests.Issue4
             {
                 CaseText = "内容01|内容02|内容03|内容04|内容05",
                 SuspectText = "内容06|女|张三|内容09|内容10|刘建国|内容12|李四|王五|内容15|内容16|内容17|内容18|内容19|内容20|内容21|内容22",
-                Approver = "批准人23",
-                Handler = "承办人24",
-                IssueDate = "填发日25",
-                Issuer = "填发人26",
-                DocumentNumber = "文号27",
+                Approver = "刘德明",
+                Handler = "陈晓燕",
+                IssueDate = "2024年2月16日",
+                Issuer = "赵海涛",
+                DocumentNumber = "示检刑〔2024〕37号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "女", "张三", "内容09", "内容10", "刘建国", "内容12", "李四", "王五", "内容15", "内容16", "内容17", "内容18", "内容19", "内容20", "内容21", "内容22", "批准人23", "承办人24", "填发日25", "填发人26", "文号27" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "女", "张三", "内容09", "内容10", "刘建国", "内容12", "李四", "王五", "内容15", "内容16", "内容17", "内容18", "内容19", "内容20", "内容21", "内容22", "刘德明", "陈晓燕", "2024年2月16日", "赵海涛", "示检刑〔2024〕37号" })
+                Assert.Contains(value, text);
         }
     }
 }

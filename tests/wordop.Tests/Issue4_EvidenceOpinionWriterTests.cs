@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -11,12 +10,13 @@ namespace wordop.Tests.Issue4
             var doc = new EvidenceOpinionWriter
             {
                 Preamble = "事项01",
-                CaseName = "姓名02",
+                CaseName = "张丽娟",
                 EvidenceItems = "事项03\r\n事项04",
                 ClosingText = "内容05",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "事项01", "姓名02", "事项03", "事项04", "内容05" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "事项01", "张丽娟", "事项03", "事项04", "内容05" })
+                Assert.Contains(value, text);
         }
     }
 }

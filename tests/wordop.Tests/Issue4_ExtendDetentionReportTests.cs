@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -13,19 +12,20 @@ namespace wordop.Tests.Issue4
                 ProcuratorChiefOpinion = "意见01",
                 DeputyLeaderOpinion = "意见02",
                 BureauChiefOpinion = "意见03",
-                Handler = "承办人04",
-                HandlerDate = "承办人05",
-                ProcuratorChiefDate = "日期06",
-                DeputyLeaderDate = "日期07",
-                BureauChiefDate = "日期08",
-                ProcuratorChiefSignature = "签名09",
-                DeputyLeaderSignature = "签名10",
-                BureauChiefSignature = "签名11",
+                Handler = "陈晓燕",
+                HandlerDate = "2024年6月15日",
+                ProcuratorChiefDate = "2024年7月16日",
+                DeputyLeaderDate = "2024年8月17日",
+                BureauChiefDate = "2024年9月18日",
+                ProcuratorChiefSignature = "吴春梅",
+                DeputyLeaderSignature = "徐立军",
+                BureauChiefSignature = "孙玉珍",
                 Content = "内容12\r\n内容13",
-                DocumentNumber = "文号14",
+                DocumentNumber = "示检刑〔2024〕24号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "意见01", "意见02", "意见03", "承办人04", "承办人05", "日期06", "日期07", "日期08", "签名09", "签名10", "签名11", "内容12", "内容13", "文号14" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "意见01", "意见02", "意见03", "陈晓燕", "2024年6月15日", "2024年7月16日", "2024年8月17日", "2024年9月18日", "吴春梅", "徐立军", "孙玉珍", "内容12", "内容13", "示检刑〔2024〕24号" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -14,12 +13,13 @@ namespace wordop.Tests.Issue4
                 DocumentNo = "号02",
                 Author = "事项03",
                 ContentsTitle = "内容04",
-                Date = "日期05",
+                Date = "2024年6月15日",
                 PageNo = "号06",
                 Remark = "备注07",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "号01", "号02", "事项03", "内容04", "日期05", "号06", "备注07" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "号01", "号02", "事项03", "内容04", "2024年6月15日", "号06", "备注07" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,14 +11,15 @@ namespace wordop.Tests.Issue4
             {
                 StubContent = "内容01|内容02|内容03|内容04",
                 BodyContent = "内容05|内容06|内容07|内容08|内容09|内容10",
-                Approver = "批准人11",
-                Handler = "承办人12",
-                IssueDate = "填发日13",
-                Issuer = "填发人14",
-                DocumentNumber = "文号15",
+                Approver = "孙玉珍",
+                Handler = "马永红",
+                IssueDate = "2024年2月23日",
+                Issuer = "胡建平",
+                DocumentNumber = "示检刑〔2024〕25号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "批准人11", "承办人12", "填发日13", "填发人14", "文号15" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "孙玉珍", "马永红", "2024年2月23日", "胡建平", "示检刑〔2024〕25号" })
+                Assert.Contains(value, text);
         }
     }
 }

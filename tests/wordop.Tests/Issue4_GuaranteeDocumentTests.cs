@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,14 +11,15 @@ namespace wordop.Tests.Issue4
             {
                 CaseReason = "理由01|理由02|理由03|女|理由05|理由06|理由07|理由08",
                 BodyContent = "内容09|内容10|内容11|内容12|内容13|张三|李四|内容16|内容17|内容18",
-                ApproverName = "批准人19",
-                HandlerName = "承办人20",
-                IssueDate = "填发日21",
-                IssuerName = "填发人22",
-                DocumentNumber = "文号23",
+                ApproverName = "罗晓红",
+                HandlerName = "王建华",
+                IssueDate = "2024年10月12日",
+                IssuerName = "张丽娟",
+                DocumentNumber = "示检刑〔2024〕33号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "理由01", "理由02", "理由03", "女", "理由05", "理由06", "理由07", "理由08", "内容09", "内容10", "内容11", "内容12", "内容13", "张三", "李四", "内容16", "内容17", "内容18", "批准人19", "承办人20", "填发日21", "填发人22", "文号23" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "理由01", "理由02", "理由03", "女", "理由05", "理由06", "理由07", "理由08", "内容09", "内容10", "内容11", "内容12", "内容13", "张三", "李四", "内容16", "内容17", "内容18", "罗晓红", "王建华", "2024年10月12日", "张丽娟", "示检刑〔2024〕33号" })
+                Assert.Contains(value, text);
         }
     }
 }

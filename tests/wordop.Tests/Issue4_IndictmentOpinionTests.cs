@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -11,11 +10,12 @@ namespace wordop.Tests.Issue4
             var doc = new IndictmentOpinion
             {
                 Content = "内容01\r\n内容02",
-                Date = "日期03",
-                DocumentNumber = "文号04",
+                Date = "2024年4月13日",
+                DocumentNumber = "示检刑〔2024〕14号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "内容01", "内容02", "日期03", "文号04" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "内容01", "内容02", "2024年4月13日", "示检刑〔2024〕14号" })
+                Assert.Contains(value, text);
         }
     }
 }

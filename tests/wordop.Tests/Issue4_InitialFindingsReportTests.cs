@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -11,18 +10,19 @@ namespace wordop.Tests.Issue4
             var doc = new InitialFindingsReport
             {
                 Content = "内容01\r\n内容02",
-                ChiefSignature = "签名03",
-                DeputyLeaderSignature = "签名04",
-                DirectorSignature = "签名05",
+                ChiefSignature = "刘德明",
+                DeputyLeaderSignature = "陈晓燕",
+                DirectorSignature = "杨国栋",
                 ChiefApprovalText = "审批06",
                 DeputyLeaderOpinion = "意见07",
                 DirectorOpinion = "意见08",
-                ChiefDate = "日期09",
-                DeputyDate = "日期10",
-                DirectorDate = "日期11",
+                ChiefDate = "2024年10月19日",
+                DeputyDate = "2024年11月20日",
+                DirectorDate = "2024年12月21日",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "内容01", "内容02", "签名03", "签名04", "签名05", "审批06", "意见07", "意见08", "日期09", "日期10", "日期11" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "内容01", "内容02", "刘德明", "陈晓燕", "杨国栋", "审批06", "意见07", "意见08", "2024年10月19日", "2024年11月20日", "2024年12月21日" })
+                Assert.Contains(value, text);
         }
     }
 }

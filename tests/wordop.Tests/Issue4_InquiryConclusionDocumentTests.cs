@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,21 +9,22 @@ namespace wordop.Tests.Issue4
         {
             var doc = new InquiryConclusionDocument
             {
-                UnitName = "姓名01",
-                DocumentNumber = "文号02",
+                UnitName = "李志强",
+                DocumentNumber = "示检刑〔2024〕12号",
                 Appellant = "事项03",
                 ContactInfo = "情况04",
                 Defendant = "事项05",
                 UnitAddress = "住址06",
                 CaseCause = "案由07",
-                AcceptanceDate = "日期08",
+                AcceptanceDate = "2024年9月18日",
                 ConclusionContent = "内容09",
-                HandlerOpinion = "承办人10",
+                HandlerOpinion = "徐立军",
                 DepartmentOpinion = "意见11",
                 ProsecutorApproval = "审批12",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "姓名01", "文号02", "事项03", "情况04", "事项05", "住址06", "案由07", "日期08", "内容09", "承办人10", "意见11", "审批12" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "李志强", "示检刑〔2024〕12号", "事项03", "情况04", "事项05", "住址06", "案由07", "2024年9月18日", "内容09", "徐立军", "意见11", "审批12" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,21 +9,22 @@ namespace wordop.Tests.Issue4
         {
             var doc = new InquiryReportDocument
             {
-                UnitName = "姓名01",
-                DocumentNumber = "文号02",
+                UnitName = "李志强",
+                DocumentNumber = "示检刑〔2024〕12号",
                 Reporter = "事项03",
                 ReporterAddress = "住址04",
-                AcceptanceDate = "日期05",
+                AcceptanceDate = "2024年6月15日",
                 ReportedPerson = "事项06",
                 ReportedPersonAddress = "住址07",
                 CaseNature = "事项08",
                 ReportContent = "内容09",
-                HandlerOpinion = "承办人10",
+                HandlerOpinion = "徐立军",
                 SectionChiefOpinion = "意见11",
                 ProsecutorApproval = "审批12",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "姓名01", "文号02", "事项03", "住址04", "日期05", "事项06", "住址07", "事项08", "内容09", "承办人10", "意见11", "审批12" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "李志强", "示检刑〔2024〕12号", "事项03", "住址04", "2024年6月15日", "事项06", "住址07", "事项08", "内容09", "徐立军", "意见11", "审批12" })
+                Assert.Contains(value, text);
         }
     }
 }

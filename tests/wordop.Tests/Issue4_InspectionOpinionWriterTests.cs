@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,16 +9,17 @@ namespace wordop.Tests.Issue4
         {
             var doc = new InspectionOpinionWriter
             {
-                DocumentNumber = "文号01",
+                DocumentNumber = "示检刑〔2024〕11号",
                 Content = "内容02\r\n内容03",
-                Handler = "承办人04",
+                Handler = "陈晓燕",
                 DeptHead = "事项05",
                 ChiefProcurator = "事项06",
                 DeptOpinion = "意见07",
                 ChiefOpinion = "意见08",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "文号01", "内容02", "内容03", "承办人04", "事项05", "事项06", "意见07", "意见08" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "示检刑〔2024〕11号", "内容02", "内容03", "陈晓燕", "事项05", "事项06", "意见07", "意见08" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -13,19 +12,20 @@ namespace wordop.Tests.Issue4
                 ProsecutorChiefInstruction = "批示01",
                 DeputyLeaderOpinion = "意见02",
                 DirectorOpinion = "意见03",
-                HandlerName = "承办人04",
-                ProsecutorChiefSignDate = "日期05",
-                DeputyLeaderSignDate = "日期06",
-                DirectorSignDate = "日期07",
-                ProsecutorChiefName = "姓名08",
-                DeputyLeaderName = "姓名09",
-                DirectorName = "姓名10",
+                HandlerName = "陈晓燕",
+                ProsecutorChiefSignDate = "2024年6月15日",
+                DeputyLeaderSignDate = "2024年7月16日",
+                DirectorSignDate = "2024年8月17日",
+                ProsecutorChiefName = "周文斌",
+                DeputyLeaderName = "吴春梅",
+                DirectorName = "徐立军",
                 Content = "内容11\r\n内容12",
-                DocumentNumber = "文号13",
-                HandlerSignDate = "承办人14",
+                DocumentNumber = "示检刑〔2024〕23号",
+                HandlerSignDate = "2024年3月24日",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "批示01", "意见02", "意见03", "承办人04", "日期05", "日期06", "日期07", "姓名08", "姓名09", "姓名10", "内容11", "内容12", "文号13", "承办人14" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "批示01", "意见02", "意见03", "陈晓燕", "2024年6月15日", "2024年7月16日", "2024年8月17日", "周文斌", "吴春梅", "徐立军", "内容11", "内容12", "示检刑〔2024〕23号", "2024年3月24日" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,22 +9,23 @@ namespace wordop.Tests.Issue4
         {
             var doc = new InvestigationStatusReport
             {
-                UnitName = "姓名01",
-                DocumentNumber = "文号02",
+                UnitName = "李志强",
+                DocumentNumber = "示检刑〔2024〕12号",
                 Informant = "情况03",
                 InformantAddress = "住址04",
-                AcceptDate = "日期05",
-                SuspectName = "姓名06",
+                AcceptDate = "2024年6月15日",
+                SuspectName = "赵海涛",
                 SuspectAddress = "住址07",
                 CaseType = "事项08",
                 InvestigationDetails = "事项09",
-                HandlerOpinion = "承办人10",
+                HandlerOpinion = "徐立军",
                 SectionChiefOpinion = "意见11",
                 ProsecutorApproval = "审批12",
                 Remarks = "备注13",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "姓名01", "文号02", "情况03", "住址04", "日期05", "姓名06", "住址07", "事项08", "事项09", "承办人10", "意见11", "审批12", "备注13" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "李志强", "示检刑〔2024〕12号", "情况03", "住址04", "2024年6月15日", "赵海涛", "住址07", "事项08", "事项09", "徐立军", "意见11", "审批12", "备注13" })
+                Assert.Contains(value, text);
         }
     }
 }

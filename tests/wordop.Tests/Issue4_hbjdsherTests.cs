@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,14 +11,15 @@ namespace wordop.Tests.Issue4
             {
                 CaseCause = "案由01|案由02|案由03|案由04|案由05|案由06",
                 SuspectDetails = "事项07|事项08|事项09|事项10|事项11|事项12|事项13",
-                Approver = "批准人14",
-                Handler = "承办人15",
-                IssueDate = "填发日16",
-                Issuer = "填发人17",
-                DocumentNumber = "文号18",
+                Approver = "胡建平",
+                Handler = "郭淑芬",
+                IssueDate = "2024年5月26日",
+                Issuer = "何丽华",
+                DocumentNumber = "示检刑〔2024〕28号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "案由01", "案由02", "案由03", "案由04", "案由05", "案由06", "事项07", "事项08", "事项09", "事项10", "事项11", "事项12", "事项13", "批准人14", "承办人15", "填发日16", "填发人17", "文号18" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "案由01", "案由02", "案由03", "案由04", "案由05", "案由06", "事项07", "事项08", "事项09", "事项10", "事项11", "事项12", "事项13", "胡建平", "郭淑芬", "2024年5月26日", "何丽华", "示检刑〔2024〕28号" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,14 +11,15 @@ namespace wordop.Tests.Issue4
             {
                 cgnr = "存根01|存根02|存根03|存根04",
                 zwnr = "正文05|正文06|正文07|正文08|正文09|正文10",
-                pzr = "批准人11",
-                cbr = "承办人12",
-                tfsj = "填发日13",
-                tfr = "填发人14",
-                wh = "文号15",
+                pzr = "孙玉珍",
+                cbr = "马永红",
+                tfsj = "2024年2月23日",
+                tfr = "胡建平",
+                wh = "示检刑〔2024〕25号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "存根01", "存根02", "存根03", "存根04", "正文05", "正文06", "正文07", "正文08", "正文09", "正文10", "批准人11", "承办人12", "填发日13", "填发人14", "文号15" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "存根01", "存根02", "存根03", "存根04", "正文05", "正文06", "正文07", "正文08", "正文09", "正文10", "孙玉珍", "马永红", "2024年2月23日", "胡建平", "示检刑〔2024〕25号" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -12,14 +11,15 @@ namespace wordop.Tests.Issue4
             {
                 causeText = "内容01|内容02|内容03",
                 suspectText = "内容04|内容05|内容06|内容07|内容08|内容09|内容10|内容11",
-                approver = "批准人12",
-                handler = "承办人13",
-                issuer = "填发人14",
-                issueTime = "填发日15",
-                documentNumber = "文号16",
+                approver = "马永红",
+                handler = "朱国庆",
+                issuer = "胡建平",
+                issueTime = "2024年4月25日",
+                documentNumber = "示检刑〔2024〕26号",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "批准人12", "承办人13", "填发人14", "填发日15", "文号16" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "内容01", "内容02", "内容03", "内容04", "内容05", "内容06", "内容07", "内容08", "内容09", "内容10", "内容11", "马永红", "朱国庆", "胡建平", "2024年4月25日", "示检刑〔2024〕26号" })
+                Assert.Contains(value, text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 namespace wordop.Tests.Issue4
@@ -10,16 +9,17 @@ namespace wordop.Tests.Issue4
         {
             var doc = new kanchazheng
             {
-                Approver = "批准人01",
-                Handler = "承办人02",
-                Issuer = "填发人03",
-                IssueTime = "填发日04",
-                DocumentNumber = "文号05",
+                Approver = "李志强",
+                Handler = "张丽娟",
+                Issuer = "刘德明",
+                IssueTime = "2024年5月14日",
+                DocumentNumber = "示检刑〔2024〕15号",
                 CaseReasonText = "理由06|理由07|理由08",
                 OfficialsText = "内容09|张三|女|内容12|内容13|内容14|内容15|内容16",
             };
             string text = DocumentRunner.Save(doc);
-            Assert.Empty(new[] { "批准人01", "承办人02", "填发人03", "填发日04", "文号05", "理由06", "理由07", "理由08", "内容09", "张三", "女", "内容12", "内容13", "内容14", "内容15", "内容16" }.Where(v => !text.Contains(v)));
+            foreach (var value in new[] { "李志强", "张丽娟", "刘德明", "2024年5月14日", "示检刑〔2024〕15号", "理由06", "理由07", "理由08", "内容09", "张三", "女", "内容12", "内容13", "内容14", "内容15", "内容16" })
+                Assert.Contains(value, text);
         }
     }
 }
