@@ -9,16 +9,16 @@ namespace wordop.Tests.Issue4
         {
             var doc = new FileIndexDocument
             {
-                SequenceNo = "号01",
-                DocumentNo = "号02",
-                Author = "事项03",
-                ContentsTitle = "内容04",
+                SequenceNo = "12",
+                DocumentNo = "示检刑〔2024〕31号",
+                Author = "示例县公安局",
+                ContentsTitle = "起诉意见书",
                 Date = "2024年6月15日",
-                PageNo = "号06",
-                Remark = "备注07",
+                PageNo = "23-27",
+                Remark = "原件",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (var value in new[] { "号01", "号02", "事项03", "内容04", "2024年6月15日", "号06", "备注07" })
+            foreach (var value in new[] { "12", "示检刑〔2024〕31号", "示例县公安局", "起诉意见书", "2024年6月15日", "23-27", "原件" })
                 Assert.Contains(value, text);
         }
     }
