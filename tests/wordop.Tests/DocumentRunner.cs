@@ -29,7 +29,8 @@ namespace wordop.Tests
         {
             string inputs = Path.GetTempFileName();
             string path = Path.Combine(Path.GetTempPath(), "wordop-" + Guid.NewGuid().ToString("N") + ".doc");
-            var values = new Dictionary<string, object>();
+            // pubfun.row, the item count that callers set before they make some documents, goes too.
+            var values = new Dictionary<string, object> { { RowKey, pubfun.row } };
             foreach (var field in document.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
                 if (field.FieldType.IsSerializable)
                     values[field.Name] = field.GetValue(document);
@@ -76,16 +77,19 @@ namespace wordop.Tests
         }
 
         private const int DocumentFailed = 3;
+        private const string RowKey = "pubfun.row";
 
         /// <summary>The document process: TYPE INPUTS PATH, as Save starts it.</summary>
         public static int Main(string[] args)
         {
             try
             {
-                object document = Activator.CreateInstance(typeof(pubfun).Assembly.GetType(args[0], true));
                 Dictionary<string, object> values;
                 using (var stream = File.OpenRead(args[1]))
                     values = (Dictionary<string, object>)new BinaryFormatter().Deserialize(stream);
+                pubfun.row = (int)values[RowKey];
+                values.Remove(RowKey);
+                object document = Activator.CreateInstance(typeof(pubfun).Assembly.GetType(args[0], true));
                 foreach (var value in values)
                     document.GetType().GetField(value.Key).SetValue(document, value.Value);
                 var type = document.GetType();
