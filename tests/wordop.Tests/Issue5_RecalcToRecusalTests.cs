@@ -1,0 +1,71 @@
+using Xunit;
+
+namespace wordop.Tests.Issue5
+{
+    public class RecalcToRecusalTests
+    {
+        [Fact]
+        public void RecalcDetentionReportSavesItsInputs()
+        {
+            var doc = new RecalcDetentionReport
+            {
+                DocumentNumber = "示检字〔2024〕11号",
+                Content = "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。\r\n建议依法作出相应处理。",
+                ChiefSignature = "李明",
+                DeputyLeaderSignature = "王芳",
+                DirectorSignature = "赵刚",
+                ChiefApprovalText = "同意重新计算羁押期限",
+                DeputyLeaderOpinion = "同意立案侦查",
+                DirectorOpinion = "同意承办人意见",
+                ChiefDate = "2024年3月1日",
+                DeputyDate = "2024年3月2日",
+                DirectorDate = "2024年3月3日",
+            };
+            string text = DocumentRunner.Save(doc);
+            foreach (string value in new[] { "示检字〔2024〕11号", "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "李明", "王芳", "赵刚", "同意重新计算羁押期限", "同意立案侦查", "同意承办人意见", "2024年3月1日", "2024年3月2日", "2024年3月3日" })
+                Assert.Contains(value, text);
+        }
+
+        [Fact]
+        public void RecalculateDetentionReportSavesItsInputs()
+        {
+            var doc = new RecalculateDetentionReport
+            {
+                ProcuratorChiefOpinion = "同意立案侦查",
+                DeputyLeaderOpinion = "同意承办人意见",
+                BureauChiefOpinion = "拟同意，报检察长审批",
+                Handler = "李明",
+                HandlerDate = "2024年3月1日",
+                ProcuratorChiefDate = "2024年3月2日",
+                DeputyLeaderDate = "2024年3月3日",
+                BureauChiefDate = "2024年3月4日",
+                ProcuratorChiefSignature = "王芳",
+                DeputyLeaderSignature = "赵刚",
+                BureauChiefSignature = "陈静",
+                Content = "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。\r\n建议依法作出相应处理。",
+                DocumentNumber = "示检字〔2024〕11号",
+            };
+            string text = DocumentRunner.Save(doc);
+            foreach (string value in new[] { "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "李明", "2024年3月1日", "2024年3月2日", "2024年3月3日", "2024年3月4日", "王芳", "赵刚", "陈静", "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "示检字〔2024〕11号" })
+                Assert.Contains(value, text);
+        }
+
+        [Fact]
+        public void RecusalDocumentSavesItsInputs()
+        {
+            var doc = new RecusalDocument
+            {
+                caseSummary = "案情01|案情02|案情03|案情04|案情05",
+                recusalText = "回避01|回避02|回避03|回避04|回避05|回避06|回避07",
+                approver = "李明",
+                handler = "王芳",
+                issueTime = "2024年3月1日",
+                issuer = "赵刚",
+                documentNumber = "示检字〔2024〕11号",
+            };
+            string text = DocumentRunner.Save(doc);
+            foreach (string value in new[] { "案情01", "案情02", "案情03", "案情04", "案情05", "回避01", "回避02", "回避03", "回避04", "回避05", "回避06", "回避07", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
+                Assert.Contains(value, text);
+        }
+    }
+}
