@@ -9,8 +9,8 @@ namespace wordop.Tests.Issue5
         {
             var doc = new NoticeDocument
             {
-                caseSummary = "案情01|案情02|案情03|案情04|案情05|案情06",
-                bodyText = "正文01|正文02|正文03|正文04|正文05|正文06",
+                caseSummary = "刘建国|张伟|故意伤害案|示例县人民法院|刑初字58号|借阅三日",
+                bodyText = "示例县|刘某不服判决申诉|刑事|2024|07|19",
                 approver = "李明",
                 handler = "王芳",
                 issuer = "赵刚",
@@ -18,7 +18,7 @@ namespace wordop.Tests.Issue5
                 caseNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "案情01", "案情02", "案情03", "案情04", "案情05", "案情06", "正文01", "正文02", "正文03", "正文04", "正文05", "正文06", "李明", "王芳", "赵刚", "2024年3月1日", "示检字〔2024〕11号" })
+            foreach (string value in new[] { "刘建国", "张伟", "故意伤害案", "示例县人民法院", "刑初字58号", "借阅三日", "示例县", "刘某不服判决申诉", "刑事", "2024", "07", "19", "李明", "王芳", "赵刚", "2024年3月1日", "示检字〔2024〕11号" })
                 Assert.Contains(value, text);
         }
 
@@ -27,8 +27,8 @@ namespace wordop.Tests.Issue5
         {
             var doc = new NoticeDocument2
             {
-                caseDescription = "案情01|案情02|案情03|案情04|案情05|案情06|案情07|案情08|案情09",
-                subjectName = "对象01|对象02|对象03|对象04|对象05|对象06|对象07|对象08|对象09|对象10",
+                caseDescription = "挪用公款案|张伟|王晓红|女|38岁|示例县财政局|示例县幸福路6号|2024年6月3日9时|示例县检察院",
+                subjectName = "王红|某局工作人员挪用公款|2024|06|03|14|示例县人民检察院询问室|2023|12|28",
                 approver = "李明",
                 handler = "王芳",
                 issueTime = "2024年3月1日",
@@ -36,7 +36,7 @@ namespace wordop.Tests.Issue5
                 docNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "案情01", "案情02", "案情03", "案情04", "案情05", "案情06", "案情07", "案情08", "案情09", "对象01", "对象02", "对象03", "对象04", "对象05", "对象06", "对象07", "对象08", "对象09", "对象10", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
+            foreach (string value in new[] { "挪用公款案", "张伟", "王晓红", "女", "38岁", "示例县财政局", "示例县幸福路6号", "2024年6月3日9时", "示例县检察院", "王红", "某局工作人员挪用公款", "2024", "06", "03", "14", "示例县人民检察院询问室", "2023", "12", "28", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
                 Assert.Contains(value, text);
         }
 
@@ -45,8 +45,8 @@ namespace wordop.Tests.Issue5
         {
             var doc = new PostponementDocument
             {
-                causeText = "事由01|事由02|事由03|事由04|事由05|事由06|事由07",
-                bodyText = "正文01|正文02|正文03|正文04|正文05|正文06|正文07|正文08|正文09",
+                causeText = "故意伤害案|张伟|男|45|示例县人民法院|需补充侦查|鉴定意见尚未作出",
+                bodyText = "示检刑诉〔2024〕58|起诉|公诉|李强故意伤害|一百六十五|示例市中级|2024|08|20",
                 Approver = "李明",
                 Handler = "王芳",
                 IssueTime = "2024年3月1日",
@@ -55,7 +55,7 @@ namespace wordop.Tests.Issue5
                 SealPath = "/srv/sign/sealpath.png",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "事由01", "事由02", "事由03", "事由04", "事由05", "事由06", "事由07", "正文01", "正文02", "正文03", "正文04", "正文05", "正文06", "正文07", "正文08", "正文09", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号", "/srv/sign/sealpath.png" })
+            foreach (string value in new[] { "故意伤害案", "张伟", "男", "45", "示例县人民法院", "需补充侦查", "鉴定意见尚未作出", "示检刑诉〔2024〕58", "起诉", "公诉", "李强故意伤害", "一百六十五", "示例市中级", "2024", "08", "20", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号", "/srv/sign/sealpath.png" })
                 Assert.Contains(value, text);
         }
     }
