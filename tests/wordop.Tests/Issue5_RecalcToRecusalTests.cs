@@ -55,8 +55,8 @@ namespace wordop.Tests.Issue5
         {
             var doc = new RecusalDocument
             {
-                caseSummary = "案情01|案情02|案情03|案情04|案情05",
-                recusalText = "回避01|回避02|回避03|回避04|回避05|回避06|回避07",
+                caseSummary = "贪污案|张伟|侦查员刘强|系当事人近亲属|周小红",
+                recusalText = "刘强同志|二十八|检察长|由你|2024|04|16",
                 approver = "李明",
                 handler = "王芳",
                 issueTime = "2024年3月1日",
@@ -64,7 +64,7 @@ namespace wordop.Tests.Issue5
                 documentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "案情01", "案情02", "案情03", "案情04", "案情05", "回避01", "回避02", "回避03", "回避04", "回避05", "回避06", "回避07", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
+            foreach (string value in new[] { "贪污案", "张伟", "侦查员刘强", "系当事人近亲属", "周小红", "刘强同志", "二十八", "检察长", "由你", "2024", "04", "16", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
                 Assert.Contains(value, text);
         }
     }

@@ -45,8 +45,8 @@ namespace wordop.Tests.Issue5
         {
             var doc = new ReleaseNoticeWriter
             {
-                caseContent = "案情01|案情02|案情03|案情04|案情05",
-                suspectContent = "嫌疑人01|嫌疑人02|嫌疑人03|嫌疑人04|嫌疑人05|嫌疑人06",
+                caseContent = "受贿案|男，45岁，汉族|示例县公安局|案件撤销|2024年5月6日",
+                suspectContent = "张伟|案件已撤销|根据《刑事诉讼法》第七十七条规定|2024|05|06",
                 approver = "李明",
                 handler = "王芳",
                 issueDate = "2024年3月1日",
@@ -54,7 +54,7 @@ namespace wordop.Tests.Issue5
                 documentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "案情01", "案情02", "案情03", "案情04", "案情05", "嫌疑人01", "嫌疑人02", "嫌疑人03", "嫌疑人04", "嫌疑人05", "嫌疑人06", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
+            foreach (string value in new[] { "受贿案", "男，45岁，汉族", "示例县公安局", "案件撤销", "2024年5月6日", "张伟", "案件已撤销", "根据《刑事诉讼法》第七十七条规定", "2024", "05", "06", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
                 Assert.Contains(value, text);
         }
 

@@ -9,8 +9,8 @@ namespace wordop.Tests.Issue5
         {
             var doc = new ReturnDecisionDocument
             {
-                CaseDetails = "案情01|案情02|案情03",
-                LegalBasis = "依据01|依据02|依据03|依据04|依据05",
+                CaseDetails = "盗窃案|张伟|刘会计",
+                LegalBasis = "示例县建材厂|二百四十五|2024|09|03",
                 Approver = "李明",
                 Handler = "王芳",
                 IssueDate = "2024年3月1日",
@@ -18,7 +18,7 @@ namespace wordop.Tests.Issue5
                 DocumentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "案情01", "案情02", "案情03", "依据01", "依据02", "依据03", "依据04", "依据05", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
+            foreach (string value in new[] { "盗窃案", "张伟", "刘会计", "示例县建材厂", "二百四十五", "2024", "09", "03", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
                 Assert.Contains(value, text);
         }
 
@@ -86,10 +86,10 @@ namespace wordop.Tests.Issue5
         {
             var doc = new SearchRecordWriter
             {
-                Content = "搜查01|搜查02|搜查03|搜查04|搜查05|搜查06|搜查07|搜查08|搜查09|搜查10|搜查11|搜查12|搜查13|搜查14|搜查15|搜查16|搜查17",
+                Content = "2024|05|06|09|11|李华、周强|二〇二三|十二|三十|示|刑|2023|15|赵大明|示例县幸福路6号|犯罪嫌疑人张伟|搜出现金五万元及账本一册",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "搜查01", "搜查02", "搜查03", "搜查04", "搜查05", "搜查06", "搜查07", "搜查08", "搜查09", "搜查10", "搜查11", "搜查12", "搜查13", "搜查14", "搜查15", "搜查16", "搜查17" })
+            foreach (string value in new[] { "2024", "05", "06", "09", "11", "李华、周强", "二〇二三", "十二", "三十", "示", "刑", "2023", "15", "赵大明", "示例县幸福路6号", "犯罪嫌疑人张伟", "搜出现金五万元及账本一册" })
                 Assert.Contains(value, text);
         }
     }
