@@ -11,11 +11,23 @@ namespace wordop.Tests.Issue6
             return string.Join("|", Enumerable.Range(1, n).Select(i => prefix + i));
         }
 
+        /// <summary>
+        /// A '|' list with one part per width; a part printed in a blank line of fixed width
+        /// (pubfun.underline) is kept within it so it is not wrapped. Width 0 means free.
+        /// </summary>
+        public static string Fit(string prefix, params int[] widths)
+        {
+            return string.Join("|", widths.Select((w, i) =>
+            {
+                string part = prefix + (i + 1);
+                return w > 0 && part.Length > w ? part.Substring(part.Length - w) : part;
+            }));
+        }
+
         public static void Has(string text, params string[] values)
         {
-            foreach (string v in values)
-                foreach (string part in v.Split('|'))
-                    Assert.Contains(part, text);
+            var missing = values.SelectMany(v => v.Split('|')).Where(part => !text.Contains(part)).ToList();
+            Assert.True(missing.Count == 0, "missing: " + string.Join(", ", missing));
         }
     }
 }
