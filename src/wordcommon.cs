@@ -183,7 +183,7 @@ namespace wordop
             table1.Cell(1, 2).Range.Text = "举报人情况";
             table1.Cell(1, 3).Range.Text = "被举报人情况";
             table1.Cell(1, 4).Range.Text = "审查处理情况";
-            table1.Cell(1, 5).Range.Text = "初查请康";
+            table1.Cell(1, 5).Range.Text = "初查情况";
             table1.Cell(1, 6).Range.Text = "结案情况";
 
             //--------
@@ -243,6 +243,7 @@ namespace wordop
             table1.Cell(3, 9).Range.Text = ProcessingResult;
             table1.Cell(3, 10).Range.Text = InvestigationDate;
             table1.Cell(3, 11).Range.Text = InvestigationResult;
+            table1.Cell(2, 12).Range.Text = ReportCaseClosure;
 
    
             //-----------------------------------------------
