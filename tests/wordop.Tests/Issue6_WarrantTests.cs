@@ -58,7 +58,7 @@ namespace wordop.Tests.Issue6
         [Fact]
         public void SummonsDocument()
         {
-            var d = new SummonsDocument { CaseText = H.Fit("传唤案由", 11, 14, 9, 9), SuspectText = H.Fit("被传唤人", 13, 0, 0, 5, 2, 2, 2, 11, 0, 0, 0), Approver = A, Handler = Hd, IssueTime = D, Issuer = I, DocumentNumber = N };
+            var d = new SummonsDocument { CaseText = H.Fit("传唤案由", 11, 14, 9, 9), SuspectText = H.Fit("被传唤人", 13, 3, 3, 5, 2, 2, 2, 11, 0, 0, 0), Approver = A, Handler = Hd, IssueTime = D, Issuer = I, DocumentNumber = N };
             H.Has(DocumentRunner.Save(d), d.CaseText, d.SuspectText, A, Hd, D, I, N);
         }
 
