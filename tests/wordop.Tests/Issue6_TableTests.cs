@@ -56,7 +56,9 @@ namespace wordop.Tests.Issue6
         public void WordDocumentBuilderPreview()
         {
             var d = NewBuilder();
-            var closed = DocumentRunner.WithDialogsClosed(d.preview);
+            // The helper serves dialogs only once the action has put up a progress form, so the
+            // document is built first, as a caller does before previewing it.
+            var closed = DocumentRunner.WithDialogsClosed(() => { d.liantoword(); d.preview(); });
             d.quit();
             Assert.Contains(d.PreviewDialog, closed);
         }
