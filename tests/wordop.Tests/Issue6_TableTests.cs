@@ -56,8 +56,7 @@ namespace wordop.Tests.Issue6
         public void WordDocumentBuilderPreview()
         {
             var d = NewBuilder();
-            // The helper serves dialogs only once the action has put up a progress form, so the
-            // document is built first, as a caller does before previewing it.
+            // The document is built first, as a caller does before previewing it.
             var closed = DocumentRunner.WithDialogsClosed(() => { d.liantoword(); d.preview(); });
             d.quit();
             Assert.Contains(d.PreviewDialog, closed);
