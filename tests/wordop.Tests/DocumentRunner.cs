@@ -89,15 +89,11 @@ namespace wordop.Tests
                     values = (Dictionary<string, object>)new BinaryFormatter().Deserialize(stream);
                 pubfun.row = (int)values[RowKey];
                 values.Remove(RowKey);
-                object document = Activator.CreateInstance(typeof(pubfun).Assembly.GetType(args[0], true));
+                Type type = typeof(pubfun).Assembly.GetType(args[0], true);
+                object document = Activator.CreateInstance(type);
                 foreach (var value in values)
-                    document.GetType().GetField(value.Key).SetValue(document, value.Value);
-                var type = document.GetType();
-                var property = type.GetProperty("filename");
-                if (property != null)
-                    property.SetValue(document, args[2]);
-                else
-                    type.GetField("filename").SetValue(document, args[2]);
+                    type.GetField(value.Key).SetValue(document, value.Value);
+                type.GetProperty("filename").SetValue(document, args[2]);
                 WithDialogsClosed(() => type.GetMethod("liantoword", Type.EmptyTypes).Invoke(document, null));
                 type.GetMethod("savetofile", Type.EmptyTypes).Invoke(document, null);
                 return 0;
