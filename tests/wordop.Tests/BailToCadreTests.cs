@@ -1,6 +1,7 @@
+using System.Linq;
 using Xunit;
 
-namespace wordop.Tests.Issue3
+namespace wordop.Tests
 {
     public class BailToCadreTests
     {
@@ -40,9 +41,8 @@ namespace wordop.Tests.Issue3
             for (int i = 0; i < 12; i++)
                 for (int j = 0; j < 11; j++)
                     doc.RecordGrid[i, j] = "" + surnames[i] + given[j];
-            string text = DocumentRunner.Save(doc);
-            foreach (string cell in doc.RecordGrid)
-                Assert.Contains(cell, text);
+            Inputs.AssertHeld(DocumentRunner.Save(doc),
+                doc.RecordGrid.Cast<string>().ToArray());
         }
 
         [Fact]

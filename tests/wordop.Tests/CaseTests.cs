@@ -1,6 +1,6 @@
 using Xunit;
 
-namespace wordop.Tests.Issue3
+namespace wordop.Tests
 {
     public class CaseTests
     {
