@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-namespace wordop.Tests.Issue5
+namespace wordop.Tests
 {
     public class ReportAndRegisterTests
     {
@@ -15,8 +15,7 @@ namespace wordop.Tests.Issue5
             foreach (var field in fields.Where(f => f.GetValue(doc) as string == ""))
                 field.SetValue(doc, (figure++).ToString());
             string text = DocumentRunner.Save(doc);
-            foreach (var field in fields)
-                Assert.Contains((string)field.GetValue(doc), text);
+            Inputs.AssertHeld(text, fields.Select(f => (string)f.GetValue(doc)).ToArray());
         }
 
         [Fact]
@@ -28,8 +27,7 @@ namespace wordop.Tests.Issue5
                 for (int i = 0; i < 9; i++)
                     doc.total[k, i] = k == 0 ? (101 + i).ToString() : k == 4 || k == 5 ? kinds[k] + (i + 1) + "日" : kinds[k] + (i + 1).ToString("00");
             string text = DocumentRunner.Save(doc);
-            foreach (string value in doc.total)
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.total.Cast<string>().ToArray());
         }
 
         [Fact]
@@ -41,8 +39,7 @@ namespace wordop.Tests.Issue5
                 for (int i = 0; i < 10; i++)
                     doc.total[k, i] = k == 0 ? (101 + i).ToString() : k == 3 || k == 6 ? kinds[k] + (i + 1) + "日" : kinds[k] + (i + 1).ToString("00");
             string text = DocumentRunner.Save(doc);
-            foreach (string value in doc.total)
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.total.Cast<string>().ToArray());
         }
     }
 }

@@ -1,6 +1,6 @@
 using Xunit;
 
-namespace wordop.Tests.Issue5
+namespace wordop.Tests
 {
     public class LianjiandubgToMeetingApprovalTests
     {
@@ -19,8 +19,7 @@ namespace wordop.Tests.Issue5
                 ApprovalDates = new[] { "2024年5月1日", "2024年5月2日", "2024年5月3日" },
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "李明", "王芳", "赵刚", "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "2024年5月1日", "2024年5月2日", "2024年5月3日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.Content, "李明", "王芳", "赵刚", "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "2024年5月1日", "2024年5月2日", "2024年5月3日");
         }
 
         [Fact]
@@ -45,8 +44,7 @@ namespace wordop.Tests.Issue5
                 ApprovalDate3 = "2024年3月4日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示检字〔2024〕11号", "受贿案", "2024年3月1日", "李明", "男", "45岁", "汉族", "示例县交通局副局长", "侦查受贿犯罪需要", "同意立案侦查", "同意承办人意见", "王芳", "2024年3月2日", "2024年3月3日", "2024年3月4日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示检字〔2024〕11号", "受贿案", "2024年3月1日", "李明", "男", "45岁", "汉族", "示例县交通局副局长", "侦查受贿犯罪需要", "同意立案侦查", "同意承办人意见", "王芳", "2024年3月2日", "2024年3月3日", "2024年3月4日");
         }
 
         [Fact]
@@ -72,8 +70,7 @@ namespace wordop.Tests.Issue5
                 ApprovalDate3 = "2024年3月5日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示检字〔2024〕11号", "受贿案", "2024年3月1日", "2024年3月2日", "李明", "男", "45岁", "汉族", "示例县交通局副局长", "扣押邮件已无必要", "同意立案侦查", "同意承办人意见", "王芳", "2024年3月3日", "2024年3月4日", "2024年3月5日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示检字〔2024〕11号", "受贿案", "2024年3月1日", "2024年3月2日", "李明", "男", "45岁", "汉族", "示例县交通局副局长", "扣押邮件已无必要", "同意立案侦查", "同意承办人意见", "王芳", "2024年3月3日", "2024年3月4日", "2024年3月5日");
         }
 
         [Fact]
@@ -91,8 +88,7 @@ namespace wordop.Tests.Issue5
                 ReportTime = "2024年3月1日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示例县人民检察院", "示例县化工厂", "厂房发生爆炸，造成三人死亡", "已立案侦查玩忽职守犯罪", "无其他情况", "示例县公安局", "李明", "2024年3月1日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示例县人民检察院", "示例县化工厂", "厂房发生爆炸，造成三人死亡", "已立案侦查玩忽职守犯罪", "无其他情况", "示例县公安局", "李明", "2024年3月1日");
         }
 
         [Fact]
@@ -109,8 +105,7 @@ namespace wordop.Tests.Issue5
                 DocumentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "受贿案", "张伟", "示例律师事务所", "男", "45岁", "示例县交通局", "了解案情", "2024年11月8日", "在场", "王磊", "李强", "2025", "01", "15", "10", "示例县看守所会见室", "2024", "12", "28", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.CaseReason, doc.MeetingText, "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号");
         }
     }
 }

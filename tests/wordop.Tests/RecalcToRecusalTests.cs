@@ -1,6 +1,6 @@
 using Xunit;
 
-namespace wordop.Tests.Issue5
+namespace wordop.Tests
 {
     public class RecalcToRecusalTests
     {
@@ -22,8 +22,7 @@ namespace wordop.Tests.Issue5
                 DirectorDate = "2024年3月3日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示检字〔2024〕11号", "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "李明", "王芳", "赵刚", "同意重新计算羁押期限", "同意立案侦查", "同意承办人意见", "2024年3月1日", "2024年3月2日", "2024年3月3日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示检字〔2024〕11号", doc.Content, "李明", "王芳", "赵刚", "同意重新计算羁押期限", "同意立案侦查", "同意承办人意见", "2024年3月1日", "2024年3月2日", "2024年3月3日");
         }
 
         [Fact]
@@ -46,8 +45,7 @@ namespace wordop.Tests.Issue5
                 DocumentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "李明", "2024年3月1日", "2024年3月2日", "2024年3月3日", "2024年3月4日", "王芳", "赵刚", "陈静", "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "示检字〔2024〕11号" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "李明", "2024年3月1日", "2024年3月2日", "2024年3月3日", "2024年3月4日", "王芳", "赵刚", "陈静", doc.Content, "示检字〔2024〕11号");
         }
 
         [Fact]
@@ -64,8 +62,7 @@ namespace wordop.Tests.Issue5
                 documentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "贪污案", "张伟", "侦查员刘强", "系当事人近亲属", "周小红", "刘强同志", "二十八", "检察长", "由你", "2024", "04", "16", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.caseSummary, doc.recusalText, "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号");
         }
     }
 }

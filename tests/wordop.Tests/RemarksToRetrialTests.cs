@@ -1,6 +1,6 @@
 using Xunit;
 
-namespace wordop.Tests.Issue5
+namespace wordop.Tests
 {
     public class RemarksToRetrialTests
     {
@@ -19,8 +19,7 @@ namespace wordop.Tests.Issue5
                 InspectionDate = "2024年3月2日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示检字〔2024〕11号", "示检字〔2024〕12号", "示检字〔2024〕13号", "本卷共计四十二页", "李明", "2024年3月1日", "王芳", "2024年3月2日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示检字〔2024〕11号", "示检字〔2024〕12号", "示检字〔2024〕13号", "本卷共计四十二页", "李明", "2024年3月1日", "王芳", "2024年3月2日");
         }
 
         [Fact]
@@ -34,8 +33,7 @@ namespace wordop.Tests.Issue5
                 Date = "2024年3月1日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示例县人民检察院", "示检字〔2024〕11号", "你单位在执法活动中存在违法情形。", "请于十五日内书面回复。", "2024年3月1日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示例县人民检察院", "示检字〔2024〕11号", doc.ViolationContent, "2024年3月1日");
         }
 
         [Fact]
@@ -58,8 +56,7 @@ namespace wordop.Tests.Issue5
                 DocumentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "李明", "2024年3月1日", "2024年3月2日", "2024年3月3日", "2024年3月4日", "王芳", "赵刚", "陈静", "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "示检字〔2024〕11号" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "李明", "2024年3月1日", "2024年3月2日", "2024年3月3日", "2024年3月4日", "王芳", "赵刚", "陈静", doc.Content, "示检字〔2024〕11号");
         }
 
         [Fact]
@@ -73,8 +70,7 @@ namespace wordop.Tests.Issue5
                 DocumentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示例县人民检察院", "原审判决认定事实错误。", "建议依法再审。", "2024年3月1日", "示检字〔2024〕11号" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示例县人民检察院", doc.Content, "2024年3月1日", "示检字〔2024〕11号");
         }
     }
 }

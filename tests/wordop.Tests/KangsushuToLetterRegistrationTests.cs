@@ -1,6 +1,6 @@
 using Xunit;
 
-namespace wordop.Tests.Issue5
+namespace wordop.Tests
 {
     public class KangsushuToLetterRegistrationTests
     {
@@ -14,8 +14,7 @@ namespace wordop.Tests.Issue5
                 SignatureDate = "2024年3月1日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "示检字〔2024〕11号", "2024年3月1日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.Body, "示检字〔2024〕11号", "2024年3月1日");
         }
 
         [Fact]
@@ -33,8 +32,7 @@ namespace wordop.Tests.Issue5
                 SignatureImagePath = "/srv/sign/signatureimagepath.png",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "同意立案侦查", "同意承办人意见", "2024年3月1日", "2024年3月2日", "反贪污贿赂局", "示检字〔2024〕11号", "示检字〔2024〕12号", "/srv/sign/signatureimagepath.png" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "同意立案侦查", "同意承办人意见", "2024年3月1日", "2024年3月2日", "反贪污贿赂局", "示检字〔2024〕11号", "示检字〔2024〕12号", "/srv/sign/signatureimagepath.png");
         }
 
         [Fact]
@@ -61,8 +59,7 @@ namespace wordop.Tests.Issue5
                 SuperiorReviewOpinion = "拟同意，报检察长审批",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示例县公安局", "来信", "2024年3月1日", "李明", "女", "示例县第一中学", "教师", "13800001111", "王芳", "男", "示例县国土资源局", "副局长", "13900002222", "利用职务便利收受他人财物", "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示例县公安局", "来信", "2024年3月1日", "李明", "女", "示例县第一中学", "教师", "13800001111", "王芳", "男", "示例县国土资源局", "副局长", "13900002222", "利用职务便利收受他人财物", "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批");
         }
 
         [Fact]
@@ -89,8 +86,7 @@ namespace wordop.Tests.Issue5
                 ProcessingDate = "2024年3月4日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示例县人民检察院", "示检字〔2024〕11号", "李明", "男", "科长", "示例县建设局", "示例县城关镇人民路8号", "控告", "2024年3月1日", "反映某局工作人员索要好处费", "王芳", "同意立案侦查", "2024年3月2日", "同意承办人意见", "2024年3月3日", "拟同意，报检察长审批", "2024年3月4日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示例县人民检察院", "示检字〔2024〕11号", "李明", "男", "科长", "示例县建设局", "示例县城关镇人民路8号", "控告", "2024年3月1日", "反映某局工作人员索要好处费", "王芳", "同意立案侦查", "2024年3月2日", "同意承办人意见", "2024年3月3日", "拟同意，报检察长审批", "2024年3月4日");
         }
     }
 }

@@ -1,6 +1,6 @@
 using Xunit;
 
-namespace wordop.Tests.Issue5
+namespace wordop.Tests
 {
     public class ReturnToSearchRecordTests
     {
@@ -18,8 +18,7 @@ namespace wordop.Tests.Issue5
                 DocumentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "盗窃案", "张伟", "刘会计", "示例县建材厂", "二百四十五", "2024", "09", "03", "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.CaseDetails, doc.LegalBasis, "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号");
         }
 
         [Fact]
@@ -32,8 +31,7 @@ namespace wordop.Tests.Issue5
                 ReceiverDetails = new[] { "张三", "2024", "11", "28" },
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "李明", "王芳", "张三", "2024", "11", "28" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "李明", "王芳", "张三", "2024", "11", "28");
         }
 
         [Fact]
@@ -47,8 +45,7 @@ namespace wordop.Tests.Issue5
                 CaseOfficer = "王芳",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "李明", "示检字〔2024〕11号", "王芳" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.ReportBody, "李明", "示检字〔2024〕11号", "王芳");
         }
 
         [Fact]
@@ -77,8 +74,7 @@ namespace wordop.Tests.Issue5
                 SignDate3 = "2024年3月4日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示检字〔2024〕11号", "受贿案", "2024年3月1日", "李明", "男", "45岁", "汉族", "河北省保定市", "大学本科", "中共党员", "示例县水利局科员", "2024年1月10日取保候审", "案件已侦查终结", "同意立案侦查", "同意承办人意见", "王芳", "2024年3月2日", "2024年3月3日", "2024年3月4日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示检字〔2024〕11号", "受贿案", "2024年3月1日", "李明", "男", "45岁", "汉族", "河北省保定市", "大学本科", "中共党员", "示例县水利局科员", "2024年1月10日取保候审", "案件已侦查终结", "同意立案侦查", "同意承办人意见", "王芳", "2024年3月2日", "2024年3月3日", "2024年3月4日");
         }
 
         [Fact]
@@ -89,8 +85,7 @@ namespace wordop.Tests.Issue5
                 Content = "2024|05|06|09|11|李华、周强|二〇二三|十二|三十|示|刑|2023|15|赵大明|示例县幸福路6号|犯罪嫌疑人张伟|搜出现金五万元及账本一册",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "2024", "05", "06", "09", "11", "李华、周强", "二〇二三", "十二", "三十", "示", "刑", "2023", "15", "赵大明", "示例县幸福路6号", "犯罪嫌疑人张伟", "搜出现金五万元及账本一册" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, doc.Content);
         }
     }
 }

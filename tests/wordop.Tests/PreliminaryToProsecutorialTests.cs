@@ -1,6 +1,6 @@
 using Xunit;
 
-namespace wordop.Tests.Issue5
+namespace wordop.Tests
 {
     public class PreliminaryToProsecutorialTests
     {
@@ -28,8 +28,7 @@ namespace wordop.Tests.Issue5
                 Remarks = "无其他情况",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "反贪污贿赂局", "示检字〔2024〕11号", "群众举报", "受贿案", "2024年3月1日", "2024年3月2日", "李明", "13700003333", "王芳", "男", "1979年6月12日", "示例县财政局", "赵刚", "王五、赵六", "举报某局长收受贿赂", "查有实据", "无其他情况" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "反贪污贿赂局", "示检字〔2024〕11号", "群众举报", "受贿案", "2024年3月1日", "2024年3月2日", "李明", "13700003333", "王芳", "男", "1979年6月12日", "示例县财政局", "赵刚", "王五、赵六", "举报某局长收受贿赂", "查有实据", "无其他情况");
         }
 
         [Fact]
@@ -52,8 +51,7 @@ namespace wordop.Tests.Issue5
                 HandlerDate = "2024年3月4日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "李明", "2024年3月1日", "2024年3月2日", "2024年3月3日", "王芳", "赵刚", "陈静", "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "示检字〔2024〕11号", "2024年3月4日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "同意立案侦查", "同意承办人意见", "拟同意，报检察长审批", "李明", "2024年3月1日", "2024年3月2日", "2024年3月3日", "王芳", "赵刚", "陈静", doc.Body, "示检字〔2024〕11号", "2024年3月4日");
         }
 
         [Fact]
@@ -73,8 +71,7 @@ namespace wordop.Tests.Issue5
                 Remarks = "无其他情况",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示检字〔2024〕11号", "李明", "示例县城关镇建设路3号", "王芳", "示例县城关镇解放路12号", "科长", "申诉", "同意立案侦查", "已转相关部门办理", "无其他情况" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示检字〔2024〕11号", "李明", "示例县城关镇建设路3号", "王芳", "示例县城关镇解放路12号", "科长", "申诉", "同意立案侦查", "已转相关部门办理", "无其他情况");
         }
 
         [Fact]
@@ -87,8 +84,7 @@ namespace wordop.Tests.Issue5
                 Content = "示例县建设局|该单位在执法活动中存在违法情形。\r\n请于十五日内书面回复。",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示检字〔2024〕11号", "2024年3月1日", "示例县建设局", "该单位在执法活动中存在违法情形。", "请于十五日内书面回复。" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示检字〔2024〕11号", "2024年3月1日", doc.Content);
         }
 
         [Fact]
@@ -108,8 +104,7 @@ namespace wordop.Tests.Issue5
                 RegistrationTime = "2024年3月2日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示例县人民检察院", "示例县看守所", "超期羁押犯罪嫌疑人", "2024年3月1日", "已释放犯罪嫌疑人", "同意立案侦查", "无其他情况", "监所检察科", "李明", "2024年3月2日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示例县人民检察院", "示例县看守所", "超期羁押犯罪嫌疑人", "2024年3月1日", "已释放犯罪嫌疑人", "同意立案侦查", "无其他情况", "监所检察科", "李明", "2024年3月2日");
         }
 
         [Fact]
@@ -123,8 +118,7 @@ namespace wordop.Tests.Issue5
                 DocumentNumber = "示检字〔2024〕11号",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示例县人民检察院", "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "2024年3月1日", "示检字〔2024〕11号" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示例县人民检察院", doc.Content, "2024年3月1日", "示检字〔2024〕11号");
         }
 
         [Fact]
@@ -137,8 +131,7 @@ namespace wordop.Tests.Issue5
                 Date = "2024年3月1日",
             };
             string text = DocumentRunner.Save(doc);
-            foreach (string value in new[] { "示检字〔2024〕11号", "经审查，犯罪嫌疑人张某涉嫌盗窃罪的事实清楚。", "建议依法作出相应处理。", "2024年3月1日" })
-                Assert.Contains(value, text);
+            Inputs.AssertHeld(text, "示检字〔2024〕11号", doc.Content, "2024年3月1日");
         }
     }
 }
