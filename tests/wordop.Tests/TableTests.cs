@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-namespace wordop.Tests.Issue6
+namespace wordop.Tests
 {
     public class TableTests
     {
@@ -10,7 +10,7 @@ namespace wordop.Tests.Issue6
         {
             var d = new ComplaintRegistrationDocument { ComplainantDate = "1月3日", ComplainantName = "孙举报", ComplainantMethod = "来信", AccusedName = "钱被举", AccusedUnit = "某县国土局", AccusedStatus = "科长", ProcessingDate = "1月8日", ProcessingResult = "转初查", InvestigationDate = "2月1日", InvestigationResult = "查有实据", ReportCaseClosure = "立案侦查", AppellantDate = "3月2日", AppellantName = "李申诉", AppellantMethod = "来访", AppealCategory = "不服不起诉", AcceptanceCategory = "刑事申诉", AppealProcessingDate = "3月9日", AppealProcessingResult = "维持原决定", AppealCaseClosure = "息诉", CaseSummary = "举报受贿", Remarks = "附材料" };
             string text = DocumentRunner.Save(d);
-            H.Has(text, d.ComplainantDate, d.ComplainantName, d.ComplainantMethod, d.AccusedName, d.AccusedUnit, d.AccusedStatus, d.ProcessingDate, d.ProcessingResult, d.InvestigationDate, d.InvestigationResult, d.ReportCaseClosure, d.AppellantDate, d.AppellantName, d.AppellantMethod, d.AppealCategory, d.AcceptanceCategory, d.AppealProcessingDate, d.AppealProcessingResult, d.AppealCaseClosure, d.CaseSummary, d.Remarks, "初查情况");
+            Inputs.AssertHeld(text, d.ComplainantDate, d.ComplainantName, d.ComplainantMethod, d.AccusedName, d.AccusedUnit, d.AccusedStatus, d.ProcessingDate, d.ProcessingResult, d.InvestigationDate, d.InvestigationResult, d.ReportCaseClosure, d.AppellantDate, d.AppellantName, d.AppellantMethod, d.AppealCategory, d.AcceptanceCategory, d.AppealProcessingDate, d.AppealProcessingResult, d.AppealCaseClosure, d.CaseSummary, d.Remarks, "初查情况");
         }
 
         [Fact]
@@ -20,7 +20,7 @@ namespace wordop.Tests.Issue6
             for (int i = 0; i < 17; i++)
                 for (int j = 0; j < 5; j++)
                     d.ReportData[i, j] = i < 16 ? (100 * (j + 1) + i).ToString() : "建议" + (j + 1);
-            H.Has(DocumentRunner.Save(d), d.ReportData.Cast<string>().Concat(new[] { d.Remarks, d.LeaderSignature, d.Reviewer, d.Preparer }).ToArray());
+            Inputs.AssertHeld(DocumentRunner.Save(d), d.ReportData.Cast<string>().Concat(new[] { d.Remarks, d.LeaderSignature, d.Reviewer, d.Preparer }).ToArray());
         }
 
         [Fact]
@@ -28,7 +28,7 @@ namespace wordop.Tests.Issue6
         {
             pubfun.SetRow(2);
             var d = new WitnessListExporter { SerialNumbers = new[] { "1", "2" }, WitnessNames = new[] { "马证人", "牛证人" }, WitnessGenders = new[] { "男", "女" }, WitnessAges = new[] { "47", "35" }, WitnessEthnicities = new[] { "汉族", "回族" }, WitnessWorkUnits = new[] { "某机械厂", "某商场" }, CaseNumber = "检诉〔2024〕9号", CaseCause = "盗窃案", DefendantName = "张某", ProcuratorateName = "某县" };
-            H.Has(DocumentRunner.Save(d), "马证人", "牛证人", "男", "女", "47", "35", "汉族", "回族", "某机械厂", "某商场", d.CaseNumber, d.CaseCause, d.DefendantName, d.ProcuratorateName);
+            Inputs.AssertHeld(DocumentRunner.Save(d), "马证人", "牛证人", "男", "女", "47", "35", "汉族", "回族", "某机械厂", "某商场", d.CaseNumber, d.CaseCause, d.DefendantName, d.ProcuratorateName);
         }
 
         static WordDocumentBuilder NewBuilder()
@@ -48,7 +48,7 @@ namespace wordop.Tests.Issue6
         public void WordDocumentBuilder()
         {
             var d = NewBuilder();
-            H.Has(DocumentRunner.Save(d), d.CaseInfo.Take(19).Concat(d.ReviewOpinions.Take(6)).Concat(d.Defendants).Concat(d.Charges).Concat(d.FirstTrialCharges).Concat(d.SecondTrialCharges).Concat(d.FirstTrialVerdicts).Concat(d.SecondTrialVerdicts).Concat(d.ErrorFlags)
+            Inputs.AssertHeld(DocumentRunner.Save(d), d.CaseInfo.Take(19).Concat(d.ReviewOpinions.Take(6)).Concat(d.Defendants).Concat(d.Charges).Concat(d.FirstTrialCharges).Concat(d.SecondTrialCharges).Concat(d.FirstTrialVerdicts).Concat(d.SecondTrialVerdicts).Concat(d.ErrorFlags)
                 .Concat(new[] { d.CatalogNumber, d.VolumeNumber, d.PageNumber, d.Remarks, d.CompilerName, d.CompilerDate, d.InspectorName, d.InspectorDate }).ToArray());
         }
 
