@@ -4,7 +4,7 @@ using Xunit;
 
 namespace wordop.Tests
 {
-    /// <summary>The document tests' input check and the '|' lists they give.</summary>
+    /// <summary>The document tests' input check and the '|' lists that fit their blanks.</summary>
     internal static class Inputs
     {
         /// <summary>Checks that every input reaches the saved text; '|' lists and "\r\n" paragraphs part by part.</summary>
@@ -13,12 +13,6 @@ namespace wordop.Tests
             foreach (string input in inputs)
                 foreach (string part in input.Split(new[] { "|", "\r\n" }, StringSplitOptions.None))
                     Assert.Contains(part, text);
-        }
-
-        /// <summary>A '|' list of n parts: "prefix1|prefix2|…".</summary>
-        public static string Pipe(string prefix, int n)
-        {
-            return string.Join("|", Enumerable.Range(1, n).Select(i => prefix + i));
         }
 
         /// <summary>
