@@ -117,6 +117,7 @@ namespace Microsoft.Office.Interop.Word
         internal Range Range;
         internal Table Table;
         internal string Picture;
+        internal bool TextBox;
 
         internal static Block Paragraph(WordDocument document)
         {
@@ -138,6 +139,12 @@ namespace Microsoft.Office.Interop.Word
         public Paragraph Add(ref object Range)
         {
             return new Paragraph(document.Insert(null, Block.Paragraph(document)));
+        }
+
+        /// <summary>The last paragraph of the body: text boxes, tables and pictures aside.</summary>
+        public Paragraph Last
+        {
+            get { return new Paragraph(document.Blocks.Last(b => b.Range != null && !b.TextBox)); }
         }
     }
 
@@ -270,7 +277,9 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>A text box is a block of its own at the end of the document.</summary>
         public Shape AddTextbox(Microsoft.Office.Core.MsoTextOrientation Orientation, float Left, float Top, float Width, float Height)
         {
-            return new Shape(document, document.Insert(null, Block.Paragraph(document)));
+            Block block = Block.Paragraph(document);
+            block.TextBox = true;
+            return new Shape(document, document.Insert(null, block));
         }
     }
 

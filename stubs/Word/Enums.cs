@@ -11,6 +11,7 @@ namespace Microsoft.Office.Core
 
 namespace Microsoft.Office.Interop.Word
 {
+    public enum WdBreakType { wdPageBreak = 7 }
     public enum WdBorderType { wdBorderDiagonalDown, wdBorderBottom, wdBorderTop }
     public enum WdCellVerticalAlignment { wdCellAlignVerticalTop, wdCellAlignVerticalCenter }
     public enum WdCollapseDirection { wdCollapseEnd }
@@ -26,6 +27,7 @@ namespace Microsoft.Office.Interop.Word
     public enum WdPageNumberStyle { wdPageNumberStyleArabicFullWidth, wdPageNumberStyleNumberInDash1 }
     public enum WdPaperSize { wdPaperA4, wdPaperA3, wdPaper16K }
     public enum WdParagraphAlignment { wdAlignParagraphLeft, wdAlignParagraphCenter, wdAlignParagraphRight, wdAlignParagraphDistribute }
+    public enum WdSaveOptions { wdDoNotSaveChanges = 0 }
     public enum WdSeekView { wdSeekMainDocument, wdSeekCurrentPageHeader, wdSeekCurrentPageFooter }
     public enum WdUnderline { wdUnderlineSingle }
     public enum WdUnits { wdCharacter }
