@@ -101,11 +101,10 @@ namespace wordop
             // busy with Word calls.
             System.Threading.Thread Thr = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             Thr.Start();
+            try
+            {
             // The file name is captured here, so savetofile writes to the name that was current
-            // when the form was built. A later change to filename is not used for saving. Any
-            // existing file with that name is removed first.
-            if (System.IO.File.Exists((string)strFileName) == true)
-                System.IO.File.Delete((string)strFileName);
+            // when the form was built. A later change to filename is not used for saving.
             //各数值为厘米，标尺是磅。左边距
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(Int64.Parse("2"));
             //右边距
@@ -352,7 +351,11 @@ namespace wordop
             objTable.Cell(12, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             objTable.Cell(12, 2).Range.Text = "    " + HandlingResult;
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            Thr.Abort();
+            }
+            finally
+            {
+                Thr.Abort();
+            }
            
         }        
         //打印word
@@ -361,7 +364,8 @@ namespace wordop
             // Prints through the Word application with all default options, so it prints Word's
             // active document, which is this form. It must run before savetofile or Quit, because
             // both of those close Word.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
              ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
              ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -371,6 +375,8 @@ namespace wordop
         {
             // This relies on strFileName being set by liantoword. After saving, it closes the
             // document and quits Word, so this object cannot print or save again.
+            if (System.IO.File.Exists((string)strFileName) == true)
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -383,7 +389,8 @@ namespace wordop
         /// </summary>
         public void Quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         
