@@ -82,10 +82,8 @@ namespace wordop
             // calls.
             Thread jd = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             jd.Start();
-            // An existing file at the target path is deleted up front, before any Word work
-            // starts.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try
+            {
             // Both inputs are split into field arrays that replace the fixed 20 and 30 slot arrays
             // from the constructor. The indexes used below (up to materialFields[5] and
             // bodyFields[10]) must exist in the split result.
@@ -106,10 +104,10 @@ namespace wordop
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
             #endregion
             #region 生成存根
-            // breakType 1 is passed to InsertBreak twice below, and each break comes after the
+            // breakType (a page break) is passed to InsertBreak twice below, and each break comes after the
             // selection is moved back to the document start. The result is three pages: the stub
             // on page one, the case-file copy on page two and the appraiser's copy on page three.
-            Object breakType = 1;
+            Object breakType = WdBreakType.wdPageBreak;
             // A collapse direction of 0 folds the selection to a single insertion point before
             // each break, so the break is inserted rather than replacing selected text.
             Object collapseDirection = 0;
@@ -410,8 +408,8 @@ namespace wordop
             // rather than the first. Page 2 exists only because of the two breaks inserted
             // earlier.
             Object WdGoToPage = WdGoToItem.wdGoToPage;
-            Object goToDirection = WdGoToDirection.wdGoToPrevious;
-            Object pages = 1;
+            Object goToDirection = WdGoToDirection.wdGoToAbsolute;
+            Object pages = 2;
             Object rangn = 2;
             // The Range call on the next line builds a collapsed range at the page start, but its
             // result is not kept. Placement follows the selection that GoTo moved.
@@ -619,8 +617,8 @@ namespace wordop
             // This is the same placement step as for page 2, but it names page 3 so that the
             // appraiser's copy lands on the last of the three pages.
             WdGoToPage = WdGoToItem.wdGoToPage;
-            goToDirection = WdGoToDirection.wdGoToPrevious;
-            pages = 1;
+            goToDirection = WdGoToDirection.wdGoToAbsolute;
+            pages = 3;
             rangn = 3;
             StartPage = ((_Application)wordApp.Application).Selection.GoTo(ref WdGoToPage, ref goToDirection, ref pages, ref rangn).Start;
             ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref StartPage, ref StartPage);
@@ -806,7 +804,11 @@ namespace wordop
             #endregion
             // The progress thread is ended here, before the completion message is shown.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            jd.Abort();
+            }
+            finally
+            {
+                jd.Abort();
+            }
             MessageBox.Show("文书已生成");
 
         }
@@ -817,7 +819,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -826,6 +829,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             ((_Document)wordDoc).SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             ((_Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -837,7 +842,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            ((_Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            ((_Document)wordDoc).Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
