@@ -128,9 +128,8 @@ namespace wordop
             // Progress runs on its own thread so the window can show while this thread is busy
             // driving Word.
             t.Start();
-            //删除历史记录
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try
+            {
             //分解字符串处理
             pqshcg = pubfun.SplitPipeFields(CaseContent);//案件分解
             // Field order in BodyContent: 0 addressee, 1 case name, 2 single-character blank, 3
@@ -154,10 +153,10 @@ namespace wordop
                 Microsoft.Office.Interop.Word.WdOrientation.wdOrientPortrait;
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
-            object undefined1 = 1;
+            object undefined1 = Word.WdBreakType.wdPageBreak;
             object undefined2 = 0;
             // Each TypeParagraph plus InsertBreak pair adds one more page ahead of the existing
-            // text. The later GoTo calls step back over these pages, so removing a pair leaves the
+            // text. The later GoTo calls go to these pages, so removing a pair leaves the
             // GoTo with no page to reach.
             wordApp.Application.Selection.TypeParagraph();
             wordApp.Application.Selection.Collapse(ref undefined2);
@@ -392,7 +391,7 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 20;   //进度条
             //批准意见签字
             tx = wordDoc.Shapes.AddTextbox(tw, Single.Parse("170"), Single.Parse("490") + Single.Parse("33") * (pubfun.CountChunks(pqshcg[0], 11) - 1)
-                + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1),
+                + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[5], 14) - 1),
                                     Single.Parse("75"), Single.Parse("30"), ref Nothing);
             tx.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx.Select(ref Nothing);
@@ -404,7 +403,7 @@ namespace wordop
             tx.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             tx = wordDoc.Shapes.AddTextbox(tw, Single.Parse("225"), Single.Parse("490") + Single.Parse("33") * (pubfun.CountChunks(pqshcg[0], 11) - 1)
-                                    + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1),
+                                    + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[5], 14) - 1),
                                                    Single.Parse("140"), Single.Parse("30"), ref Nothing);
             tx.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx.Select(ref Nothing);
@@ -419,7 +418,7 @@ namespace wordop
 
             //承办人签字
             tx = wordDoc.Shapes.AddTextbox(tw, Single.Parse("170"), Single.Parse("520") + Single.Parse("33") * (pubfun.CountChunks(pqshcg[0], 11) - 1)
-                + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1),
+                + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[5], 14) - 1),
                                      Single.Parse("75"), Single.Parse("30"), ref Nothing);
             tx.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx.Select(ref Nothing);
@@ -431,7 +430,7 @@ namespace wordop
             tx.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             tx = wordDoc.Shapes.AddTextbox(tw, Single.Parse("225"), Single.Parse("520") + Single.Parse("33") * (pubfun.CountChunks(pqshcg[0], 11) - 1)
-                                     + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1),
+                                     + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[5], 14) - 1),
                                                 Single.Parse("140"), Single.Parse("30"), ref Nothing);
             tx.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx.Select(ref Nothing);
@@ -445,7 +444,7 @@ namespace wordop
 
             //填发人签字
             tx = wordDoc.Shapes.AddTextbox(tw, Single.Parse("170"), Single.Parse("550") + Single.Parse("33") * (pubfun.CountChunks(pqshcg[0], 11) - 1)
-                                                    + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1),
+                                                    + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[5], 14) - 1),
                                      Single.Parse("75"), Single.Parse("30"), ref Nothing);
             tx.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx.Select(ref Nothing);
@@ -457,7 +456,7 @@ namespace wordop
             tx.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             tx = wordDoc.Shapes.AddTextbox(tw, Single.Parse("225"), Single.Parse("550") + Single.Parse("33") * (pubfun.CountChunks(pqshcg[0], 11) - 1)
-                                                  + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1),
+                                                  + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[5], 14) - 1),
                                                 Single.Parse("140"), Single.Parse("30"), ref Nothing);
             tx.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx.Select(ref Nothing);
@@ -470,7 +469,7 @@ namespace wordop
             tx.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             //填发时间
             tx = wordDoc.Shapes.AddTextbox(tw, Single.Parse("170"), Single.Parse("580") + Single.Parse("33") * (pubfun.CountChunks(pqshcg[0], 11) - 1)
-                                                  + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1),
+                                                  + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[5], 14) - 1),
                                      Single.Parse("80"), Single.Parse("30"), ref Nothing);
             tx.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx.Select(ref Nothing);
@@ -484,7 +483,7 @@ namespace wordop
             // The date value starts at x=235, later than the other signer values, because the
             // "填发时间" label is four characters wide.
             tx = wordDoc.Shapes.AddTextbox(tw, Single.Parse("235"), Single.Parse("580") + Single.Parse("33") * (pubfun.CountChunks(pqshcg[0], 11) - 1)
-                                                  + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1),
+                                                  + Single.Parse("33") * (pubfun.CountChunks(pqshcg[1], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[3], 14) - 1) + Single.Parse("33") * (pubfun.CountChunks(pqshcg[5], 14) - 1),
                                                 Single.Parse("135"), Single.Parse("30"), ref Nothing);
             tx.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx.Select(ref Nothing);
@@ -512,10 +511,10 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 40;   //进度条
             //定位页
             location = Word.WdGoToItem.wdGoToPage;
-            // GoTo with wdGoToPrevious steps back from the selection, which sits at the document
-            // start. The count of 2 here and 3 for the next part selects the page for that part.
-            object direct = Word.WdGoToDirection.wdGoToPrevious;
-            object next = 1;
+            // GoTo with wdGoToAbsolute goes to the page numbered by next. The 2 here and 3 for
+            // the next part select the page for that part.
+            object direct = Word.WdGoToDirection.wdGoToAbsolute;
+            object next = 2;
             object count = 2;
             // Only Start of the returned range is kept. The Range built from it is discarded, so
             // the selection position after GoTo is what changes.
@@ -874,10 +873,10 @@ namespace wordop
             //定位页
 
             location = Word.WdGoToItem.wdGoToPage;
-            // The second jump reuses the boxed variables. A count of 3 reaches one page further
-            // back than the first jump.
-            direct = Word.WdGoToDirection.wdGoToPrevious;
-            next = 1;
+            // The second jump reuses the boxed variables. A page number of 3 reaches one page further
+            // on than the first jump.
+            direct = Word.WdGoToDirection.wdGoToAbsolute;
+            next = 3;
             count = 3;
             pagelocation =
                 wordApp.Application.Selection.GoTo(ref location, ref direct,
@@ -943,7 +942,7 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 80;
             // From here on, the body rows sit 30 points higher than in the second part (320
             // instead of 350 and so on), making up for the missing label row.
-            tx1 = wordDoc.Shapes.AddTextbox(tw, Single.Parse("110"), Single.Parse("320"),
+            tx1 = wordDoc.Shapes.AddTextbox(tw, Single.Parse("110"), Single.Parse("290"),
                                         Single.Parse("140"), Single.Parse("30"), ref Nothing);
             tx1.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             tx1.Select(ref Nothing);
@@ -1196,7 +1195,11 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;   //进度条
             // Stops the progress thread once drawing is finished and before the message box is
             // shown.
-            t.Abort();
+            }
+            finally
+            {
+                t.Abort();
+            }
             MessageBox.Show("文书已生成");
         }
 
@@ -1207,7 +1210,8 @@ namespace wordop
         public void printfile()
         {
             //打印Word文档
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                          ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                          ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                          ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -1220,6 +1224,9 @@ namespace wordop
         public void savetofile()
         {
             //将WordDoc文档对象的内容保存为DOC文档
+            //删除历史记录
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing,
                                 ref Nothing, ref Nothing, ref Nothing,
                                 ref Nothing, ref Nothing, ref Nothing,
@@ -1233,12 +1240,13 @@ namespace wordop
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Closes without an explicit save choice, then ends the Word process. Call it instead of
+        /// Closes without saving changes, then ends the Word process. Call it instead of
         /// savetofile when the letter is not kept, so no hidden Word instance is left running.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
