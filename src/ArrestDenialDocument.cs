@@ -74,11 +74,8 @@ namespace wordop {
 			Control.CheckForIllegalCrossThreadCalls = false;
 			Thread jc = new Thread(pubfun.showjinchengforprint);
 			jc.Start();
+			try {
 			
-				// An existing file with the target name is removed up front, before any layout
-				// work starts.
-				if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
-
 				// Both inputs are pipe-separated field lists, and each field is used by its index
 				// below. Charge fields: 0 is the case cause, 1 is the suspect details, 2 and 3 are
 				// the two parts of the reason. Body fields 9, 10 and 11 fill the year, month and
@@ -102,7 +99,7 @@ namespace wordop {
 				
 				// myUnit is passed as the break type to InsertBreak. myStart is passed as the
 				// collapse direction to Collapse.
-				object myUnit = (int)1;
+				object myUnit = Word.WdBreakType.wdPageBreak;
 				object myStart = (int)0;
 
 				//第1页
@@ -356,8 +353,8 @@ namespace wordop {
 				// argument, here 2. The shapes for this page are added while the selection is
 				// there. Pages three and four repeat this with 3 and 4.
 				object item = Word.WdGoToItem.wdGoToPage;
-				object whic = Word.WdGoToDirection.wdGoToPrevious;
-				object count = 1;
+				object whic = Word.WdGoToDirection.wdGoToAbsolute;
+				object count = 2;
 				object name = 2;
 				object objGotoNext = wordApp.Selection.GoTo(ref item, ref whic, ref count, ref name);
 				object whe1 = ((Word.Range)objGotoNext).Start;
@@ -645,7 +642,7 @@ namespace wordop {
                     // The picture is embedded rather than linked, so the saved file does not
                     // depend on the image file staying in place.
                     object SaveWithDocument = true;
-                    object Range = wordApp.Selection.Range;
+                    object Range = sw.TextFrame.TextRange;
                     wordDoc.InlineShapes.AddPicture(sealImagePath, ref LinkToFile, ref SaveWithDocument, ref Range);
                 }
 
@@ -661,8 +658,8 @@ namespace wordop {
 				pubfun.CurrentProgressForm.ProgressValue = 45;
 
 				object whe2 = Word.WdGoToItem.wdGoToPage;
-				object whe3 = Word.WdGoToDirection.wdGoToPrevious;
-				object whe4 = (int)1;
+				object whe3 = Word.WdGoToDirection.wdGoToAbsolute;
+				object whe4 = (int)3;
 				object whe5 = (int)3;
 				object objGotoNext1 = wordApp.Selection.GoTo(ref whe2, ref whe3, ref whe4, ref whe5);
 				object whe6 = ((Word.Range)objGotoNext1).Start;
@@ -922,7 +919,7 @@ namespace wordop {
                     sw.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                     object LinkToFile = false;
                     object SaveWithDocument = true;
-                    object Range = wordApp.Selection.Range;
+                    object Range = sw.TextFrame.TextRange;
                     wordDoc.InlineShapes.AddPicture(sealImagePath, ref LinkToFile, ref SaveWithDocument, ref Range);
                 }
 
@@ -940,8 +937,8 @@ namespace wordop {
 				pubfun.CurrentProgressForm.ProgressValue = 75;
 
 				object whe7 = Word.WdGoToItem.wdGoToPage;
-				object whe8 = Word.WdGoToDirection.wdGoToPrevious;
-				object whe9 = (int)1;
+				object whe8 = Word.WdGoToDirection.wdGoToAbsolute;
+				object whe9 = (int)4;
 				object whe10 = (int)4;
 				object objGotoNext2 = wordApp.Selection.GoTo(ref whe7, ref whe8, ref whe9, ref whe10);
 				object whe11 = ((Word.Range)objGotoNext2).Start;
@@ -1031,10 +1028,10 @@ namespace wordop {
 				sw.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 				
 				pubfun.CurrentProgressForm.ProgressValue = 100;
-				// The progress thread is ended only when every step has completed. An exception
-				// thrown earlier leaves it running and skips this message.
+			} finally {
 				jc.Abort();
-				MessageBox.Show("文书已生成");
+			}
+			MessageBox.Show("文书已生成");
 
 		}
 
@@ -1042,7 +1039,8 @@ namespace wordop {
 		{
 			// Prints the active document of the hidden Word instance with Word's default print
 			// settings.
-			wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref	Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+			object background = false;
+			wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref	Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 		}
 		/// <summary>
 		/// Saves to the name captured by liantoword, in Word's default format, and then ends Word.
@@ -1050,6 +1048,7 @@ namespace wordop {
 		/// </summary>
 		public void savetofile() 
 		{
+			if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
 			wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 			wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
 			wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -1058,8 +1057,9 @@ namespace wordop {
 		/// Closes the document without saving and ends the Word instance.
 		/// </summary>
 		public void quit() {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
 		}
 	}
 }
