@@ -121,10 +121,8 @@ namespace wordop
             // class it is ended only by the Abort call at the end of liantoword.
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             t.Start();
-            // An existing file at the target path is removed before any content is built. If a
-            // later step throws, the old file is already gone and no new one has been written.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
+            try
+            {
             // The split result replaces the 15-element array from the constructor, so only the
             // split decides the length. This method reads stubFields[0] through [10], so anything
             // shorter than 11 elements throws IndexOutOfRangeException partway through the stub.
@@ -156,7 +154,7 @@ namespace wordop
             int width = Convert.ToInt32(wordApp.Selection.PageSetup.PageWidth);
             // Passed by ref because Collapse and InsertBreak take object arguments. Only obj1 goes
             // to InsertBreak and only obj2 to Collapse.
-            Object obj1 = 1;
+            Object obj1 = WdBreakType.wdPageBreak;
             Object obj2 = 0;
 
             {
@@ -630,8 +628,8 @@ namespace wordop
 
 
             Object obja = WdGoToItem.wdGoToPage;
-            Object objb = WdGoToDirection.wdGoToPrevious;
-            Object objc = 1;
+            Object objb = WdGoToDirection.wdGoToAbsolute;
+            Object objc = 2;
             Object objd = 2;
             // Moves the Selection to page 2 before the second copy's shapes are added. Its last
             // argument is 2 here, 3 and 4 in the two later calls. The pages must exist by now,
@@ -1032,8 +1030,8 @@ namespace wordop
 
 
             Object obj2a = WdGoToItem.wdGoToPage;
-            Object obj2b = WdGoToDirection.wdGoToPrevious;
-            Object obj2c = 1;
+            Object obj2b = WdGoToDirection.wdGoToAbsolute;
+            Object obj2c = 3;
             Object obj2d = 3;
             // Same GoTo as before the second copy, with 3 as the last argument. The shapes after
             // this call, up to the next GoTo, make up the third copy.
@@ -1378,8 +1376,8 @@ namespace wordop
             wordShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             Object obj3a = WdGoToItem.wdGoToPage;
-            Object obj3b = WdGoToDirection.wdGoToPrevious;
-            Object obj3c = 1;
+            Object obj3b = WdGoToDirection.wdGoToAbsolute;
+            Object obj3c = 4;
             Object obj3d = 4;
             // Same GoTo again, with 4 as the last argument. Everything after this call makes up
             // the fourth copy, ending with the footer for the family or agent.
@@ -1722,9 +1720,12 @@ namespace wordop
             // aborted.
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
-            // This point is reached only when every step above has succeeded. If anything before
-            // it throws, this method never aborts t.
-            t.Abort();
+            }
+            finally
+            {
+                // t is aborted here whether every step above succeeded or one of them threw.
+                t.Abort();
+            }
             // MessageBox.Show blocks, so liantoword returns only after the user dismisses this
             // box. Callers that then print or save wait for it.
             MessageBox.Show("文书已生成");
@@ -1739,7 +1740,8 @@ namespace wordop
             // application's PrintOut, so it prints what Word takes as the active document, and
             // this instance adds exactly one document in its constructor. Word is still running
             // afterwards; call savetofile or quit when done.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves and then ends Word. The path comes from the snapshot taken in liantoword.
@@ -1749,6 +1751,8 @@ namespace wordop
             // Saves to the path captured in liantoword. If liantoword never ran, strFileName has
             // never been assigned. The format is left to Word, since FileFormat is Missing and the
             // default name "test" has no extension.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // The document is closed right after it is saved, so there are no unsaved changes left
             // for Close to handle.
@@ -1764,11 +1768,12 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // Closes without saving anything explicitly, since no SaveChanges value is passed.
+            // Closes without saving, since wdDoNotSaveChanges is passed as the SaveChanges value.
             // Like savetofile, it ends the Word instance, so call one of the two, once, at the
             // end.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
     }
 }
