@@ -94,10 +94,8 @@ namespace wordop
             // thread starts, because both threads read it.
             Thread t1 = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             t1.Start();
-            // An existing file at the target path is removed before any building starts. The path
-            // is taken from filename at this moment, so changing filename afterwards does not
-            // change where savetofile writes.
-            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
+            try
+            {
             
 
 
@@ -121,8 +119,8 @@ namespace wordop
             // below is an absolute point value on that page.
             int tmpH = (int)wordApp.Selection.PageSetup.PageHeight;
             int tmpW = (int)wordApp.Selection.PageSetup.PageWidth;
-            // A value of 1 passed to InsertBreak is wdPageBreak in the Word enumeration.
-            object pageBreak=1;
+            // The value passed to InsertBreak is wdPageBreak in the Word enumeration.
+            object pageBreak=WdBreakType.wdPageBreak;
             object object1 = 0;
             // This types a paragraph and inserts a page break, twice, giving a three-page
             // document, one page per part. SetRange(0, 0) then puts the selection back at the
@@ -474,10 +472,10 @@ namespace wordop
 
 
             object Unit = WdGoToItem.wdGoToPage;   
-            object Direction = WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object Direction = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object missing = 2;
-            // This moves the selection back one page. New shapes anchor to the selection, so that
+            // This moves the selection to page 2. New shapes anchor to the selection, so that
             // is how the second part lands on a page other than the stub's. The number passed as
             // the last argument differs between the two parts: 2 here and 3 later.
             object Start = wordApp.Selection.GoTo(ref Unit, ref Direction, ref count, ref missing).Start;
@@ -774,8 +772,8 @@ namespace wordop
 
 
             Unit = WdGoToItem.wdGoToPage;
-            Direction = WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            Direction = WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             missing =3;
             // The same page step is repeated for the third part. The last argument is 3 here,
             // where the second part used 2.
@@ -1045,10 +1043,12 @@ namespace wordop
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             pubfun.CurrentProgressForm.ProgressValue =100;
-            // The progress thread is ended here only after the value reaches 100. Any exception
-            // thrown earlier in this method skips this line, so the progress window's thread keeps
-            // running.
-            t1.Abort();
+            }
+            finally
+            {
+                // The progress thread is ended here whether building completes or throws.
+                t1.Abort();
+            }
             System.Windows.Forms.MessageBox.Show("文书已生成");
         }
 
@@ -1059,7 +1059,8 @@ namespace wordop
         public void printfile()
         {
 
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
 
@@ -1071,17 +1072,19 @@ namespace wordop
         {
 
           
+            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// This closes the document and quits Word without calling SaveAs. No SaveChanges value is
-        /// passed, so what happens to unsaved changes is left to Word's default handling.
+        /// This closes the document and quits Word without calling SaveAs. Unsaved changes are
+        /// discarded without a prompt.
         /// </summary>
         public void quit()//关闭当前（未保存的文件）
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
