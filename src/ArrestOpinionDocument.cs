@@ -60,6 +60,8 @@ namespace wordop
             // The progress window runs on a separate thread while Word is driven from this one.
             System.Threading.Thread tshowjc = new System.Threading.Thread(pubfun.showjinchengforprint);
             tshowjc.Start();
+            try
+            {
 
             // 2 cm is about 56.7 points for the left and right margins on A4 portrait.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -132,7 +134,11 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
-            tshowjc.Abort();
+            }
+            finally
+            {
+                tshowjc.Abort();
+            }
         }
         /// <summary>
         /// 文档打印函数
@@ -140,7 +146,8 @@ namespace wordop
         public void printfile()
         {
             // This prints with Word's default printer and settings.
-            wordApp.PrintOut(ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -164,8 +171,9 @@ namespace wordop
         public void quit()
         {
             // This closes and quits without calling SaveAs.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
