@@ -61,6 +61,8 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             Thread t1 = new Thread(pubfun.showjinchengforprint);
             t1.Start();
+            try
+            {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -127,12 +129,17 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is stopped only after the value reaches 100, so the form shows
             // completion before it goes away.
-            t1.Abort();
+            }
+            finally
+            {
+                t1.Abort();
+            }
         }
         public void printfile()
         {
             // Prints the active document with Word's default print settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saving also closes the document and quits Word, so this object cannot be used after this
@@ -154,9 +161,10 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
             //关闭Word程序
-            wordApp.Quit(ref Nothing,ref Nothing,ref Nothing);
+            wordApp.Quit(ref doNotSave,ref Nothing,ref Nothing);
         }
     }
 }
