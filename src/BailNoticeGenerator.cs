@@ -106,14 +106,9 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             Thread thd = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thd.Start();
-
-            //删除原文件
-            if (System.IO.File.Exists((String)strFileName))
+            try
             {
-                // Removes any earlier output first, so the later SaveAs writes a new file of the
-                // same name.
-                System.IO.File.Delete((String)strFileName);
-            }
+
             //取前段段正文
 
             qbhshjdshcg = pubfun.SplitPipeFields(CaseReason);
@@ -144,7 +139,7 @@ namespace wordop
 
 
             //制造新页
-            object intThree = (int)1;
+            object intThree = WdBreakType.wdPageBreak;
             object UpdateTOC = (int)0;
             // Paragraph, collapse, break, then a return to the start of the document. This is done
             // twice so the document has three pages, one for each part. The GoTo calls later look
@@ -472,8 +467,8 @@ namespace wordop
 
 
             object ArrowType=WdGoToItem.wdGoToPage;
-            object Direction = WdGoToDirection.wdGoToPrevious;
-            object Count = (int)1;
+            object Direction = WdGoToDirection.wdGoToAbsolute;
+            object Count = (int)2;
             object Start = 2;
             // The result is kept only as the start position of the range GoTo returns.
             object ischg = wordApp.Selection.GoTo(ref ArrowType, ref Direction, ref Count, ref Start).Start;
@@ -896,8 +891,8 @@ namespace wordop
             // Same page lookup as before the second part, this time with 3, before the third part
             // is drawn.
             object ArrowType2 = WdGoToItem.wdGoToPage;
-            object Direction2 = WdGoToDirection.wdGoToPrevious;
-            object Count2 = (int)1;
+            object Direction2 = WdGoToDirection.wdGoToAbsolute;
+            object Count2 = (int)3;
             object Start2 = 3;
             object ischg2 = wordApp.Selection.GoTo(ref ArrowType2, ref Direction2, ref Count2, ref Start2).Start;
 
@@ -1256,7 +1251,11 @@ namespace wordop
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             // 100 is set just before the progress thread is stopped and the message box is shown.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            thd.Abort();
+            }
+            finally
+            {
+                thd.Abort();
+            }
             System.Windows.Forms.MessageBox.Show("文书已生成");
 
 
@@ -1270,7 +1269,8 @@ namespace wordop
         public void printfile()
         {
 
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
 
         }
@@ -1280,6 +1280,13 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            //删除原文件
+            if (System.IO.File.Exists((String)strFileName))
+            {
+                // Removes any earlier output first, so the later SaveAs writes a new file of the
+                // same name.
+                System.IO.File.Delete((String)strFileName);
+            }
             // With default arguments, the format comes from Word's defaults and from the extension
             // in strFileName.
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -1293,12 +1300,13 @@ namespace wordop
 
         }
         /// <summary>
-        /// Closes the document and quits Word without saving first. What happens to unsaved changes
-        /// then depends on Word's default for Close. Call this instead of savetofile, not after it.
+        /// Closes the document and quits Word without saving first; unsaved changes are discarded.
+        /// Call this instead of savetofile, not after it.
         /// </summary>
         public void CloseWord()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
