@@ -111,13 +111,9 @@ namespace wordop
             // driving Word.
             System.Threading.Thread th = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             th.Start();
-
-            // An existing file at the target path is removed first so the later SaveAs writes a
-            // fresh file.
-            if (System.IO.File.Exists((string)strFileName))       //该文件已经存在，则删除
+            try
             {
-                System.IO.File.Delete((string)strFileName);
-            }
+
 
 
             //调整纸张大小和纸张方向
@@ -170,7 +166,7 @@ namespace wordop
                     //先录入一下
 
 
-                    Word.Table table_yg = wordDoc.Tables.Add(p11.Range, 28, 19, ref Nothing, ref Nothing);
+                    Word.Table table_yg = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 28, 19, ref Nothing, ref Nothing);
 
                     table_yg.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;//外边框
                     table_yg.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle; //内边框
@@ -352,8 +348,7 @@ namespace wordop
                         // Sent behind the text so the table borders and text stay on top of the
                         // box.
                         shp.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
-                        // Selecting the box makes the Selection range point inside it, and that
-                        // range is the anchor used for the picture just below.
+                        // The box's text range is the anchor used for the picture just below.
                         shp.Select(ref Nothing);
                         shp.TextFrame.TextRange.Text = "";
                         shp.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
@@ -363,9 +358,7 @@ namespace wordop
                         // depend on the photo file staying at its path.
                         object rl = false;  //是否联接pictures
                         object sr = true;
-                        // Read after the Select above; reading it earlier would place the picture
-                        // wherever the cursor was.
-                        object erd = wordApp.Application.Selection.Range;
+                        object erd = shp.TextFrame.TextRange;
                         wordDoc.InlineShapes.AddPicture(PhotoPath, ref rl, ref sr, ref erd);
                     }
 
@@ -489,9 +482,13 @@ namespace wordop
                     break;
 
             }
-            // The progress window runs on its own thread, so it has to be stopped here or it stays
-            // open after the document is built.
-            th.Abort();//关闭进度条
+            // The progress window runs on its own thread, so it has to be stopped here, also when
+            // the build throws, or it stays open.
+            }
+            finally
+            {
+                th.Abort();//关闭进度条
+            }
 
         }
         /// <summary>
@@ -499,7 +496,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -508,6 +506,10 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))       //该文件已经存在，则删除
+            {
+                System.IO.File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
             //关闭word文档   
@@ -516,13 +518,14 @@ namespace wordop
         }
 
         /// <summary>
-        /// Closes without an explicit save choice and quits Word; after this the instance cannot
+        /// Closes without saving changes and quits Word; after this the instance cannot
         /// build, print or save again.
         /// </summary>
         public void CloseDocument()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
 
     }
