@@ -112,10 +112,9 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread jc = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             jc.Start();
+            try
+            {
 
-            // An existing file at the target path is removed before the document is built, so
-            // savetofile writes a new file.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             pubfun.CurrentProgressForm.ProgressValue = 5;
 
             // Margins are given in centimetres and converted to points, so 2 cm becomes about 56.7
@@ -162,7 +161,7 @@ namespace wordop
             // The table starts as a grid of 34 rows by 25 columns, and Cell indices are 1-based.
             // Every Merge below counts cells in the grid as left by the merges before it, not in
             // this original grid.
-            MyTable1 = wordDoc.Tables.Add(para1.Range, 34, 25, ref Nothing, ref Nothing);//默认1开始
+            MyTable1 = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 34, 25, ref Nothing, ref Nothing);//默认1开始
             MyTable1.Borders.OutsideLineStyle=WdLineStyle.wdLineStyleSingle;
             MyTable1.Borders.InsideLineStyle=WdLineStyle.wdLineStyleSingle;
             MyTable1.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
@@ -317,7 +316,11 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is stopped before the message box appears, so the progress form
             // does not stay on screen behind it.
-            jc.Abort();
+            }
+            finally
+            {
+                jc.Abort();
+            }
             MessageBox.Show("表格已生成");
         }
         //打印文件
@@ -325,13 +328,15 @@ namespace wordop
         {
             // The print job uses the active document of this Word instance. It has to run before
             // savetofile or quit, because both of those close the document and end Word.
-            wordApp.PrintOut(ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing,ref Nothing);
         }
         //保存生成的文件 
         public void savetofile()
         {
             // The document is saved to the path copied in liantoword. Word picks the format from
             // its defaults, because only the name is given.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // Close and Quit end this Word instance, so no other method of this object can use
             // wordApp or wordDoc after this call.
@@ -343,8 +348,9 @@ namespace wordop
         {
             // The document is closed and Word ends without SaveAs being called. Use this instead
             // of savetofile, never after it, because both close the same document.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
