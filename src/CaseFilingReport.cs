@@ -93,9 +93,8 @@ namespace wordop
         public void liantoword()
         {
             strFileName = filename;
-            // The left margin is set only when a file already exists at filename; the rest of the
-            // page setup runs every time.
-            if (System.IO.File.Exists((string)strFileName)) wordApp.Selection.PageSetup.LeftMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
+            // The whole page setup, both margins included, runs every time.
+            wordApp.Selection.PageSetup.LeftMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
 
             wordApp.Selection.PageSetup.RightMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -202,7 +201,8 @@ namespace wordop
         public void printfile()
         {
             // Prints the active document with Word's default print settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
 
@@ -225,8 +225,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // Closes the document and ends Word without an explicit save option.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // Closes the document without saving changes and ends Word.
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
