@@ -94,9 +94,9 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread newThread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             newThread.Start();
+            try
+            {
 
-            // Removes any earlier file with the same name so the later SaveAs writes a fresh copy.
-            if (System.IO.File.Exists((string)strFileName) == true) System.IO.File.Delete((string)strFileName);
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));//页面的左边距 以厘米为单位
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));//页面的右边距
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;//横向页面位
@@ -280,7 +280,11 @@ namespace wordop
             myTable.Cell(17, 2).Range.Borders[Word.WdBorderType.wdBorderTop].Visible = false;
             myTable.Cell(17, 2).Range.Text = "                                " + LeaderDate;
             pubfun.CurrentProgressForm.ProgressValue = 100 ;
-            newThread.Abort();
+            }
+            finally
+            {
+                newThread.Abort();
+            }
             
         }
         /// <summary>
@@ -289,7 +293,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
@@ -298,6 +303,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // Removes any earlier file with the same name so the later SaveAs writes a fresh copy.
+            if (System.IO.File.Exists((string)strFileName) == true) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
@@ -306,13 +313,14 @@ namespace wordop
 
         }
         /// <summary>
-        /// Discards the document through Word's default close handling and shuts down the Word
+        /// Discards the document without saving and shuts down the Word
         /// instance; use this instead of savetofile, not after it.
         /// </summary>
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
