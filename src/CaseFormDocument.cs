@@ -105,10 +105,8 @@ namespace wordop
             ThreadStart threadstart = new ThreadStart(pubfun.showjinchengforprint);
             Thread newthread = new Thread(threadstart);
             newthread.Start();
-            // Any existing file at the target name is removed before building, so the later SaveAs
-            // writes a new file rather than meeting an existing one.
-            if (System.IO.File.Exists((string)strFileName) == true)
-                System.IO.File.Delete((string)strFileName);
+            try
+            {
             // 2 cm on each side leaves 21 - 4 = 17 cm of text width on A4, which all 20 table
             // columns share.
             wordApp.Selection.PageSetup.LeftMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
@@ -427,7 +425,11 @@ namespace wordop
             // completion. The helper thread is ended right after, and nothing waits for it to
             // finish.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            newthread.Abort();
+            }
+            finally
+            {
+                newthread.Abort();
+            }
         }
         //打印
         public void printfile()//printfile
@@ -435,7 +437,8 @@ namespace wordop
             // This prints the active document with Word's default printer and settings. It should
             // be called after liantoword and before savetofile or Quit, because both of those
             // close the document.
-            wordApp.PrintOut(ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background,
                             ref Nothing, ref Nothing,
                                 ref Nothing, ref Nothing,
                                 ref Nothing, ref Nothing,
@@ -449,6 +452,10 @@ namespace wordop
         //保存
         public void savetofile()
         {
+            // Any existing file at the target name is removed first, so SaveAs
+            // writes a new file rather than meeting an existing one.
+            if (System.IO.File.Exists((string)strFileName) == true)
+                System.IO.File.Delete((string)strFileName);
             //save the file
             wordDoc.SaveAs(ref strFileName, ref Nothing,
                            ref Nothing, ref Nothing,
@@ -469,7 +476,8 @@ namespace wordop
         public void Quit()
         {
             //close the document
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             //logout from microsoft word
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
