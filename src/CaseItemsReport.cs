@@ -60,6 +60,8 @@ namespace wordop
             Thread threadprint = new Thread(new ThreadStart(pubfun.showjinchengforprint));
            
             threadprint.Start();
+            try
+            {
 
 
             // Both margins are 2 cm each, which CentimetersToPoints turns into about 56.7 pt.
@@ -168,9 +170,13 @@ namespace wordop
             para13.Format.CharacterUnitFirstLineIndent = 19;
             para13.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // Aborting the thread is the only thing that stops the progress display. If an
-            // exception is thrown earlier, the thread keeps running.
-            threadprint.Abort();
+            // Aborting the thread is the only thing that stops the progress display; it runs also
+            // when an exception is thrown earlier.
+            }
+            finally
+            {
+                threadprint.Abort();
+            }
            
         }
 
@@ -178,7 +184,8 @@ namespace wordop
 
         public void printfile() //打印
         {
-            this.wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
+            object background = false;
+            this.wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
             ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
             ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
@@ -200,8 +207,9 @@ namespace wordop
         public void quit()
         {
 
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
-            this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref doNotSave, ref this.Nothing, ref this.Nothing);
+            this.wordApp.Quit(ref doNotSave, ref this.Nothing, ref this.Nothing);
         }
 
     }
