@@ -64,10 +64,8 @@ namespace wordop {
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
-            // An existing file at the target path is deleted before drawing starts. It is lost
-            // even if drawing later fails and nothing is saved.
-            if (System.IO.File.Exists((string)this.strFileName))
-                System.IO.File.Delete((string)this.strFileName);
+            try
+            {
 
             // Stub fields by index: 0 is the case, 1 the suspect's details, 2 the delivery unit, 3
             // the query reason.
@@ -87,7 +85,7 @@ namespace wordop {
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
             //段落
-            object count = 1;
+            object count = WdBreakType.wdPageBreak;
             object hehe = 0;
 
             ((_Application)wordApp.Application).Selection.TypeParagraph();
@@ -378,8 +376,8 @@ namespace wordop {
 
             //新建页面
             object zj = WdGoToItem.wdGoToPage;
-            object zjc = WdGoToDirection.wdGoToPrevious;
-            object junE = (Int32)1;
+            object zjc = WdGoToDirection.wdGoToAbsolute;
+            object junE = (Int32)2;
             object junEs = (int)2;
             // Moves the selection to the start of page 2 before that copy's shapes are added. The
             // shape coordinates below repeat page 1's frame positions, so they only land on the
@@ -590,8 +588,8 @@ namespace wordop {
 
             //新建页面
             object zj1 = WdGoToItem.wdGoToPage;
-            object zjc1 = WdGoToDirection.wdGoToPrevious;
-            object junE1 = (Int32)1;
+            object zjc1 = WdGoToDirection.wdGoToAbsolute;
+            object junE1 = (Int32)3;
             object junEs1 = (int)3;
             // Same jump as for page 2, now targeting page 3, the copy sent to the institution. The
             // argument 3 must match the page that the break rounds created.
@@ -785,8 +783,8 @@ namespace wordop {
 
             //新建页面
             object zjj = WdGoToItem.wdGoToPage;
-            object zjcc = WdGoToDirection.wdGoToPrevious;
-            object junEa = (Int32)1;
+            object zjcc = WdGoToDirection.wdGoToAbsolute;
+            object junEa = (Int32)4;
             object junEsb = (int)4;
             // Targets page 4, the return receipt. This needs the three breaks inserted at the top
             // of the method.
@@ -875,7 +873,11 @@ namespace wordop {
             shTitle.Line.Visible = MsoTriState.msoFalse;
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            thread.Abort();
+            }
+            finally
+            {
+                thread.Abort();
+            }
             MessageBox.Show("文书已生成");
         }
         /// <summary>
@@ -884,7 +886,8 @@ namespace wordop {
         /// </summary>
         public void printfile()
         {
-            this.wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
+            object background = false;
+            this.wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing,
                 ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
                 ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
                 ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
@@ -896,6 +899,8 @@ namespace wordop {
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)this.strFileName))
+                System.IO.File.Delete((string)this.strFileName);
             this.wordDoc.SaveAs(ref this.strFileName, ref this.Nothing, ref this.Nothing, ref this.Nothing,
                ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
                ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
@@ -910,7 +915,8 @@ namespace wordop {
         /// </summary>
         public void quit()
         {
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
         #endregion
