@@ -99,13 +99,9 @@ namespace wordop
             // build order.
             System.Threading.Thread p = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             p.Start();
-
-            // Any existing file at the target path is deleted before the build, so the later
-            // SaveAs always writes a new file.
-            if (System.IO.File.Exists((string)strFileName))
+            try
             {
-                System.IO.File.Delete((string)strFileName);
-            }
+
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -138,7 +134,7 @@ namespace wordop
             // merged with Cell(1,3), the next original column becomes Cell(1,2). Every later index
             // depends on the merges before it, so reordering or removing one merge shifts all the
             // cells after it.
-            Word.Table para3 = wordDoc.Tables.Add(para2.Range, 26, 20,ref Nothing,ref Nothing);
+            Word.Table para3 = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 26, 20,ref Nothing,ref Nothing);
             para3.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
             para3.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
             para3.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
@@ -377,18 +373,29 @@ namespace wordop
 
            
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            p.Abort();
+            }
+            finally
+            {
+                p.Abort();
+            }
         }
         public void printfile()
         {
 
             // PrintOut prints the active document of this Word instance with default settings.
             // Document and Word stay open, so a save or close can still follow.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         public void savetofile()
         {
+            // Any existing file at the target path is deleted first, so the
+            // SaveAs always writes a new file.
+            if (System.IO.File.Exists((string)strFileName))
+            {
+                System.IO.File.Delete((string)strFileName);
+            }
             // The document is saved to the path stored in liantoword, then the document is closed
             // and Word quits. The object cannot be used after this.
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,ref Nothing);
@@ -402,8 +409,9 @@ namespace wordop
         /// </summary>
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
     }
 }
