@@ -97,10 +97,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread newthread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             newthread.Start();
-            // An existing file of the same name is removed first, so the later SaveAs in
-            // savetofile writes a fresh file.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
+            try
+            {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -281,7 +279,11 @@ namespace wordop
             // The progress form is driven only to 20 and 100 here. The thread showing it is
             // stopped when the document is complete.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            newthread.Abort();
+            }
+            finally
+            {
+                newthread.Abort();
+            }
         }
         /// <summary>
         /// Prints through the Word application without saving. It must be called before savetofile
@@ -289,7 +291,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves under the name copied in liantoword, then closes the document and ends Word. After
@@ -297,18 +300,23 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // An existing file of the same name is removed first, so the SaveAs below
+            // writes a fresh file.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Closes and ends Word with default arguments. It is the exit path when the user neither
+        /// Closes and ends Word, discarding unsaved changes. It is the exit path when the user neither
         /// saves nor keeps the document open.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
