@@ -81,15 +81,10 @@ namespace wordop
             // busy with COM calls.
             System.Threading.Thread th1 = new System.Threading.Thread(pubfun.showjinchengforprint);
             th1.Start();
+            try
+            {
 
             #region 加入一些预先设定格式
-            // Any existing file at the target path is removed before the document is built, so the
-            // later SaveAs writes a fresh file.
-            if (System.IO.File.Exists((string)strFileName) == true)
-            {
-                System.IO.File.Delete((string)strFileName);
-            }
-
             // float.Parse("2") gives 2 cm, which is converted to points because PageSetup margins
             // are in points.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -244,9 +239,12 @@ namespace wordop
             wordParagraph3.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
-            // The progress thread is stopped only when the build completes. If any call above
-            // throws, this line is not reached.
-            th1.Abort();
+            // The progress thread is stopped when the build completes or any call above throws.
+            }
+            finally
+            {
+                th1.Abort();
+            }
         }
 
         /// <summary>
@@ -255,7 +253,8 @@ namespace wordop
         public void printfile()
         {
             // Prints the active document with Word's default printer and options.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                         ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                         ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                         ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -271,6 +270,11 @@ namespace wordop
 
             // This saves to the path captured by liantoword, so liantoword must run first;
             // otherwise strFileName is null.
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)strFileName) == true)
+            {
+                System.IO.File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
@@ -283,13 +287,14 @@ namespace wordop
 
 
         /// <summary>
-        /// Closes without an explicit save choice and then quits Word, which ends this instance
+        /// Closes without saving changes and then quits Word, which ends this instance
         /// just as savetofile does.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            Object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 
@@ -372,11 +377,6 @@ namespace wordop
 
 
             #region 加入一些预先设定格式
-
-            if (System.IO.File.Exists((string)strFileName) == true)
-            {
-                System.IO.File.Delete((string)strFileName);
-            }
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -531,7 +531,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                         ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                         ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                         ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -547,6 +548,11 @@ namespace wordop
 
             // This saves to the path captured by liantoword, so liantoword must run first;
             // otherwise strFileName is null.
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)strFileName) == true)
+            {
+                System.IO.File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
@@ -558,7 +564,8 @@ namespace wordop
 
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
