@@ -79,9 +79,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread newt = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             newt.Start();
-            // Any existing file at the target path is deleted now, before the document is built,
-            // so it is gone even if the later save is never called.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try
+            {
             pubfun.CurrentProgressForm.ProgressValue = 5;
             // float.Parse("2") yields 2 cm, about 56.7 points per side.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -117,9 +116,9 @@ namespace wordop
             test.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 25;
 
-            // The table is anchored at the document-number paragraph's range. Its 25 columns are
-            // the unit that every merge below counts in.
-            Word.Table bt = wordDoc.Tables.Add(test.Range, 23, 25, ref Nothing, ref Nothing);
+            // The table is anchored at the empty last paragraph after the document number. Its 25
+            // columns are the unit that every merge below counts in.
+            Word.Table bt = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 23, 25, ref Nothing, ref Nothing);
             bt.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
             bt.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
             bt.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
@@ -263,7 +262,11 @@ namespace wordop
             // Shown as complete before the progress thread is stopped. Abort ends that thread; the
             // form's own cleanup is not done here.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            newt.Abort();
+            }
+            finally
+            {
+                newt.Abort();
+            }
             MessageBox.Show("表格已生成");
         }
         /// <summary>
@@ -271,7 +274,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -281,6 +285,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -289,12 +295,12 @@ namespace wordop
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Closes without a path, so Word's default handling of unsaved changes applies, then ends
-        /// the Word process.
+        /// Closes without saving changes, then ends the Word process.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
