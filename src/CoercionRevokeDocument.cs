@@ -63,8 +63,7 @@ namespace wordop
         /// <summary>
         /// Lays out all four pages in order: counterfoil, file copy, suspect's copy, then the
         /// enforcement-agency notice. The progress values 5, 25, 45, 65, 95 and 100 only mark how
-        /// far the layout has got. Any existing file at the target path is deleted before anything
-        /// is drawn.
+        /// far the layout has got. Any existing file at the target path is deleted by savetofile.
         /// </summary>
         public void liantoword()
         {
@@ -79,9 +78,8 @@ namespace wordop
             System.Threading.Thread thread0 = new System.Threading.Thread(
                                                new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             thread0.Start();
-            // The old file is removed up front, so it is gone even if the layout later fails and
-            // nothing is ever saved.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try
+            {
             // The counterfoil reads fields 0 to 4 of CaseReason after splitting on pipes. Field 0
             // is the case reason, 1 the suspect details, 2 the enforcement agency, 3 the measure
             // type and 4 the revocation reason. The split result replaces the nine-element arrays
@@ -103,7 +101,7 @@ namespace wordop
             // these values.
             int ph = (int)wordApp.Selection.PageSetup.PageHeight;
             int pW = (int)wordApp.Selection.PageSetup.PageWidth;
-            object count = 1;
+            object count = WdBreakType.wdPageBreak;
             object oEndOfDoc1 = 0;
             // This step runs three times. Each pass adds an empty paragraph, inserts a page break
             // (count 1 is wdPageBreak) and returns the cursor to the very start. The result is
@@ -376,13 +374,13 @@ namespace wordop
             shp1.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 25;
             object gotoType = WdGoToItem.wdGoToPage;
-            object direction = WdGoToDirection.wdGoToPrevious;
-            object selectionStart = 1;
+            object direction = WdGoToDirection.wdGoToAbsolute;
+            object selectionStart = 2;
             object selectionEnd = 2;
-            // GoTo with wdGoToPrevious starts from the current selection, which sits in the last
-            // shape's anchor. The page the next block of shapes lands on depends on where the
-            // selection ends up after this call. The Range call that follows creates a collapsed
-            // range at that position, but its result is not stored or used.
+            // GoTo with wdGoToAbsolute and a count of 2 moves the selection to page 2, wherever
+            // the last shape's anchor left it. The next block of shapes lands on that page. The
+            // Range call that follows creates a collapsed range at that position, but its result
+            // is not stored or used.
             object objRange = wordApp.Selection.GoTo(ref gotoType, ref
             direction, ref selectionStart, ref selectionEnd).Start;
             wordApp.ActiveDocument.Range(ref objRange, ref objRange);
@@ -529,8 +527,8 @@ namespace wordop
             shp1.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 45;
             object gotoType1 = WdGoToItem.wdGoToPage;
-            object direction1 = WdGoToDirection.wdGoToPrevious;
-            object selectionStart1 = 1;
+            object direction1 = WdGoToDirection.wdGoToAbsolute;
+            object selectionStart1 = 3;
             object selectionEnd1 = 3;
             // This GoTo matches the previous block but passes 3 where the earlier call passed 2.
             // It is the call that moves the cursor so that the suspect's copy lands on the next
@@ -663,8 +661,8 @@ namespace wordop
             shp1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             shp1.Line.Visible = MsoTriState.msoFalse;
             object gotoType2 = WdGoToItem.wdGoToPage;
-            object direction2 = WdGoToDirection.wdGoToPrevious;
-            object selectionStart2 = 1;
+            object direction2 = WdGoToDirection.wdGoToAbsolute;
+            object selectionStart2 = 4;
             object selectionEnd2 = 4;
             // This GoTo passes 4 where the earlier calls passed 2 and 3. It positions the cursor
             // so that the enforcement-agency notice goes on the fourth page.
@@ -757,10 +755,13 @@ namespace wordop
             shp1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             shp1.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is aborted once the value reaches 100. This happens only on the
-            // success path: if any Word call above throws, this line is never reached and the
-            // progress thread and window stay up.
-            thread0.Abort();
+            // The progress thread is aborted once the value reaches 100, or when any Word call
+            // above throws.
+            }
+            finally
+            {
+                thread0.Abort();
+            }
             // The message box blocks the calling thread until the user closes it, so liantoword
             // does not return before then.
             MessageBox.Show("文书已生成");
@@ -771,7 +772,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -784,6 +786,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -792,13 +796,14 @@ namespace wordop
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Closes the document and ends Word without an explicit save. Passing Missing for
-        /// SaveChanges leaves the save behavior to Word's default.
+        /// Closes the document and ends Word without an explicit save. Passing wdDoNotSaveChanges
+        /// for SaveChanges discards unsaved changes without a prompt.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
