@@ -107,10 +107,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread jsThread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             jsThread.Start();
-
-            //如果存在则删除
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
+            try
+            {
 
             //生成word文档
             pubfun.CurrentProgressForm.ProgressValue = 5;
@@ -171,7 +169,7 @@ namespace wordop
 
             // 26 rows by 25 columns gives a fine grid, and each labelled box below is built by
             // merging blocks of it. At 20 points a row the bare grid is 520 points tall.
-            Microsoft.Office.Interop.Word.Table m_table = wordDoc.Tables.Add(mPara2.Range, 26, 25, ref Nothing, ref Nothing);
+            Microsoft.Office.Interop.Word.Table m_table = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 26, 25, ref Nothing, ref Nothing);
             m_table.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
             m_table.Borders.InsideLineStyle = WdLineStyle.wdLineStyleSingle;
 
@@ -337,7 +335,11 @@ namespace wordop
             // The progress steps 5, 25, 45, 65, 85 and 100 only track stages of this method; they
             // do not measure the work done.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            jsThread.Abort();
+            }
+            finally
+            {
+                jsThread.Abort();
+            }
             MessageBox.Show("表格已生成");
         }
 
@@ -348,7 +350,8 @@ namespace wordop
         {
             // Prints through the application object, that is, its active document, which here is
             // the only document this instance opened.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -358,6 +361,9 @@ namespace wordop
         {
             // Saving closes the document and quits Word, so after this call the object cannot
             // print, save again or quit.
+            //如果存在则删除
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
@@ -369,9 +375,10 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // Closes without any save-changes argument, so Word's default save behaviour for that
-            // argument applies.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // Closes with the save-changes argument set to not save, so unsaved changes are
+            // discarded.
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
