@@ -140,12 +140,8 @@ namespace wordop
             // blocks on Word calls. The thread is stopped at the end of this method.
             System.Threading.Thread dte = new System.Threading.Thread(pubfun.showjinchengforprint);
             dte.Start();
-            // An existing file with the target name is removed before the build, so the later
-            // SaveAs writes a fresh file at that path.
-            if (System.IO.File.Exists((string)(strFileName)) == true)
+            try
             {
-                System.IO.File.Delete((string)(strFileName));
-            }
             // The splits happen after the delete and before any layout, because every box below
             // reads these arrays.
             qxshcg = pubfun.SplitPipeFields(SuspectInfo);
@@ -168,7 +164,7 @@ namespace wordop
             // paragraph, collapse, break and return to position 0 give the document three pages,
             // one per part. The GoTo calls for page 2 and page 3 later rely on those pages
             // existing.
-            Object crg1 = 1;
+            Object crg1 = Word.WdBreakType.wdPageBreak;
             Object crg2 = 0;
             ((Word._Application)this.wordApp.Application).Selection.TypeParagraph();
             ((Word._Application)this.wordApp.Application).Selection.Collapse(ref crg2);
@@ -551,8 +547,8 @@ namespace wordop
             // keeps the same x and y values working for each part. Without it, parts two and three
             // would be drawn over the stub.
             Object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage; //什么
-            Object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;//第几个
-            Object count = 1; //前几个
+            Object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;//第几个
+            Object count = 2; //前几个
             Object name = 2;    //页码
             // The start position of the page is kept in a variable named missing and used to build
             // a Range. That Range is not kept.
@@ -794,8 +790,8 @@ namespace wordop
             // Progress is reported as 80 once parts one and two are done.
             pubfun.CurrentProgressForm.ProgressValue = 80;
             what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage; //什么
-            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;//第几个
-            count = 1; //前几个
+            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;//第几个
+            count = 3; //前几个
             // Page 3 is the third part. It exists only because of the two breaks inserted at the
             // start of this method.
             name =3;    //页码
@@ -1019,7 +1015,11 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
            // Stops the progress thread after the layout is finished, just before the confirmation
            // message.
-           dte.Abort();
+           }
+           finally
+           {
+               dte.Abort();
+           }
             // The document is only built at this point, not saved. The caller still has to choose
             // savetofile, printfile or CloseAndQuit.
             System.Windows.Forms.MessageBox.Show("文书已生成");
@@ -1032,7 +1032,8 @@ namespace wordop
             // Every argument is left at Word's default, so this prints the active document, which
             // is the report. It leaves Word running, so savetofile or CloseAndQuit is still needed
             // afterwards.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
         }
 
@@ -1043,6 +1044,11 @@ namespace wordop
         {
 
             //其实为savefile,，另存到指定路径中去！
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)(strFileName)) == true)
+            {
+                System.IO.File.Delete((string)(strFileName));
+            }
             ((Word._Document)wordDoc).SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             ((Word._Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);//关闭文档    
             // After this, wordApp and wordDoc cannot be used again. A new CoerciveMeasureReport is
@@ -1050,14 +1056,15 @@ namespace wordop
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//退出word
         }
         /// <summary>
-        /// Ends the document and the Word process without calling SaveAs, with every argument at
-        /// Word's default. Like savetofile, it leaves this instance unusable.
+        /// Ends the document and the Word process without calling SaveAs, discarding unsaved
+        /// changes. Like savetofile, it leaves this instance unusable.
         /// </summary>
         public void CloseAndQuit()
         {
-            ((Word._Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);//关闭文档    
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            ((Word._Document)wordDoc).Close(ref doNotSave, ref Nothing, ref Nothing);//关闭文档    
             // Quitting here ends the Word process started in the constructor.
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//退出word
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);//退出word
         }
         
     }
