@@ -55,9 +55,8 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t1 = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             t1.Start();           
-            // Removes any file at the target path before building, so savetofile writes a new file
-            // rather than meeting an existing one.
-            if (System.IO.File.Exists((string)this.strFileName)) System.IO.File.Delete((string)this.strFileName);
+            try
+            {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));//设置左边距为2cm;
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));//设置右边距为2cm
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -239,7 +238,11 @@ namespace wordop
 
             
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            t1.Abort();
+            }
+            finally
+            {
+                t1.Abort();
+            }
         }
 
         /// <summary>
@@ -247,8 +250,9 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
+            object background = false;
             wordApp.PrintOut(
-                ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,
+                ref background, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,
                  ref Nothing,ref Nothing, ref Nothing, ref Nothing,ref Nothing, ref Nothing,
                   ref Nothing,ref Nothing, ref Nothing, ref Nothing,ref Nothing, ref Nothing,
                    ref Nothing);
@@ -260,6 +264,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)this.strFileName)) System.IO.File.Delete((string)this.strFileName);
             wordDoc.SaveAs(ref strFileName,
             ref Nothing, ref Nothing,ref Nothing, ref Nothing, ref Nothing,
              ref Nothing,ref Nothing, ref Nothing, ref Nothing,ref Nothing, ref Nothing,
@@ -273,8 +279,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
