@@ -92,8 +92,8 @@ namespace wordop
         //创建文书
         public void liantoword()
         {
-            // The name is captured here, at build time. The existing file is deleted now, and
-            // savetofile later writes to this captured name.
+            // The name is captured here, at build time. savetofile later deletes any existing
+            // file and writes to this captured name.
             strFileName = filename;
             // The progress form is created here but shown on its own thread, so this method can
             // keep driving Word on the calling thread.
@@ -103,11 +103,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread proThread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             proThread.Start();
-            // Removing any old file first means savetofile writes a fresh document under the same
-            // name.
-            if (System.IO.File.Exists((string)strFileName)){
-                System.IO.File.Delete((string)strFileName);
-            }
+            try
+            {
             //将传果文字、正文文字分解
             bhgzcg = pubfun.SplitPipeFields(CaseContent); 
             bhgzzw = pubfun.SplitPipeFields(DefenderContent);
@@ -137,7 +134,7 @@ namespace wordop
             width = (int)wordApp.Selection.PageSetup.PageWidth;
             object unit;
             object extend;
-            unit = 1;
+            unit = WdBreakType.wdPageBreak;
             extend = 0;
             //生成文档空格
             wordApp.Selection.TypeParagraph();
@@ -376,8 +373,8 @@ namespace wordop
             // page for the second copy. The count here, 2, and the later 3 both depend on the page
             // order the breaks above produced.
             location = WdGoToItem.wdGoToPage;
-            object Direction = WdGoToDirection.wdGoToPrevious;
-            object wdn = 1;
+            object Direction = WdGoToDirection.wdGoToAbsolute;
+            object wdn = 2;
             object Count = 2;
             // Only the start position of the reached page is kept. The Range call on the next line
             // does not move the selection; GoTo has already moved it.
@@ -547,8 +544,7 @@ namespace wordop
             // so the seal prints over the date area.
             if (SealImagePath.Length != 0)
             {
-                // This empty 160-point box is selected just before the picture is added, so the
-                // selection it leaves is where the picture is inserted.
+                // This empty 160-point box holds the picture, which is inserted into its text.
                 wordshape = wordDoc.Shapes.AddTextbox(toward, 310, 480, 160, 160, ref Nothing);
                 wordshape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
                 wordshape.Select(ref Nothing);
@@ -560,7 +556,7 @@ namespace wordop
                 object linktofile = false;
                 object savewithdocument = true;
                 object range;
-                range = wordApp.Selection.Range;
+                range = wordshape.TextFrame.TextRange;
                 // If the file at the joined path is missing or unreadable, Word raises here, after
                 // the second copy is partly built.
                 wordDoc.InlineShapes.AddPicture(SealImagePath, ref linktofile, ref savewithdocument, ref range);
@@ -577,8 +573,8 @@ namespace wordop
 
             //第三联
             location = WdGoToItem.wdGoToPage;
-            object Direction1 = WdGoToDirection.wdGoToPrevious;
-            object wdn1 = 1;
+            object Direction1 = WdGoToDirection.wdGoToAbsolute;
+            object wdn1 = 3;
             object Count1 = 3;
             object wdRangen1 = wordApp.Selection.GoTo(ref location, ref Direction1, ref wdn1, ref Count1).Start;
             wordApp.Application.ActiveDocument.Range(ref wdRangen1, ref wdRangen1);
@@ -733,7 +729,7 @@ namespace wordop
                 object linktofile = false;
                 object savewithdocument = true;
                 object range;
-                range = wordApp.Selection.Range;
+                range = wordshape.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SealImagePath, ref linktofile, ref savewithdocument, ref range);
             }
            
@@ -748,10 +744,14 @@ namespace wordop
             wordshape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
-            // The progress thread is stopped only after the last box is placed. An exception
-            // earlier in this method skips this and leaves the thread running.
+            // The progress thread is stopped after the last box is placed, or when an exception
+            // ends this method early.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            proThread.Abort();
+            }
+            finally
+            {
+                proThread.Abort();
+            }
             // The document exists only in the hidden Word instance at this point. Nothing is
             // written to disk until savetofile.
             MessageBox.Show("文书已生成");
@@ -762,7 +762,8 @@ namespace wordop
           
             // Prints through the application object with all defaults, so it prints the active
             // document, which is the one this instance created.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                   ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         //保存文书
@@ -770,6 +771,10 @@ namespace wordop
         {
             // Saves under the name captured in liantoword, with default format and options. If
             // liantoword was never called, strFileName is still null here.
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)strFileName)){
+                System.IO.File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                   ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                   ref Nothing, ref Nothing, ref Nothing);
@@ -782,9 +787,10 @@ namespace wordop
         //退出
         public void CloseAndQuit()
         {
-            // Closes without a save argument and then quits Word. After this, or after savetofile,
+            // Closes without saving changes and then quits Word. After this, or after savetofile,
             // no other method on this instance can be used, and only one of the two should run.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
             
         }
