@@ -65,9 +65,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread newt = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             newt.Start();
-            // Deletes any existing file at the target path up front, whether or not a save
-            // follows.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try
+            {
             pubfun.CurrentProgressForm.ProgressValue = 5;
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -221,12 +220,17 @@ namespace wordop
             zhu.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // Stops the progress thread only after the value reaches 100.
-            newt.Abort();
+            }
+            finally
+            {
+                newt.Abort();
+            }
             MessageBox.Show("表格已生成");
         }
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -236,6 +240,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // Deletes any existing file at the target path just before the save.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -245,7 +251,8 @@ namespace wordop
         }
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
