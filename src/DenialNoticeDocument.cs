@@ -91,9 +91,8 @@ namespace wordop
             // finished.
             Thread thdshowjc = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thdshowjc.Start();
-            // Any existing file at the target path is removed before the document is built, so
-            // that SaveAs later writes to a path with no old file on it.
-            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
+            try
+            {
             // CaseText is split on the pipe character into the stub and file-copy fields. Indexes
             // 0 to 8 are read below, so the split must yield at least nine entries or the indexing
             // throws.
@@ -117,7 +116,7 @@ namespace wordop
             //分页设置
             object unit;
             object extend;
-            unit = (Int32)Word.WdUnits.wdCharacter;
+            unit = (Int32)Word.WdBreakType.wdPageBreak;
             extend = Word.WdCollapseDirection.wdCollapseEnd;
             // A paragraph mark and a break are typed, then the cursor returns to the start. Doing
             // this twice gives the document three pages, one for each of the three parts.
@@ -457,11 +456,11 @@ namespace wordop
             myShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;//取消外边框 
 
             pubfun.CurrentProgressForm.ProgressValue = 60;
-            // GoTo with wdGoToPage and a Name of 2 is meant to place the selection on page 2. The
-            // boxes that follow are intended for the file copy.
+            // GoTo with wdGoToPage, an absolute direction and a Count of 2 places the selection on
+            // page 2. The boxes that follow are intended for the file copy.
             object What = Word.WdGoToItem.wdGoToPage;
-            object Which = Word.WdGoToDirection.wdGoToPrevious;
-            object Count = 1;
+            object Which = Word.WdGoToDirection.wdGoToAbsolute;
+            object Count = 2;
             object Name = 2;
             object RangeEnd = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
             // The Range built here is not stored or selected. The shapes that follow anchor
@@ -613,9 +612,9 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 80;
             What = Word.WdGoToItem.wdGoToPage;
-            Which = Word.WdGoToDirection.wdGoToPrevious;
-            Count = 1;
-            // A Name of 3 aims the selection at page 3 for the applicant copy, the same way page 2
+            Which = Word.WdGoToDirection.wdGoToAbsolute;
+            Count = 3;
+            // A Count of 3 aims the selection at page 3 for the applicant copy, the same way page 2
             // was reached for the file copy.
             Name = 3;
             RangeEnd = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
@@ -750,9 +749,13 @@ namespace wordop
             // The bar is set to 100 just before the display thread is ended, so the last value it
             // shows is complete.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // Thread.Abort raises ThreadAbortException in the progress thread. Whatever
-            // pubfun.showjinchengforprint holds open has to cope with being ended this way.
-            thdshowjc.Abort();
+            }
+            finally
+            {
+                // Thread.Abort raises ThreadAbortException in the progress thread. Whatever
+                // pubfun.showjinchengforprint holds open has to cope with being ended this way.
+                thdshowjc.Abort();
+            }
             // The message box blocks the calling thread until the user closes it, so print, save
             // or quit run only afterwards.
             MessageBox.Show("文书已生成");
@@ -764,7 +767,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -774,18 +778,21 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // Any existing file at the target path is deleted just before the save.
+            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
-        /// This discards the document through Close with default arguments and then quits Word. It
+        /// This discards the document through Close without saving and then quits Word. It
         /// must not follow savetofile, which has already closed both.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
