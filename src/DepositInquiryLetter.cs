@@ -96,10 +96,9 @@ namespace wordop
             // thread is busy with the slow Word automation calls below.
             demon = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             demon.Start();
+            try
+            {
 
-            // Any file already at the target path is removed first. A later SaveAs to that name
-            // then does not run into an existing file.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             // Both text blocks are split on the pipe separator into indexed fields. The layout
             // below reads InquiryContent fields 0 to 10 and AccountContent fields 0 to 11 by
             // position, so both inputs must keep that field order and count.
@@ -124,7 +123,7 @@ namespace wordop
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
 
             // 分隔符
-            object type = 1;
+            object type = Word.WdBreakType.wdPageBreak;
             object colType = 0;
             // This paragraph-and-break sequence runs three times. Each round types a paragraph,
             // inserts a break and then returns the selection to the start. The document then holds
@@ -291,7 +290,7 @@ namespace wordop
             // From here down, every stub row adds the overflow of every variable box above it. If
             // any earlier width changes, the offsets in all the later rows have to change with it,
             // or the rows will overlap.
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (400 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 13) - 1)), 60, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (400 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1)), 60, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -353,7 +352,7 @@ namespace wordop
             // The signature rows (the querying person, the approver and the issuer) each step down
             // by 30 points from a base of 490. They all share one offset sum, so these three rows
             // move down together.
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (490 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 80, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (490 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 80, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -363,7 +362,7 @@ namespace wordop
             newShape.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             newShape.Line.Visible = Core.MsoTriState.msoFalse;
 
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 225, (490 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 140, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 225, (490 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 140, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -374,7 +373,7 @@ namespace wordop
             newShape.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             newShape.Line.Visible = Core.MsoTriState.msoFalse;
 
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (520 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 80, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (520 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 80, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -384,7 +383,7 @@ namespace wordop
             newShape.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             newShape.Line.Visible = Core.MsoTriState.msoFalse;
 
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 225, (520 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 140, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 225, (520 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 140, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -397,7 +396,7 @@ namespace wordop
             newShape.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             newShape.Line.Visible = Core.MsoTriState.msoFalse;
 
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (550 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 80, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (550 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 80, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -407,7 +406,7 @@ namespace wordop
             newShape.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             newShape.Line.Visible = Core.MsoTriState.msoFalse;
 
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 225, (550 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 140, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 225, (550 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 140, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -420,7 +419,7 @@ namespace wordop
 
             // This row and the single character box at x 340 use the same y value, so they sit on
             // one line.
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (580 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 175, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (580 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 175, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -431,7 +430,7 @@ namespace wordop
             newShape.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             newShape.Line.Visible = Core.MsoTriState.msoFalse;
 
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 340, (580 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 30, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 340, (580 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 30, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -444,7 +443,7 @@ namespace wordop
             // The date is built from fields 8, 9 and 10 with the year, month and day characters
             // between them. If any of these fields is empty, only its blank space remains next to
             // the character.
-            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (610 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[4], 14) - 1)), 200, 30, ref Nothing);
+            newShape = wordDoc.Shapes.AddTextbox(vertical, 170, (610 + 33 * (pubfun.CountChunks(xzcxckcgsz[0], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[1], 9) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[2], 14) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[3], 10) - 1) + 33 * (pubfun.CountChunks(xzcxckcgsz[5], 14) - 1)), 200, 30, ref Nothing);
             //进行一个样式设置
             newShape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             newShape.Select(ref Nothing);
@@ -473,8 +472,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 25;
 
             object first = Word.WdGoToItem.wdGoToPage;
-            object next = Word.WdGoToDirection.wdGoToPrevious;
-            object start = 1;
+            object next = Word.WdGoToDirection.wdGoToAbsolute;
+            object start = 2;
             object count = 2;
             // GoTo with wdGoToPage and a count of 2 moves the selection to the start of page 2,
             // and Start holds that character position. The shapes for the second part are then
@@ -796,8 +795,8 @@ namespace wordop
 
             //页面转入到第三页 
             first = Word.WdGoToItem.wdGoToPage;
-            next = Word.WdGoToDirection.wdGoToPrevious;
-            start = 1;
+            next = Word.WdGoToDirection.wdGoToAbsolute;
+            start = 3;
             count = 3;
             // A count of 3 moves the selection to the start of page 3 before the bank copy is
             // drawn.
@@ -1101,8 +1100,8 @@ namespace wordop
 
             //页面转入到第四页 第四联
             first = Word.WdGoToItem.wdGoToPage;
-            next = Word.WdGoToDirection.wdGoToPrevious;
-            start = 1;
+            next = Word.WdGoToDirection.wdGoToAbsolute;
+            start = 4;
             count = 4;
             // A count of 4 moves the selection to the start of page 4 before the return receipt is
             // drawn.
@@ -1199,7 +1198,11 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread ends here, once the whole document is built. It is still running
             // while the message box below is shown.
-            demon.Abort();
+            }
+            finally
+            {
+                demon.Abort();
+            }
             MessageBox.Show("文书已生成");
         }
 
@@ -1209,7 +1212,8 @@ namespace wordop
         public void printfile()
         {
             // 打印文书
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -1218,6 +1222,8 @@ namespace wordop
         public void savetofile()
         {
             // 保存word
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // The document is closed before Word quits. Neither Word nor the document can be used
             // after this, so any later call to printfile or savetofile on this object will fail.
@@ -1230,9 +1236,10 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // The document is closed with default arguments and Word quits, which ends the
+            // The document is closed without saving changes and Word quits, which ends the
             // instance created in the constructor.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
