@@ -84,9 +84,8 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t = new System.Threading.Thread(pubfun.showjinchengforprint);
             t.Start();
-            //如果文件已经存在就直接删除
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
+            try
+            {
 
             // Both arrays are replaced here, so the sizes set in the constructor do not limit the
             // field count. CaseReason must yield at least 3 fields (indexes 0 to 2 are read) and
@@ -112,7 +111,7 @@ namespace wordop
             int k = (int)wordApp.Selection.PageSetup.PageHeight;
             int w = (int)wordApp.Selection.PageSetup.PageWidth;
             //将起始页设置为目标页
-            object myCount1 = 1;
+            object myCount1 = Word.WdBreakType.wdPageBreak;
             object myCount2 = 0;
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
             ((Word._Application)wordApp.Application).Selection.Collapse(ref myCount2);
@@ -348,8 +347,8 @@ namespace wordop
             // that follow are attached there. The Name value is 2, 3 and 4 for the second, third
             // and fourth parts. It is kept in step with the page that part belongs on.
             object whatItem = Word.WdGoToItem.wdGoToPage;
-            object Which = Word.WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object Which = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object Name = 2;
             // Only the Start position of the GoTo result is kept. The Range call on the next line
             // builds a collapsed range at that position.
@@ -604,8 +603,8 @@ namespace wordop
             // without the "（副  本）" line, so each row is 30 points higher. For example, the suspect
             // row is at 290 here and 320 in part two.
             object whatItem1 = Word.WdGoToItem.wdGoToPage;
-            object Which1 = Word.WdGoToDirection.wdGoToPrevious;
-            object count1 = 1;
+            object Which1 = Word.WdGoToDirection.wdGoToAbsolute;
+            object count1 = 3;
             object Name1 = 3;
             object targetPage1 = ((Word._Application)wordApp.Application).Selection.GoTo(ref whatItem1, ref Which1, ref count1, ref Name1).Start;
             ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref targetPage1, ref targetPage1);
@@ -831,8 +830,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 75;
             //转入下一页
             object whatItem2 = Word.WdGoToItem.wdGoToPage;
-            object Which2 = Word.WdGoToDirection.wdGoToPrevious;
-            object count2 = 1;
+            object Which2 = Word.WdGoToDirection.wdGoToAbsolute;
+            object count2 = 4;
             object Name2 = 4;
             object targetPage2 = ((Word._Application)wordApp.Application).Selection.GoTo(ref whatItem2, ref Which2, ref count2, ref Name2).Start;
             ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref targetPage2, ref targetPage2);
@@ -909,7 +908,11 @@ namespace wordop
             // The progress value reaches 100 only after all four parts are built. An exception
             // earlier in this method leaves it at the last step reached: 5, 25, 45 or 75.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            t.Abort();
+            }
+            finally
+            {
+                t.Abort();
+            }
             MessageBox.Show("文书已生成");
         }
         /// <summary>
@@ -917,7 +920,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                  ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                  ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                  ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -927,6 +931,9 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            //如果文件已经存在就直接删除
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                      ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                      ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -939,8 +946,9 @@ namespace wordop
         /// </summary>
         public void Quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveOption = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveOption, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveOption, ref Nothing, ref Nothing);
         }
     }
 }
