@@ -112,10 +112,8 @@ namespace wordop {
             // busy with the Word calls below.
             Thread show = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             show.Start();
-            //判断是不是存在这个文件名，若文件存在则删除它
-            if (System.IO.File.Exists((string)strFileName)) {
-                System.IO.File.Delete((string)strFileName);
-            }
+            try
+            {
 
             // Splitting happens after the progress window is up, so a malformed input string fails
             // with the window already shown.
@@ -140,7 +138,7 @@ namespace wordop {
             //加入分页符
 
             ///定义word中那个每一条为项,以下语句在文档中新建四个作为项
-            object Count = 1;
+            object Count = WdBreakType.wdPageBreak;
             // 0 makes Collapse move the insertion point to the end of the selection before each
             // break.
             object Unit = 0;
@@ -325,9 +323,9 @@ namespace wordop {
             shape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             shape.Line.Visible = MsoTriState.msoFalse;
 
-            // The y offset here counts the extra chunks of fields 0 and 1 only. So when field 2
-            // wraps to more than one chunk, its box reaches down into this row.
-            shape = wordDoc.Shapes.AddTextbox(t, 170, 430 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
+            // The y offset here counts the extra chunks of fields 0, 1 and 2, so a field 2 that
+            // wraps to more than one chunk pushes this row down.
+            shape = wordDoc.Shapes.AddTextbox(t, 170, 430 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1), 80, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             shape.Select(ref Nothing);
@@ -339,7 +337,7 @@ namespace wordop {
 
             // The reason box grows with field 3 at 9 per chunk. The rows below add field 3's extra
             // chunks to their offset.
-            shape = wordDoc.Shapes.AddTextbox(t, 235, 430 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
+            shape = wordDoc.Shapes.AddTextbox(t, 235, 430 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1), 135, 33 * pubfun.CountChunks(yczcjyqxjdscg[3], 9), ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             shape.Select(ref Nothing);
@@ -351,8 +349,8 @@ namespace wordop {
             shape.Line.Visible = MsoTriState.msoFalse;
 
             // Signature rows are 30 apart, starting at 460, and all share the accumulated shift
-            // from fields 0, 1 and 3.
-            shape = wordDoc.Shapes.AddTextbox(t, 170, 460 + 33*(pubfun.CountChunks(yczcjyqxjdscg[0], 11)-1) 
+            // from fields 0, 1, 2 and 3.
+            shape = wordDoc.Shapes.AddTextbox(t, 170, 460 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33*(pubfun.CountChunks(yczcjyqxjdscg[0], 11)-1) 
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14)-1) 
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[3], 9)-1), 90, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -365,7 +363,7 @@ namespace wordop {
 
             // Underlined name boxes start at x = 225, 55 to the right of the label. Names are
             // padded to 10 through pubfun.underline.
-            shape = wordDoc.Shapes.AddTextbox(t, 170+55, 460 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
+            shape = wordDoc.Shapes.AddTextbox(t, 170+55, 460 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
             + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1) 
             + 33 * (pubfun.CountChunks(yczcjyqxjdscg[3], 9) - 1), 140, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -379,7 +377,7 @@ namespace wordop {
             shape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             shape.Line.Visible = MsoTriState.msoFalse;
 
-            shape = wordDoc.Shapes.AddTextbox(t, 170, 490 + 33*(pubfun.CountChunks(yczcjyqxjdscg[0],11)-1) 
+            shape = wordDoc.Shapes.AddTextbox(t, 170, 490 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33*(pubfun.CountChunks(yczcjyqxjdscg[0],11)-1) 
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1) 
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[3], 9) - 1), 90, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -390,7 +388,7 @@ namespace wordop {
             shape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             shape.Line.Visible = MsoTriState.msoFalse;
 
-            shape = wordDoc.Shapes.AddTextbox(t, 170+55, 490 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
+            shape = wordDoc.Shapes.AddTextbox(t, 170+55, 490 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
             + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1) 
             + 33 * (pubfun.CountChunks(yczcjyqxjdscg[3], 9) - 1), 140, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -403,7 +401,7 @@ namespace wordop {
             shape.Line.Visible = MsoTriState.msoFalse;
 
             // The issuer row, 30 below the handler row.
-            shape = wordDoc.Shapes.AddTextbox(t, 170, 520 + 33*(pubfun.CountChunks(yczcjyqxjdscg[0],11)-1) 
+            shape = wordDoc.Shapes.AddTextbox(t, 170, 520 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33*(pubfun.CountChunks(yczcjyqxjdscg[0],11)-1) 
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1) 
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[3], 9) - 1), 90, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -414,7 +412,7 @@ namespace wordop {
             shape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             shape.Line.Visible = MsoTriState.msoFalse;
 
-            shape = wordDoc.Shapes.AddTextbox(t, 170+55, 520 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
+            shape = wordDoc.Shapes.AddTextbox(t, 170+55, 520 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
             + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1) 
             + 33 * (pubfun.CountChunks(yczcjyqxjdscg[3], 9) - 1), 140, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -428,7 +426,7 @@ namespace wordop {
 
             // Issue-date row. Its value box starts 65 in, not 55, because the label is four
             // characters long.
-            shape = wordDoc.Shapes.AddTextbox(t, 170, 550 + 33*(pubfun.CountChunks(yczcjyqxjdscg[0],11)-1) 
+            shape = wordDoc.Shapes.AddTextbox(t, 170, 550 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33*(pubfun.CountChunks(yczcjyqxjdscg[0],11)-1) 
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1) 
                 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[3], 9) - 1), 90, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -439,7 +437,7 @@ namespace wordop {
             shape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             shape.Line.Visible = MsoTriState.msoFalse;
 
-            shape = wordDoc.Shapes.AddTextbox(t, 170+65, 550 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
+            shape = wordDoc.Shapes.AddTextbox(t, 170+65, 550 + 33 * (pubfun.CountChunks(yczcjyqxjdscg[2], 9) - 1) + 33 * (pubfun.CountChunks(yczcjyqxjdscg[0], 11) - 1)
             + 33 * (pubfun.CountChunks(yczcjyqxjdscg[1], 14) - 1) 
             + 33 * (pubfun.CountChunks(yczcjyqxjdscg[3], 9) - 1), 135, 30, ref Nothing);
             shape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -469,8 +467,8 @@ namespace wordop {
             // GoTo arguments: jump to a page by absolute number. which is the page number, here 2,
             // so the following shapes anchor on the second page.
             object what = WdGoToItem.wdGoToPage;
-            object wdGoToDirection = WdGoToDirection.wdGoToPrevious;
-            object directionalCount = 1;
+            object wdGoToDirection = WdGoToDirection.wdGoToAbsolute;
+            object directionalCount = 2;
             // Page number of the file-copy part. The third and fourth parts reuse these variables
             // with 3 and 4.
             object which = 2;
@@ -980,8 +978,8 @@ namespace wordop {
             //******3rd page******
             pubfun.CurrentProgressForm.ProgressValue = 45;
             what = WdGoToItem.wdGoToPage;
-            wdGoToDirection = WdGoToDirection.wdGoToPrevious;
-            directionalCount = 1;
+            wdGoToDirection = WdGoToDirection.wdGoToAbsolute;
+            directionalCount = 3;
             // Third part, the copy read to the suspect. Its body starts 40 points higher, at 285
             // instead of 325, because there is no "（副  本）" line.
             which = 3;
@@ -1465,8 +1463,8 @@ namespace wordop {
 
             //******4th page******
             what = WdGoToItem.wdGoToPage;
-            wdGoToDirection = WdGoToDirection.wdGoToPrevious;
-            directionalCount = 1;
+            wdGoToDirection = WdGoToDirection.wdGoToAbsolute;
+            directionalCount = 4;
             // Fourth part, the notice for the detention house, on page 4. It uses the same body
             // layout as part 3.
             which = 4;
@@ -1924,7 +1922,11 @@ namespace wordop {
             // sit below 100 while the message waits.
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // Ends the progress thread once every part has been laid out.
-            show.Abort();
+            }
+            finally
+            {
+                show.Abort();
+            }
             // Modal message. liantoword returns only after the user dismisses it.
             System.Windows.Forms.MessageBox.Show("文书已生成");
         }
@@ -1932,7 +1934,8 @@ namespace wordop {
         public void printfile() {
             // Every argument is Missing, so Word chooses the range, the number of copies and the
             // printer.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
             , ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -1940,6 +1943,10 @@ namespace wordop {
         public void savetofile() {
             // strFileName is null until liantoword has run. Calling this first passes no name to
             // SaveAs.
+            //判断是不是存在这个文件名，若文件存在则删除它
+            if (System.IO.File.Exists((string)strFileName)) {
+                System.IO.File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // Close must come before Quit. With default arguments, Quit could otherwise prompt
             // about the document that is still open.
@@ -1948,9 +1955,9 @@ namespace wordop {
         }
         //退出
         public void quit() {
-            // The default save option is passed, so any prompt about unsaved changes is left to
-            // Word.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // Unsaved changes are discarded, so the hidden Word shows no save prompt.
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
