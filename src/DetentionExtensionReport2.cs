@@ -87,6 +87,8 @@ namespace wordop
                     // thread is blocked in Word calls.
                     Thread newThread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
                     newThread.Start();
+                    try
+                    {
 
                     // 2 cm margins on both sides, converted to points (about 56.7 pt each).
                     wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints((float.Parse("2")));
@@ -279,9 +281,13 @@ namespace wordop
 
 
                     pubfun.CurrentProgressForm.ProgressValue = 100;
-                    // Abort stops the progress thread only when generation completes; an exception
-                    // above leaves that thread running.
-                    newThread.Abort();
+                    // Abort stops the progress thread when generation completes or an exception
+                    // above ends it.
+                    }
+                    finally
+                    {
+                        newThread.Abort();
+                    }
                     #endregion
         }
 
@@ -292,7 +298,8 @@ namespace wordop
         public void printfile()
         {
             #region 自定义 {打印}
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
                , ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
                , ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
@@ -317,13 +324,14 @@ namespace wordop
 
         }
         /// <summary>
-        /// Closes the document and quits Word without an explicit save choice, ending this
+        /// Closes the document and quits Word without saving changes, ending this
         /// instance.
         /// </summary>
         public void Quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
