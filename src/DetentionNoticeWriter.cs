@@ -87,12 +87,9 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread jctemp = new System.Threading.Thread(pubfun.showjinchengforprint);
             jctemp.Start();
+            try
+            {
 
-            // Any existing file at the target path is removed before anything is built. If
-            // building or saving fails after this point, the old file is already gone and nothing
-            // here brings it back.
-            if (File.Exists((string)strFileName) == true)
-            { File.Delete((string)strFileName); }
             // The stub reads StubFields[0] through StubFields[10], so the split of CaseCause must
             // give at least 11 elements. A shorter array throws IndexOutOfRangeException part way
             // through the stub, after many shapes are already in the document. The 12-element
@@ -125,7 +122,7 @@ namespace wordop
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
             // Collapse and InsertBreak take these by reference, so they have to be object
             // variables and not literals.
-            object wdLine = 1;
+            object wdLine = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
             object wdPage = 0;
 
             wordApp.Application.Selection.TypeParagraph();
@@ -571,8 +568,8 @@ namespace wordop
             // is kept. What, Which and Count are the same for every copy. Name rises by one per
             // copy: 2 here, then 3 and 4 before copies three and four.
             Object What = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            Object Which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            Object Count = 1;
+            Object Which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            Object Count = 2;
             Object Name = 2;
 
             Object Start = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
@@ -1066,8 +1063,8 @@ namespace wordop
             // What, Which and Count get the same values as before. They are assigned again because
             // GoTo receives all four by reference. Only Name changes, from 2 to 3.
             What = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            Which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            Count = 1;
+            Which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            Count = 3;
             // This is 3 for copy three, following 2 for copy two and ahead of 4 for copy four.
             Name = 3;
 
@@ -1505,8 +1502,8 @@ namespace wordop
             mytextbox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             What = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            Which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            Count = 1;
+            Which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            Count = 4;
             // This is 4 for copy four, the last step of the 2, 3, 4 sequence.
             Name = 4;
 
@@ -1941,7 +1938,11 @@ namespace wordop
             mytextbox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             // 100 is set only after every shape of the four pages is in place.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            jctemp.Abort();
+            }
+            finally
+            {
+                jctemp.Abort();
+            }
             System.Windows.Forms.MessageBox.Show("文书已生成");
         }
         //**打印文件**//
@@ -1952,7 +1953,8 @@ namespace wordop
             // chooses the printer, copies and range. wordDoc is the only document in this hidden
             // instance. Call it after liantoword and before savetofile or CloseDocuments, since
             // those quit Word.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing,
              ref Nothing, ref Nothing, ref Nothing,
              ref Nothing, ref Nothing, ref Nothing,
              ref Nothing, ref Nothing, ref Nothing,
@@ -1965,6 +1967,9 @@ namespace wordop
             // This writes to the path captured in strFileName when liantoword started. Every
             // optional argument is left at Word's default, including the file format. liantoword
             // deleted any file at this path, so the save creates it afresh.
+            // Any existing file at the target path is deleted just before the save.
+            if (File.Exists((string)strFileName) == true)
+            { File.Delete((string)strFileName); }
             wordDoc.SaveAs(ref this.strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing);
@@ -1980,7 +1985,8 @@ namespace wordop
         /// called, and only once.
         /// </summary>
         public void CloseDocuments() {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
