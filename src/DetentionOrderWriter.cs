@@ -146,11 +146,9 @@ namespace wordop
             // reaches 100.
             System.Threading.Thread thPrint1 = new System.Threading.Thread(pubfun.showjinchengforprint);
             thPrint1.Start();
+            try
+            {
 
-            // An existing file at the target path is removed first, so the later SaveAs always
-            // writes a new file instead of meeting an old one.
-            if (System.IO.File.Exists((String)strFileName))    //文件存在的话就删掉，否则生成的打印文本不正确
-                System.IO.File.Delete((String)strFileName);
             // Progress steps run 5, 12, 25, 45, 60, 75, 90 and 100. They are rough milestones per
             // page, not measured work.
             dbjdscg = pubfun.SplitPipeFields(CaseContent);
@@ -175,7 +173,7 @@ namespace wordop
 
 
             //在文档中添加分页
-            object iPageNum = 1;
+            object iPageNum = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
             object iLenth = 0;
             this.wordApp.Selection.TypeParagraph();
 
@@ -310,7 +308,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////*******///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 370 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 75, 30, ref Nothing);//送达机关字框
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 370 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 75, 30, ref Nothing);//送达机关字框
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             oShape.TextFrame.TextRange.Text = "送达机关";
@@ -319,7 +317,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////********///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 235, 370 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 135, 30, ref Nothing);//送达机关的详细内容输出到文本
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 235, 370 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 135, 30, ref Nothing);//送达机关的详细内容输出到文本
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             // The recipient comes from the third case field, so CaseContent must split into at
@@ -331,7 +329,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////*****************///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 400 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 80, 30, ref Nothing);//批准人字样字框
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 400 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 80, 30, ref Nothing);//批准人字样字框
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             oShape.TextFrame.TextRange.Text = "批准人";
@@ -340,7 +338,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////*************///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 225, 400 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 140, 30, ref Nothing);//批准人的详细内容输出到文本
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 225, 400 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 140, 30, ref Nothing);//批准人的详细内容输出到文本
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             // Approver, Handler, Issuer and IssueDate default to empty strings. An unset value
@@ -352,7 +350,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////*********///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 430 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 80, 30, ref Nothing);//承办人字样字框
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 430 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 80, 30, ref Nothing);//承办人字样字框
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             oShape.TextFrame.TextRange.Text = "承办人";
@@ -361,7 +359,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////**************///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 225, 430 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 140, 30, ref Nothing);//承办人的详细内容输出到文本
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 225, 430 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 140, 30, ref Nothing);//承办人的详细内容输出到文本
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             oShape.TextFrame.TextRange.Text = pubfun.underline(Handler, 10);
@@ -371,7 +369,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////********///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 460 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 80, 30, ref Nothing);//填发人字样字框
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 460 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 80, 30, ref Nothing);//填发人字样字框
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             oShape.TextFrame.TextRange.Text = "填发人";
@@ -380,7 +378,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////**************///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 225, 460 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 140, 30, ref Nothing);//填发人的详细内容输出到文本
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 225, 460 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 140, 30, ref Nothing);//填发人的详细内容输出到文本
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             oShape.TextFrame.TextRange.Text = pubfun.underline(Issuer, 10);
@@ -390,7 +388,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////*********///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 490 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 100, 30, ref Nothing);//填发时间字样字框
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 170, 490 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 100, 30, ref Nothing);//填发时间字样字框
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             oShape.TextFrame.TextRange.Text = "填发时间";
@@ -399,7 +397,7 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ////**************///
-            oShape = wordDoc.Shapes.AddTextbox(Orientation, 235, 490 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 15) - 1), 135, 30, ref Nothing);//填发时间的详细内容输出到文本
+            oShape = wordDoc.Shapes.AddTextbox(Orientation, 235, 490 + 33 * (pubfun.CountChunks(dbjdscg[0], 11) - 1) + 33 * (pubfun.CountChunks(dbjdscg[1], 14) - 1), 135, 30, ref Nothing);//填发时间的详细内容输出到文本
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             oShape.Select(ref Nothing);
             oShape.TextFrame.TextRange.Text = pubfun.underline(IssueDate, 11);
@@ -425,9 +423,9 @@ namespace wordop
             // shapes added next anchor there, so the copy is drawn on the second page.
             object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
 
-            object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
+            object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
 
-            object count = 1;
+            object count = 2;
 
             object name = 2;
             object str = this.wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
@@ -584,7 +582,7 @@ namespace wordop
             if (this.SealPath.Length != 0)
             {
                 // This empty 160-point box is the selected object when AddPicture runs. The
-                // picture goes into the current selection range rather than at fixed coordinates.
+                // picture goes into this box's text rather than at fixed coordinates.
                 oShape = wordDoc.Shapes.AddTextbox(Orientation, 220, 480, 160, 160, ref Nothing);
                 oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
                 oShape.Select(ref Nothing);
@@ -593,7 +591,7 @@ namespace wordop
                 oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 // With LinkToFile false and SaveWithDocument true, the image is copied into the
                 // document. The saved file therefore does not depend on the seal file afterwards.
-                wordDoc.InlineShapes.AddPicture(SealPath, false, true, wordApp.Selection.Range);
+                wordDoc.InlineShapes.AddPicture(SealPath, false, true, oShape.TextFrame.TextRange);
             }
             // The part footer sits at the same 725-point position on every page, so the parts line
             // up when printed.
@@ -609,8 +607,8 @@ namespace wordop
             /////副页第二页//*********/////
             pubfun.CurrentProgressForm.ProgressValue = 45;
             object what1 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object which1 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object count1 = 1;
+            object which1 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object count1 = 3;
 
             // Name 3 sends the selection to page 3 for the delivery copy. The layout repeats the
             // copy page minus the (副 本) line, with rows moved up 30 points.
@@ -758,7 +756,7 @@ namespace wordop
                 oShape.TextFrame.TextRange.Text = "";
                 oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
-                wordDoc.InlineShapes.AddPicture(SealPath, false, true, wordApp.Selection.Range);
+                wordDoc.InlineShapes.AddPicture(SealPath, false, true, oShape.TextFrame.TextRange);
             }
             oShape = wordDoc.Shapes.AddTextbox(Orientation, 220, 725, 150, 20, ref Nothing);
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
@@ -771,8 +769,8 @@ namespace wordop
             //////副页3///
             pubfun.CurrentProgressForm.ProgressValue = 75;
             object what2 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object which2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object count2 = 1;
+            object which2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object count2 = 4;
 
             // Name 4 sends the selection to page 4, the receipt. Only the fixed header and the
             // blank template are filled in, because the receipt is completed by hand.
@@ -855,20 +853,25 @@ namespace wordop
             oShape.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
             oShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is stopped only here. An exception anywhere above leaves it
-            // running and leaves Word open and hidden.
-            thPrint1.Abort();
+            // The progress thread is stopped here, also when an exception is thrown above; Word
+            // stays open and hidden for savetofile or CloseDocument.
+            }
+            finally
+            {
+                thPrint1.Abort();
+            }
             System.Windows.Forms.MessageBox.Show("文书已生成");
 
         }
         /// <summary>
-        /// Prints the active document of this Word instance with all of Word's default print
-        /// settings. It must be called after liantoword and before savetofile, because savetofile
+        /// Prints the active document of this Word instance with Word's default print settings,
+        /// waiting until printing finishes. It must be called after liantoword and before savetofile, because savetofile
         /// quits Word.
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves to the path fixed in liantoword in Word's default format, then closes the document
@@ -876,19 +879,23 @@ namespace wordop
         /// </summary>
         public void savetofile()  //直接写文件到临时文本
         {
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((String)strFileName))    //文件存在的话就删掉，否则生成的打印文本不正确
+                System.IO.File.Delete((String)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
 
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Closes the document without naming a save choice, then quits Word. Use this instead of
+        /// Closes the document without saving changes, then quits Word. Use this instead of
         /// savetofile when no file should be written. Either one ends the instance.
         /// </summary>
         public void CloseDocument()      //关闭word
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
     }
 }
