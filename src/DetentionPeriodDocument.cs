@@ -114,12 +114,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread showjc = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             showjc.Start();//显示打印进程条
-            // An existing file at the target path is removed before the build, so the later SaveAs
-            // writes to a free path.
-            if (System.IO.File.Exists((string)this.strFileName))
+            try
             {
-                System.IO.File.Delete((string)this.strFileName);
-            }
             // Both splits happen after the properties are set by the caller. A field count lower
             // than the indices read below makes the indexing throw partway through the layout.
             cxjsjdscg = pubfun.SplitPipeFields(InvestigationContent);
@@ -143,7 +139,7 @@ namespace wordop
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;//获取页面宽度
             
             // The existing comment marks this as the page-break argument to InsertBreak.
-            object pagefg = 1;//换页
+            object pagefg = Word.WdBreakType.wdPageBreak;//换页
             object collapstart = 0;
             
             // Each of the three blocks adds a paragraph and a break, then returns the selection to
@@ -1467,7 +1463,11 @@ namespace wordop
             #endregion
             // Progress reaches 100 before the thread is stopped, so the form shows completion.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            showjc.Abort();
+            }
+            finally
+            {
+                showjc.Abort();
+            }
 
             #endregion
             // The document stays open in the hidden Word instance. printfile, savetofile or quit
@@ -1481,7 +1481,8 @@ namespace wordop
         public void printfile()
         {
 
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
@@ -1492,6 +1493,11 @@ namespace wordop
         {
             // With the format argument missing, Word picks the save format itself. The path's
             // extension does not set it here.
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((string)this.strFileName))
+            {
+                System.IO.File.Delete((string)this.strFileName);
+            }
             wordDoc.SaveAs(ref this.strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             
@@ -1504,7 +1510,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         #endregion
