@@ -94,10 +94,8 @@ namespace wordop
             // the layout below.
             Thread thd = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thd.Start();
-            // An existing file at the target path is removed before any layout work, so an older
-            // report is gone even if generation fails partway.
-            if (System.IO.File.Exists((String)strFileName))
-            { System.IO.File.Delete((String)strFileName); }
+            try
+            {
 			// caseContent must split into at least 11 fields (indices 0 to 10 are read), or array
 			// indexing throws. Field 0 is the case cause, 1 the name, 2 the gender, 3 the age, 4
 			// the work unit, 5 the address, 6 the ID number, 7 and 8 the deputy level, 9 the
@@ -118,7 +116,7 @@ namespace wordop
 			int x = (int)wordApp.Selection.PageSetup.PageWidth;
 
             //插入a4分页符
-			object useiPageBreak = 1; object ocollapseEnd = 0;
+			object useiPageBreak = WdBreakType.wdPageBreak; object ocollapseEnd = 0;
             // An empty paragraph plus a page break, done twice, turns the document into three
             // pages: one for each part. The selection is reset to the start between the two breaks
             // so that both breaks land in front of the original empty text.
@@ -493,8 +491,8 @@ namespace wordop
             // case-file copy is drawn. The shape coordinates repeat on each part, so this move is
             // what keeps the parts on separate pages.
             object unit = WdGoToItem.wdGoToPage;
-			object direction=WdGoToDirection.wdGoToPrevious;
-			object count = 1;
+			object direction=WdGoToDirection.wdGoToAbsolute;
+			object count = 2;
 			object lastpageno = 2;
             object start1 = wordApp.Application.Selection.GoTo(ref unit, ref direction, ref count, ref lastpageno).Start;
             // Makes a collapsed range at the start of the target page. Its return value is not
@@ -662,8 +660,8 @@ namespace wordop
             // The same GoTo with the name 3 moves the selection to the third page, where the
             // congress copy is drawn.
             unit = WdGoToItem.wdGoToPage;
-            direction = WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            direction = WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             // Page names 2 and 3 depend on the two page breaks inserted at the start. Changing the
             // number of breaks changes which page each part is drawn on.
             lastpageno = 3;
@@ -819,7 +817,11 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // Ends the progress thread once layout is finished; the window is not closed in any
             // other way.
-            thd.Abort(); 
+            }
+            finally
+            {
+            	thd.Abort(); 
+            }
             // The document exists only in the hidden Word instance at this point. Nothing is
             // written to disk until savetofile is called.
             MessageBox.Show("文书已生成");
@@ -831,7 +833,8 @@ namespace wordop
         {
             // Every optional argument is passed as Missing.Value, so Word uses its own defaults
             // for copies, range and printer.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing); 
               
@@ -841,6 +844,9 @@ namespace wordop
 		public void savetofile()
         {
             // All format options are Missing.Value, so Word chooses the file format.
+            // Any existing file at the target path is deleted just before the save.
+            if (System.IO.File.Exists((String)strFileName))
+            { System.IO.File.Delete((String)strFileName); }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                           ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 			// Closing and quitting end the Word process for this instance; no later call on this
@@ -850,12 +856,13 @@ namespace wordop
 		}
 
 		/// <summary>
-		/// Closes the document with Word's default save behaviour and quits Word. Use it instead of
+		/// Closes the document without saving changes and quits Word. Use it instead of
 		/// savetofile when nothing should be written to disk.
 		/// </summary>
 		public void quit()
         {
-			wordDoc.Close(ref Nothing,ref Nothing,ref Nothing);
+			object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+			wordDoc.Close(ref doNotSave,ref Nothing,ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 		}
 	}
