@@ -91,10 +91,9 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread th3 = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             th3.Start();
+            try
+            {
 
-            //将已有文件删除  （一开始没写 出了多次错 所以添加这个删除功能）
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
             // These results replace the arrays allocated in the constructor, so the number of
             // fields comes from the input text and not from the sizes 9 and 22.
             huyazhcg=pubfun.SplitPipeFields(CaseText);
@@ -119,7 +118,7 @@ namespace wordop
             // Each group of paragraph, collapse and break adds one more page after the first. The
             // two groups together give the three pages that the GoTo calls below move to.
             // SetRange(0,0) puts the cursor back at the start of the document after each group.
-            object unite = 1;
+            object unite = Word.WdBreakType.wdPageBreak;
             object breaks = 0;
             wordApp.Application.Selection.TypeParagraph();
             // The value 0 collapses the selection to its end, so the break goes after the new
@@ -230,7 +229,7 @@ namespace wordop
             wordshape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
            
             //犯罪嫌疑人基本情况
-            wordshape = wordDoc.Shapes.AddTextbox(MsoTextOrientation, (float)170, (float)(310+33 * (pubfun.CountChunks(huyazhcg[0], 10)-1)), (float)180, (float)(30), ref Nothing);
+            wordshape = wordDoc.Shapes.AddTextbox(MsoTextOrientation, (float)170, (float)(310+33 * (pubfun.CountChunks(huyazhcg[0], 11)-1)), (float)180, (float)(30), ref Nothing);
             wordshape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             wordshape.Select(ref Nothing);
             wordshape.TextFrame.TextRange.Text = "犯罪嫌疑人基本情况";
@@ -417,8 +416,8 @@ namespace wordop
 
             //将光标移动至第二联
             Object paramItem = Word.WdGoToItem.wdGoToPage; 
-            Object paramDirection = Word.WdGoToDirection.wdGoToPrevious; 
-            Object Param1 = 1;
+            Object paramDirection = Word.WdGoToDirection.wdGoToAbsolute; 
+            Object Param1 = 2;
             Object Param2 = 2;  
             Object Param3 = wordApp.Application.Selection.GoTo(ref paramItem, ref paramDirection, ref Param1, ref Param2).Start; 
             wordApp.Application.ActiveDocument.Range(ref Param3, ref Param3);
@@ -823,8 +822,8 @@ namespace wordop
 
             //将光标移动至第三联
              paramItem = Word.WdGoToItem.wdGoToPage;
-             paramDirection = Word.WdGoToDirection.wdGoToPrevious;
-             Param1 = 1;
+             paramDirection = Word.WdGoToDirection.wdGoToAbsolute;
+             Param1 = 3;
             Param2 = 3;
              Param3 = wordApp.Application.Selection.GoTo(ref paramItem, ref paramDirection, ref Param1, ref Param2).Start;
             wordApp.Application.ActiveDocument.Range(ref Param3, ref Param3);
@@ -1207,7 +1206,11 @@ namespace wordop
                 // The message box appears only after the last shape is in place, so the document
                 // can be printed or saved as soon as it is closed.
                 pubfun.CurrentProgressForm.ProgressValue = 100;
-                th3.Abort();
+                }
+                finally
+                {
+                    th3.Abort();
+                }
                 MessageBox.Show("文书已生成");
 
                  
@@ -1226,7 +1229,8 @@ namespace wordop
             // PrintOut is called on the application, so Word prints its active document, which is
             // the one this instance created. It has to run before savetofile or quit, because both
             // of those close Word.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -1236,8 +1240,10 @@ namespace wordop
         /// </summary>
         public void savetofile()        //保存文件 
         {
-            // The file that liantoword deleted earlier is written again here, at the path captured
-            // there.
+            // The file is written at the path captured in liantoword.
+            //将已有文件删除  （一开始没写 出了多次错 所以添加这个删除功能）
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
               ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
               ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -1253,11 +1259,11 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // Closes without saving. The three Missing arguments leave the save prompt to Word's
-            // default behaviour, and with Word hidden any prompt it raises is not visible to the
-            // user.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            // Closes without saving. Word is told to discard changes, so it raises no save prompt
+            // in its hidden window.
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
 
         #endregion
