@@ -115,11 +115,8 @@ namespace wordop
 			Control.CheckForIllegalCrossThreadCalls=false;
 			System.Threading.Thread newthread=new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
 			newthread.Start();
-			
-	        // Removes an existing file at the target path first, so a later SaveAs does not meet
-	        // an old copy.
-	        if (System.IO.File.Exists((string)strFileName))
-					System.IO.File.Delete((string)strFileName) ;
+			try
+			{
 			
 			
 			// Both arrays are replaced here, so the sizes allocated in the constructor are not
@@ -143,7 +140,7 @@ namespace wordop
 			// Arguments for InsertBreak and Collapse are passed as boxed objects because the
 			// interop methods take ref object. pCount is the page-break type and objfalse
 			// collapses the selection to its start.
-			object pCount = 1  ;
+			object pCount = Word.WdBreakType.wdPageBreak  ;
 			object objfalse = 0;
 			// Each paragraph-plus-break pair adds one page. Two pairs turn the single starting
 			// page into three, one for each part of the letter.
@@ -354,7 +351,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //送检材料输入
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse( (460+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)).ToString()), Single.Parse("200"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse( (460+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)).ToString()), Single.Parse("200"), 
 			    Single.Parse((33*pubfun.CountChunks(wtkjshcg[5],14)).ToString()), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -367,7 +364,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //勘检地点输入
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse((490+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)).ToString()), Single.Parse("90"), Single.Parse("30"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse((490+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)).ToString()), Single.Parse("90"), Single.Parse("30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sph.Select(ref Nothing);
@@ -378,7 +375,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //勘检要求
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("235"),Single.Parse((490+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)).ToString()), Single.Parse("135"), Single.Parse((33*pubfun.CountChunks(wtkjshcg[6],9)).ToString()), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("235"),Single.Parse((490+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)).ToString()), Single.Parse("135"), Single.Parse((33*pubfun.CountChunks(wtkjshcg[6],9)).ToString()), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sph.Select(ref Nothing);
@@ -390,7 +387,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //勘检要求输入
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse((520+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)).ToString()), Single.Parse("200"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse((520+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)).ToString()), Single.Parse("200"), 
 			    Single.Parse((33*pubfun.CountChunks(wtkjshcg[7],14)).ToString()), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -403,7 +400,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //勘检要求输入1
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse((530+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],9)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],9)-1)).ToString()), Single.Parse("80"), Single.Parse("30"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse((550+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)+33*(pubfun.CountChunks(wtkjshcg[7],14)-1)).ToString()), Single.Parse("80"), Single.Parse("30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sph.Select(ref Nothing);
@@ -414,7 +411,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //批准人
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("225"),Single.Parse( (530+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],9)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],9)-1)).ToString()), Single.Parse("140"), Single.Parse("30"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("225"),Single.Parse( (550+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)+33*(pubfun.CountChunks(wtkjshcg[7],14)-1)).ToString()), Single.Parse("140"), Single.Parse("30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sph.Select(ref Nothing);
@@ -428,7 +425,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //批准人输入
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse( (560+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],9)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],9)-1)).ToString()), Single.Parse("80"), Single.Parse("30"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse( (580+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)+33*(pubfun.CountChunks(wtkjshcg[7],14)-1)).ToString()), Single.Parse("80"), Single.Parse("30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sph.Select(ref Nothing);
@@ -439,7 +436,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //承办人
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("225"),Single.Parse( (560+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],9)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],9)-1)).ToString()), Single.Parse("140"), Single.Parse("30"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("225"),Single.Parse( (580+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)+33*(pubfun.CountChunks(wtkjshcg[7],14)-1)).ToString()), Single.Parse("140"), Single.Parse("30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sph.Select(ref Nothing);
@@ -451,7 +448,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //承办人输入
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse( (590+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],9)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],9)-1)).ToString()), Single.Parse("80"),Single.Parse( "30"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse( (610+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)+33*(pubfun.CountChunks(wtkjshcg[7],14)-1)).ToString()), Single.Parse("80"),Single.Parse( "30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sph.Select(ref Nothing);
@@ -462,7 +459,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //填发人
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("225"),Single.Parse( (590+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],9)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],9)-1)).ToString()), Single.Parse("140"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("225"),Single.Parse( (610+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)+33*(pubfun.CountChunks(wtkjshcg[7],14)-1)).ToString()), Single.Parse("140"), 
 				Single.Parse("30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -475,7 +472,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //填发人输入
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse( (620+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],9)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],9)-1)).ToString()), Single.Parse("75"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("170"),Single.Parse( (640+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)+33*(pubfun.CountChunks(wtkjshcg[7],14)-1)).ToString()), Single.Parse("75"), 
 				Single.Parse("30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -487,7 +484,7 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //填发时间
 
-			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("235"),Single.Parse( (620+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],9)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],9)-1)).ToString()), Single.Parse("135"), 
+			sph = wordDoc.Shapes.AddTextbox(msoText, Single.Parse("235"),Single.Parse( (640+33*(pubfun.CountChunks(wtkjshcg[0],11)-1)+33*(pubfun.CountChunks(wtkjshcg[1],14)-1)+33*(pubfun.CountChunks(wtkjshcg[3],14)-1)+33*(pubfun.CountChunks(wtkjshcg[4],9)-1)+33*(pubfun.CountChunks(wtkjshcg[5],14)-1)+33*(pubfun.CountChunks(wtkjshcg[6],9)-1)+33*(pubfun.CountChunks(wtkjshcg[7],14)-1)).ToString()), Single.Parse("135"), 
 				Single.Parse("30"), 
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -521,8 +518,8 @@ namespace wordop
 			// Moves the selection by page so the next set of shapes is added on another page. The
 			// start position found by GoTo is saved in location.
 			object itemType = Word.WdGoToItem.wdGoToPage;
-			object whichItem = Word.WdGoToDirection.wdGoToPrevious;
-			object count = 1;
+			object whichItem = Word.WdGoToDirection.wdGoToAbsolute;
+			object count = 2;
 			object position = 2;
 
 			location=((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.GoTo(
@@ -681,7 +678,7 @@ namespace wordop
 			// This sentence, the next one and the fields between them form one continuous
 			// paragraph split across boxes. The x positions on each row are chosen so the pieces
 			// read in sequence.
-			sph.TextFrame.TextRange.Text = "进行勘检，根据《中华民共和国刑事诉讼法》第一百零一";
+			sph.TextFrame.TextRange.Text = "进行勘检，根据《中华人民共和国刑事诉讼法》第一百零一";
 			sph.TextFrame.TextRange.Font.Name = "宋体";
 			sph.TextFrame.TextRange.Font.Size =Single.Parse("14");
 			sph.TextFrame.TextRange.ParagraphFormat.Alignment=Word.WdParagraphAlignment.wdAlignParagraphLeft;
@@ -812,8 +809,8 @@ namespace wordop
 			
 			
 			object itemType1 = Word.WdGoToItem.wdGoToPage;
-			object whichItem1 = Word.WdGoToDirection.wdGoToPrevious;
-			object count1 = 1;
+			object whichItem1 = Word.WdGoToDirection.wdGoToAbsolute;
+			object count1 = 3;
 			object position1 = 3;
 
 			object location1=((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.GoTo(
@@ -954,7 +951,7 @@ namespace wordop
 				ref Nothing);
 			sph.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sph.Select(ref Nothing);
-			sph.TextFrame.TextRange.Text = "进行勘检，根据《中华民共和国刑事诉讼法》第一百零一";
+			sph.TextFrame.TextRange.Text = "进行勘检，根据《中华人民共和国刑事诉讼法》第一百零一";
 			sph.TextFrame.TextRange.Font.Name = "宋体";
 			sph.TextFrame.TextRange.Font.Size =Single.Parse("14");
 			sph.TextFrame.TextRange.ParagraphFormat.Alignment=Word.WdParagraphAlignment.wdAlignParagraphLeft;
@@ -1078,7 +1075,11 @@ namespace wordop
 			sph.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; 
 //第三联送达
 			pubfun.CurrentProgressForm.ProgressValue=100;
-			newthread.Abort();
+			}
+			finally
+			{
+				newthread.Abort();
+			}
 			System.Windows.Forms.MessageBox.Show("文书已生成");
 			
 		}
@@ -1091,7 +1092,8 @@ namespace wordop
 		{
 			
 		  
-			wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, 
+			object background = false;
+			wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, 
         ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 			
 		}
@@ -1104,6 +1106,9 @@ namespace wordop
 		public void savetofile()
 		{	
 			
+			// Any existing file at the target path is deleted just before the save.
+			if (System.IO.File.Exists((string)strFileName))
+			System.IO.File.Delete((string)strFileName) ;
 			wordDoc.SaveAs(ref strFileName , ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, 
 				ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 			wordDoc.Close(ref Nothing, ref Nothing, ref Nothing );
@@ -1116,7 +1121,8 @@ namespace wordop
 		/// </summary>
 		public void quit()
 		{
-			wordDoc.Close(ref Nothing, ref Nothing, ref Nothing );
+			object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+			wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing );
 			wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 			
 		}
