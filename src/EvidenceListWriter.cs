@@ -80,11 +80,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread th = new System.Threading.Thread(pubfun.showjinchengforprint);
             th.Start();
+            try {
 
-            // Any existing file at the target path is deleted now, before the document is built.
-            // If the build then fails, the old file is already gone.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
             wordApp.Selection.PageSetup.LeftMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11 * 1;
@@ -161,7 +158,7 @@ namespace wordop
                 Word.Shape mse;
 
                 Office.MsoTextOrientation xx = Office.MsoTextOrientation.msoTextOrientationHorizontal;
-                xx = Office.MsoTextOrientation.msoTextOrientationUpward;
+                xx = Office.MsoTextOrientation.msoTextOrientationHorizontal;
                 // Page 1 uses floating text boxes rather than paragraphs, so the header sits at
                 // fixed coordinates (points from the anchor) instead of flowing with the text.
                 // This first, larger box has no text and no line.
@@ -368,33 +365,35 @@ namespace wordop
 
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is stopped with Abort. Because th is local, an exception earlier
-            // in this method leaves that thread running.
-            th.Abort();
+            // The progress thread is stopped with Abort, also when an earlier step throws.
+            } finally { th.Abort(); }
 
 
         }
 
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         public void savetofile()
         {
             // Saves to the path captured in liantoword and then quits Word, so this instance
             // cannot be used afterwards. It passes null as the path if liantoword never ran.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
-        /// Closes without an explicit save option, so Word's default handling of unsaved changes
-        /// applies. Word is then quit.
+        /// Closes without saving, so unsaved changes are discarded. Word is then quit.
         /// </summary>
         public void CloseDocument()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
