@@ -73,10 +73,7 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             Thread newThread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             newThread.Start();
-            // Any existing file at the target path is deleted before the build, so that the later
-            // SaveAs does not meet an old copy. The default name is "test".
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try {
             // Both arrays are replaced here, so the sizes set in the constructor do not limit
             // them. Every index read below must exist: CaseText needs at least 6 fields (0 to 5)
             // and EvidenceText at least 11 (0 to 10), or indexing throws.
@@ -91,7 +88,7 @@ namespace wordop
             
             wordApp.Selection.PageSetup.PaperSize = Word.WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = Word.WdOrientation.wdOrientPortrait;
-            Object oDocType = 1;
+            Object oDocType = Word.WdBreakType.wdPageBreak;
             Object oRange = Word.WdCollapseDirection.wdCollapseEnd;
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
             ((Word._Application)wordApp.Application).Selection.Collapse(ref oRange);
@@ -363,8 +360,8 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 25;
             Object sec = Word.WdGoToItem.wdGoToPage;
-            Object direction = Word.WdGoToDirection.wdGoToPrevious;
-            Object pag = 1;
+            Object direction = Word.WdGoToDirection.wdGoToAbsolute;
+            Object pag = 2;
             Object target = 2;
             // The selection is moved to page 2 before the copy's boxes are added, so they land on
             // that page and not on page 1. The page number must match the order of the breaks made
@@ -589,8 +586,8 @@ namespace wordop
             dt.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 45;
             sec = Word.WdGoToItem.wdGoToPage;
-            direction = Word.WdGoToDirection.wdGoToPrevious;
-            pag = 1;
+            direction = Word.WdGoToDirection.wdGoToAbsolute;
+            pag = 3;
             target = 3;
             // Moves to page 3 for the holder's copy.
             tong = ((Word._Application)wordApp.Application).Selection.GoTo(ref sec, ref direction, ref pag, ref target).Start;
@@ -795,8 +792,8 @@ namespace wordop
 
 
             sec = Word.WdGoToItem.wdGoToPage;
-            direction = Word.WdGoToDirection.wdGoToPrevious;
-            pag = 1;
+            direction = Word.WdGoToDirection.wdGoToAbsolute;
+            pag = 4;
             target = 4;
             // Moves to page 4 for the return receipt. The receipt is a fixed blank form, so
             // nothing in it depends on field lengths.
@@ -880,14 +877,15 @@ namespace wordop
             dt.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             dt.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            newThread.Abort();
+            } finally { newThread.Abort(); }
             System.Windows.Forms.MessageBox.Show("文书已生成");
         }
 
         public void printfile()
         {
             // This prints the active document using Word's default printer and settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves the document to the path captured in liantoword, then closes the document and
@@ -895,6 +893,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName , ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -905,8 +905,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            Object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
     }
 }
