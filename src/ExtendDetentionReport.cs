@@ -55,8 +55,7 @@ namespace wordop
             // savetofile reads strFileName, and it is assigned only here. liantoword must
             // therefore run before savetofile.
             strFileName = filename;
-            if (System.IO.File.Exists((string)strFileName))
-                wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
+            wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
 
@@ -154,7 +153,8 @@ namespace wordop
         public void printfile()
         {
             // Missing.Value for every optional argument makes Word print with its defaults.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         //用于在liantoword后将文档保存在文件中
         public void savetofile()
@@ -168,9 +168,10 @@ namespace wordop
         //用于只生成不保存文档，自动关闭文档
         public void quit()
         {
-            // Closes with Word's default handling of unsaved changes, then ends the Word process.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);//关闭新创建的文档
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//关闭word程序         
+            // Closes without saving changes, then ends the Word process.
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);//关闭新创建的文档
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);//关闭word程序         
         }
 
     }
