@@ -95,11 +95,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread xx = new Thread(pubfun.showjinchengforprint);
             xx.Start();
-            // Removes any file already at the target path before building, so the later SaveAs
-            // writes a new file there. With the constructor default "test", the path is relative
-            // to the process working directory.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try {
             // Progress milestones are fixed at 5, 25, 45, 65, 85 and 100. They mark stages of the
             // build, not a measured fraction of the work.
             pubfun.CurrentProgressForm.ProgressValue = 5;
@@ -140,7 +136,7 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 25;
             Word.Paragraph Paragraph3 = wordDoc.Paragraphs.Add(ref Nothing);
             // Holds only the document number, right-aligned above the table. The table is then
-            // anchored on this paragraph's range.
+            // anchored on the empty paragraph that follows it.
             Paragraph3.Range.Text = DocumentNumber;
             Paragraph3.Range.Font.Size = 12;
             Paragraph3.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
@@ -150,7 +146,7 @@ namespace wordop
             // 24 narrow base columns let each row be merged into different column groups. The 40
             // pt row height set below, times 14 rows, fixes how far the table reaches down the
             // page.
-            Word.Table table = wordDoc.Tables.Add(Paragraph3.Range, 14, 24, ref Nothing, ref Nothing);
+            Word.Table table = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 14, 24, ref Nothing, ref Nothing);
             //Borders.OutsideLineStyle=1实线，=0无边线
             table.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
             table.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
@@ -224,22 +220,22 @@ namespace wordop
             table.Cell(4, 2).Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             table.Cell(4, 2).Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
 
-            table.Cell(5, 1).Merge(table.Cell(8, 6));
-            table.Cell(5, 2).Merge(table.Cell(8, 19));
+            table.Cell(8, 1).Merge(table.Cell(11, 6));
+            table.Cell(8, 2).Merge(table.Cell(11, 19));
 
 
-            table.Cell(5, 1).Range.Text = "\n\n\n\n部门负责人\n意  见";
-            table.Cell(5, 2).Range.Text = this.DepartmentOpinion;
-            table.Cell(5, 2).Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
-            table.Cell(5, 2).Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
-            table.Cell(6, 1).Merge(table.Cell(8, 6));
-            table.Cell(6, 2).Merge(table.Cell(8, 19));
+            table.Cell(8, 1).Range.Text = "\n\n\n\n部门负责人\n意  见";
+            table.Cell(8, 2).Range.Text = this.DepartmentOpinion;
+            table.Cell(8, 2).Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
+            table.Cell(8, 2).Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
+            table.Cell(12, 1).Merge(table.Cell(14, 6));
+            table.Cell(12, 2).Merge(table.Cell(14, 19));
 
 
-            table.Cell(6, 1).Range.Text = "\n\n\n检察长批示";
-            table.Cell(6, 2).Range.Text = this.ProcuratorInstruction;
-            table.Cell(6, 2).Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
-            table.Cell(6, 2).Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
+            table.Cell(12, 1).Range.Text = "\n\n\n检察长批示";
+            table.Cell(12, 2).Range.Text = this.ProcuratorInstruction;
+            table.Cell(12, 2).Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
+            table.Cell(12, 2).Range.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
 
 
             Word.Shape oShape;
@@ -288,10 +284,10 @@ namespace wordop
             oShape3.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             oShape3.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            // The progress thread is stopped only after the last step, so the window stays up for
-            // the whole build.
+            // The progress thread is stopped after the last step (or a failed one), so the window
+            // stays up for the whole build.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            xx.Abort();
+            } finally { xx.Abort(); }
             MessageBox.Show("表格已生成");
 
 
@@ -302,7 +298,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -313,17 +310,20 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Closes without passing a save choice and ends the hidden Word process. It is the way out
+        /// Closes discarding changes and ends the hidden Word process. It is the way out
         /// when the form is not kept.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
