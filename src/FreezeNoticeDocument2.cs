@@ -111,12 +111,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread jc = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             jc.Start();
-            // Removes any existing file at the target path before building, so the later SaveAs
-            // writes a new file.
-            if (File.Exists((string)strFileName))
+            try
             {
-                File.Delete((string)strFileName);
-            }
 			// The stub reads indexes 0 to 16 of this array, so FreezeReason must split into at
 			// least 17 fields. Fewer fields throw IndexOutOfRangeException partway through, after
 			// some boxes already exist.
@@ -140,7 +136,7 @@ namespace wordop
 			int PageWidth=(int)wordApp.Selection.PageSetup.PageWidth;
 
 			 // Break type and collapse direction for the three page-adding cycles that follow.
-			 object what =1;
+			 object what =Word.WdBreakType.wdPageBreak;
             object which=0;
 			((Word._Application)wordApp.Application).Selection.TypeParagraph();
                 //插入顺序空白页
@@ -572,9 +568,9 @@ namespace wordop
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 			
-			// The signature block shifts only by field 0's chunk count. Its base y (580, 610, 640,
+			// The signature block shifts by the chunk counts of fields 0 and 1. Its base y (580, 610, 640,
 			// 670, 700) is fixed.
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(580+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(80), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(580+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(80), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			sp.TextFrame.TextRange.Text="批准人";
@@ -583,7 +579,7 @@ namespace wordop
 			sp.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(225), (float)(580+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(140), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(225), (float)(580+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(140), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			// Approver, Handler and Issuer are blank unless the caller set them. underline still
@@ -596,7 +592,7 @@ namespace wordop
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 			
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(610+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(80), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(610+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(80), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			sp.TextFrame.TextRange.Text="承办人";
@@ -605,7 +601,7 @@ namespace wordop
 			sp.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(225), (float)(610+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(140), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(225), (float)(610+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(140), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			sp.TextFrame.TextRange.Text=pubfun.underline(Handler,10);
@@ -616,7 +612,7 @@ namespace wordop
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 			
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(640+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(80), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(640+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(80), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			sp.TextFrame.TextRange.Text="填发人";
@@ -625,7 +621,7 @@ namespace wordop
 			sp.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(225), (float)(640+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(140), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(225), (float)(640+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(140), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			sp.TextFrame.TextRange.Text=pubfun.underline(Issuer,10);
@@ -635,19 +631,19 @@ namespace wordop
 			sp.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(670+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(170), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(670+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(170), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			// The issuing-body line uses an 11-wide underline, followed by a separate "院" box at x
 			// = 335.
-			sp.TextFrame.TextRange.Text=pubfun.underline(xzdjcktzscg[13],11);
+			sp.TextFrame.TextRange.Text=pubfun.underline(xzdjcktzszw[14],11);
 			sp.TextFrame.TextRange.Font.Name="宋体";
 			sp.TextFrame.TextRange.Font.Size=13;
 			sp.TextFrame.TextRange.Font.Underline=Word.WdUnderline.wdUnderlineSingle;
 			sp.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(335), (float)(670+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(35), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(335), (float)(670+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(35), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			sp.TextFrame.TextRange.Text="院";
@@ -657,7 +653,7 @@ namespace wordop
 			sp.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 			
-			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(700+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)), (float)(200), (float)(30), ref Nothing);
+			sp = wordDoc.Shapes.AddTextbox(vert,(float)(170), (float)(700+33*(pubfun.CountChunks(xzdjcktzscg[0],9)-1)+33*(pubfun.CountChunks(xzdjcktzscg[1],9)-1)), (float)(200), (float)(30), ref Nothing);
 			 sp.ZOrder( Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
 			sp.Select(ref Nothing);
 			// The stub date is built from fields 14, 15 and 16 with 年/月/日 between them. Empty
@@ -686,8 +682,8 @@ namespace wordop
 			  // Moves the selection by page, using GoTo with the last argument set to 2, before
 			  // part two is built. The boxes below are still placed by absolute coordinates.
 			  location = Word.WdGoToItem.wdGoToPage; 
-			object wc=Word.WdGoToDirection.wdGoToPrevious;
-			object a=1;
+			object wc=Word.WdGoToDirection.wdGoToAbsolute;
+			object a=2;
 			object b=2;
 		    object end = wordApp.Selection.GoTo(ref location, ref wc,ref a,ref b).Start;
             ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref end, ref end);
@@ -1115,8 +1111,8 @@ namespace wordop
 
 			 // Repeats the page move with 3 before part three is built.
 			 location = Word.WdGoToItem.wdGoToPage; 
-			wc=Word.WdGoToDirection.wdGoToPrevious;
-			a=1;
+			wc=Word.WdGoToDirection.wdGoToAbsolute;
+			a=3;
 			b=3;
 		     end = wordApp.Selection.GoTo(ref location, ref wc,ref a,ref b).Start;
             ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref end, ref end);
@@ -1532,8 +1528,8 @@ namespace wordop
 
 			 // Repeats the page move with 4 before the fourth part is built.
 			 location = Word.WdGoToItem.wdGoToPage; 
-			wc=Word.WdGoToDirection.wdGoToPrevious;
-			a=1;
+			wc=Word.WdGoToDirection.wdGoToAbsolute;
+			a=4;
 			b=4;
 		     end = wordApp.Selection.GoTo(ref location, ref wc,ref a,ref b).Start;
             ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref end, ref end);
@@ -1653,7 +1649,11 @@ namespace wordop
 
 			// All boxes are now in place.
 			pubfun.CurrentProgressForm.ProgressValue = 100;
-			jc.Abort();
+            }
+            finally
+            {
+                jc.Abort();
+            }
 			// Shown only after the progress form reaches 100. The document is still open and
 			// unsaved at this point.
 			MessageBox.Show("文书已生成");
@@ -1666,7 +1666,8 @@ namespace wordop
 		public void printfile()
 		{
 			
-		                wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+		                object background = false;
+		                wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 					
@@ -1679,6 +1680,10 @@ namespace wordop
 		/// </summary>
 		public void savetofile()
 		{
+		                if (File.Exists((string)strFileName))
+		                {
+		                    File.Delete((string)strFileName);
+		                }
 		                ((Word._Document)wordDoc).SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing); 
@@ -1695,7 +1700,8 @@ namespace wordop
 		/// </summary>
 		public void quit()
 		{
-                ((Word._Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);
+                object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+                ((Word._Document)wordDoc).Close(ref saveChanges, ref Nothing, ref Nothing);
                 // Ends the Word process started in the constructor.
                 wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 				
