@@ -105,9 +105,7 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t2 = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             t2.Start();
-            // Any existing file at the target path is deleted before building, so the later SaveAs
-            // never meets an existing file. This also happens when the build fails partway.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try {
             // The split arrays replace the ones allocated in the constructor, and their length is
             // whatever SplitPipeFields returns.
             bzhshcg = pubfun.SplitPipeFields(CaseReason);
@@ -125,7 +123,7 @@ namespace wordop
             int h2 = (int)wordApp.Selection.PageSetup.PageWidth;
             // Break type and collapse direction are passed as boxed objects because the interop
             // methods take them by ref. A collapse value of 0 collapses to the end.
-            object pagebreak = 1;
+            object pagebreak = WdBreakType.wdPageBreak;
             object collapse = 0;
             // Each of the three repeats adds a paragraph and a break, then returns the cursor to
             // the document start. Three breaks give the four pages the four parts need.
@@ -417,8 +415,8 @@ namespace wordop
      // them by ref. The Start it returns is only passed to Range, and the Range it creates is not
      // kept.
      object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-     object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-     object count = 1;
+     object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+     object count = 2;
      object name = 2;
      object position2 = (object)wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
      wordApp.Application.ActiveDocument.Range(ref position2, ref position2);
@@ -714,8 +712,8 @@ namespace wordop
      // and the different footer. Changes to the body must be made on every copy.
      pubfun.CurrentProgressForm.ProgressValue = 45;
      object what1 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-     object which1 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-     object count1 = 1;
+     object which1 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+     object count1 = 3;
      object name1 = 3;
      object position3 = (object)wordApp.Application.Selection.GoTo(ref what1, ref which1, ref count1, ref name1).Start;
      wordApp.Application.ActiveDocument.Range(ref position3, ref position3);
@@ -998,8 +996,8 @@ namespace wordop
      // own footer.
      pubfun.CurrentProgressForm.ProgressValue = 75;
      object what2 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-     object which2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-     object count2 = 1;
+     object which2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+     object count2 = 4;
      object name2 = 4;
      object position4 = (object)wordApp.Application.Selection.GoTo(ref what2, ref which2, ref count2, ref name2).Start;
      wordApp.Application.ActiveDocument.Range(ref position4, ref position4);
@@ -1284,10 +1282,10 @@ namespace wordop
      myTextbox12.TextFrame.TextRange.Font.Size = 11;
      myTextbox12.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
      myTextbox12.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
-     // The progress thread is stopped only after every shape exists, and the message box is shown
+     // The progress thread is stopped after every shape exists (or a step threw), and the message box is shown
      // afterwards.
      pubfun.CurrentProgressForm.ProgressValue = 100;
-     t2.Abort();
+            } finally { t2.Abort(); }
      System.Windows.Forms.MessageBox.Show("文书已生成");
         }
         /// <summary>
@@ -1296,7 +1294,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing,
                       ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
@@ -1307,6 +1306,7 @@ namespace wordop
         {
             // The format is left to Word's default, so the file extension in filename should match
             // that format.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -1318,8 +1318,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
            
         }
     }
