@@ -66,6 +66,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread showjc = new System.Threading.Thread(pubfun.showjinchengforprint);
             showjc.Start();
+            try {
 
             //获取所有笔录内容
             nr1 = pubfun.SplitPipeFields(FirstRawText);
@@ -172,13 +173,14 @@ namespace wordop
             }
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is ended with Abort rather than allowed to exit normally.
-            showjc.Abort();
+            } finally { showjc.Abort(); }
         }
 
         //打印文件
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -199,7 +201,8 @@ namespace wordop
         public void quit()
         {
             //关闭文件
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
                 // This shuts down the Word process after printing when the record is not saved.
                 wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
