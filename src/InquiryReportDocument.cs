@@ -90,9 +90,8 @@ namespace wordop
             // waits on Word.
             System.Threading.Thread TheThread = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             TheThread.Start();
-            // Any existing file of the same name is deleted before the document is built.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try
+            {
 
             // Margins are 2 cm on the left and right, which is about 56.7 pt each.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -243,7 +242,11 @@ namespace wordop
 
             //进度条
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            TheThread.Abort();
+            }
+            finally
+            {
+                TheThread.Abort();
+            }
         }
 
         /// <summary>
@@ -252,7 +255,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -263,6 +267,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, 
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -276,7 +282,8 @@ namespace wordop
         /// </summary>
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
