@@ -85,6 +85,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             t.Start();
+            try {
 
             // A 2 cm margin on each side is converted to points, about 56.7 pt each.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints((float)(double.Parse("2")));
@@ -257,14 +258,15 @@ namespace wordop
             // Progress reaches 100 before the thread is stopped, so the window's last value is
             // full.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            t.Abort();
+            } finally { t.Abort(); }
             #endregion
         }
         public void printfile()
         {
             // This prints the active document of this Word instance with Word's default print
             // settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
     ref Nothing, ref Nothing, ref Nothing);
@@ -295,8 +297,9 @@ namespace wordop
         public void CloseDocument()
         {
             // Closes the document and quits Word without saving through strFileName.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
