@@ -63,6 +63,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread showjc = new System.Threading.Thread(pubfun.showjinchengforprint);
             showjc.Start();
+            try {
 
             //获取所有笔录内容
             nr = pubfun.SplitPipeFields(RawRecordText);
@@ -180,7 +181,7 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // Thread.Abort ends the progress thread forcibly instead of waiting for it to finish
             // on its own.
-            showjc.Abort();
+            } finally { showjc.Abort(); }
 
         }
 
@@ -189,7 +190,8 @@ namespace wordop
         {
             // This prints the active document of this Word instance with all default print
             // settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -211,7 +213,8 @@ namespace wordop
         public void quit()
         {
             //关闭文件
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             // This releases the Word process when the record is printed but not saved.
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
