@@ -104,11 +104,8 @@ namespace wordop
             // The progress display runs on a separate thread so it can show while Word does the
             // slow COM work on this thread.
             mypr.Start();
+            try {
 
-            // Clears any earlier file under the same name before the build, so a later SaveAs
-            // writes a new file rather than meeting an existing one.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
              
             // 2 cm on each side leaves A4's 21 cm width with 17 cm of text width for the 20-column
             // table to share.
@@ -308,7 +305,7 @@ namespace wordop
 
                   // Thread.Abort ends the progress thread with a ThreadAbortException rather than
                   // letting it return.
-                  mypr.Abort();//关闭线程
+            } finally { mypr.Abort(); }//关闭线程
             
             
 
@@ -319,12 +316,15 @@ namespace wordop
         {
             // Prints the active document of this Word instance with Word's default printer and
             // settings; Word is left open afterwards.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         public void savetofile()
         {
              // Uses the name fixed by liantoword; if filename changed after that, the new value is
              // not used.
+             if (System.IO.File.Exists((string)strFileName))
+                 System.IO.File.Delete((string)strFileName);
              wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
               // Close and Quit end the Word process, so after savetofile no other member of this
               // instance can be used.
@@ -335,10 +335,10 @@ namespace wordop
          public void quit()
         {
           
-            // Closes without a save choice given, so Word applies its default for a changed
-            // document.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-              wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            // Closes without saving, so a changed document is discarded rather than prompting.
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+              wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
     }
 }
