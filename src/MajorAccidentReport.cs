@@ -79,10 +79,7 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread thdJinChengBar = new System.Threading.Thread(pubfun.showjinchengforprint);
             thdJinChengBar.Start();
-            // Any existing file at the save path is removed up front, so the later SaveAs writes a
-            // fresh file instead of meeting an old one.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try {
 
             // Margins are 2 cm on each side. CentimetersToPoints turns that into points, and 2 cm
             // is about 56.7 pt.
@@ -243,7 +240,7 @@ namespace wordop
 
             // The progress thread is ended here, once the table is complete.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            thdJinChengBar.Abort();
+            } finally { thdJinChengBar.Abort(); }
         }
 
         /// <summary>
@@ -252,7 +249,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref   Nothing, ref Nothing, ref   Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref   Nothing, ref Nothing, ref   Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing);
         }
         /// <summary>
         /// Saves to the path captured in liantoword, then closes the document and ends Word. After
@@ -260,6 +258,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
@@ -268,7 +268,8 @@ namespace wordop
         }
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
