@@ -90,10 +90,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
-            // This runs before any layout or saving. Any earlier file at the path is removed even
-            // if the caller later uses quit instead of savetofile. If the file is open elsewhere,
-            // File.Delete throws and nothing is drawn.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try {
             // The arrays created in the constructor are always replaced here before any read, so
             // their sizes of 13 and 14 limit nothing.
             pzhhjcg = pubfun.SplitPipeFields(CaseReason);
@@ -116,7 +113,7 @@ namespace wordop
             int high = (int)wordApp.Selection.PageSetup.PageHeight;
             int weight = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            object one = 1;
+            object one = word::WdBreakType.wdPageBreak;
             object zero = 0;
             // These are three identical passes: type a paragraph, collapse, insert a break, then
             // go back to position 0. Going back to the start puts each new break ahead of the
@@ -496,8 +493,8 @@ namespace wordop
             // so keep each part's boxes after its own GoTo. The first part is drawn with no GoTo
             // at all.
             object what = word::WdGoToItem.wdGoToPage;
-            object which = word::WdGoToDirection.wdGoToPrevious;
-            object skip = 1;
+            object which = word::WdGoToDirection.wdGoToAbsolute;
+            object skip = 2;
             object name = 2;
             object myWhere = wordApp.Selection.GoTo(ref what, ref which, ref skip, ref name).Start;
             wordApp.ActiveDocument.Range(ref myWhere, ref myWhere);
@@ -741,8 +738,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 45;
 
             what = word::WdGoToItem.wdGoToPage;
-            which = word::WdGoToDirection.wdGoToPrevious;
-            skip = 1;
+            which = word::WdGoToDirection.wdGoToAbsolute;
+            skip = 3;
             name = 3;
             myWhere = wordApp.Selection.GoTo(ref what, ref which, ref skip, ref name).Start;
             wordApp.ActiveDocument.Range(ref myWhere, ref myWhere);
@@ -961,8 +958,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 75;
 
             what = word::WdGoToItem.wdGoToPage;
-            which = word::WdGoToDirection.wdGoToPrevious;
-            skip = 1;
+            which = word::WdGoToDirection.wdGoToAbsolute;
+            skip = 4;
             name = 4;
             myWhere = wordApp.Selection.GoTo(ref what, ref which, ref skip, ref name).Start;
             wordApp.ActiveDocument.Range(ref myWhere, ref myWhere);
@@ -1202,7 +1199,7 @@ namespace wordop
             // An exception from any interop call above leaves the method before these last lines
             // run.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            thread.Abort();
+            } finally { thread.Abort(); }
             // MessageBox.Show is modal, so liantoword does not return to its caller until the box
             // is closed.
             MessageBox.Show("文书已生成");
@@ -1214,13 +1211,15 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         public void savetofile()
         {
             // This saves to the path captured in liantoword, with the format and every other
             // option left as Missing. Once SaveAs completes, the Close below has no unsaved
             // changes to handle.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // Close and Quit end this instance's Word process; no later call on this object can
@@ -1234,9 +1233,10 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // SaveChanges is left as Missing, so Word's own default applies to the modified
-            // document.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // SaveChanges is set to discard, so the hidden Word closes the modified document
+            // without prompting.
+            object saveChanges = word::WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
