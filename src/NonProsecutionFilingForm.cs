@@ -68,12 +68,9 @@ namespace wordop
           System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
           System.Threading.Thread t1 = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
           t1.Start();
+          try {
           
           #region 以下代码为生成word文档代码
-          // An older file with the same name is removed before anything is built, so the later
-          // save never collides with it.
-          if (System.IO.File.Exists((string)strFileName))
-              System.IO.File.Delete((string)strFileName);//判断是否有相同文件，如果有就删除重名的
           wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));//左边距
           wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));//右边距          
           wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -278,7 +275,7 @@ namespace wordop
 
             // The bar stays at 95; the progress thread is stopped without ever showing 100.
             pubfun.CurrentProgressForm.ProgressValue = 95;
-            t1.Abort();
+          } finally { t1.Abort(); }
           
 
       }
@@ -289,7 +286,8 @@ namespace wordop
       /// </summary>
       public void printfile()
       {
-          wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+          object background = false;
+          wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
       }
       /// <summary>
       /// Saves under the name captured in liantoword, then closes the document and ends Word. The
@@ -298,18 +296,21 @@ namespace wordop
       public void savetofile()
       {
 
+          if (System.IO.File.Exists((string)strFileName))
+              System.IO.File.Delete((string)strFileName);//判断是否有相同文件，如果有就删除重名的
           wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
           wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
           wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
       }
 
       /// <summary>
-      /// Closes without an explicit save option and ends Word, for use when the form is not kept.
+      /// Closes without saving changes and ends Word, for use when the form is not kept.
       /// </summary>
       public void quit()
       {
-          wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-          wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+          object saveOption = Word.WdSaveOptions.wdDoNotSaveChanges;
+          wordDoc.Close(ref saveOption, ref Nothing, ref Nothing);
+          wordApp.Quit(ref saveOption, ref Nothing, ref Nothing);
       }
 
     }
