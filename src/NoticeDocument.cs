@@ -111,11 +111,7 @@ namespace wordop
                 Control.CheckForIllegalCrossThreadCalls=false;
                 System.Threading.Thread t=new Thread(new ThreadStart(pubfun.showjinchengforprint));
                 t.Start();
-                // Any existing file at the target path is removed as soon as generation starts,
-                // before the document has been saved. The old file is therefore lost even if
-                // generation or the save fails later.
-                if (System.IO.File.Exists((string)strFileName))
-                    System.IO.File.Delete((string)strFileName);
+                try {
                 djtzscg = pubfun.SplitPipeFields(caseSummary);
                 djtzszw = pubfun.SplitPipeFields(bodyText);
                 pubfun.CurrentProgressForm.ProgressValue = 5;
@@ -132,7 +128,7 @@ namespace wordop
                 // literal sized for A4 portrait.
                 int pageh = (int)wordApp.Selection.PageSetup.PageHeight;
                 int pagew = (int)wordApp.Selection.PageSetup.PageWidth;
-                object unit = 1;
+                object unit = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
                 object extend = 0;
                 // Adds a paragraph and then a break so that the document has a second page. The
                 // selection is then put back at position 0, so the stub shapes that follow are
@@ -419,12 +415,12 @@ namespace wordop
                     textbox.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                     textbox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-                    // Moves the selection to the start of the previous page before the notice part
+                    // Moves the selection to the start of page 2 before the notice part
                     // is drawn. The Range built from the returned start on the next line is not
                     // stored, so only the selection move affects where the next shapes go.
                     object What = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-                    object Which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-                    object count = 1;
+                    object Which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+                    object count = 2;
                     object Name = 2;
 
                     object start = wordApp.Application.Selection.GoTo(ref What, ref Which, ref count, ref Name).Start;
@@ -611,6 +607,9 @@ namespace wordop
                     t.Abort();
 
                     MessageBox.Show("文书已生成");
+                } finally {
+                    t.Abort();
+                }
             }
 
             //打印
@@ -618,7 +617,8 @@ namespace wordop
             {
                 // Prints through the application, so it prints whatever document is active. Call
                 // it before savetofile, because that closes the document and quits Word.
-                wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+                object background = false;
+                wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             }
             /// <summary>
             /// Saves to the path captured in liantoword, in Word's default format, then closes the
@@ -627,6 +627,8 @@ namespace wordop
             /// </summary>
             public void savetofile()
             {
+                if (System.IO.File.Exists((string)strFileName))
+                    System.IO.File.Delete((string)strFileName);
                 wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
                 wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
 
@@ -640,7 +642,8 @@ namespace wordop
             /// </summary>
             public void CloseAndQuit()
             {
-                wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+                object saveChanges = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
+                wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
 
                 wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
             }
