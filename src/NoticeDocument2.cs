@@ -93,10 +93,8 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t = new System.Threading.Thread(pubfun.showjinchengforprint);
             t.Start();
+            try {
 
-            // Any earlier file at the output path is removed before layout begins.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
 
             // The stub reads indexes 0 to 8 of xwtzscg and the two copies read indexes 0 to 9 of
             // xwtzszw. If either input splits into fewer fields, this method throws partway
@@ -116,9 +114,9 @@ namespace wordop
             int PageHeight1 = (int)wordApp.Selection.PageSetup.PageHeight;
             int PageWidth1 = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            // unit 1 is passed to InsertBreak as a page break, and count 0 is passed to Collapse
+            // unit is passed to InsertBreak as a page break, and count 0 is passed to Collapse
             // as the collapse direction.
-            object unit = 1;
+            object unit = WdBreakType.wdPageBreak;
             object count = 0;
 
             // Each paragraph-plus-page-break pair adds one page, and the two pairs give the three
@@ -478,8 +476,8 @@ namespace wordop
             // AddTextbox anchors new shapes at the current selection. hhh is the count and nnn the
             // page number passed to GoTo. The same sequence with page 3 precedes the third part.
             object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object hhh = 1;
+            object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object hhh = 2;
             object nnn = 2;
             object objRange = wordApp.Selection.GoTo(ref what, ref which, ref hhh, ref nnn).Start;
 
@@ -734,8 +732,8 @@ namespace wordop
 
             //跳转到第三页
             what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            hhh = 1;
+            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            hhh = 3;
             nnn = 3;
             objRange = wordApp.Selection.GoTo(ref what, ref which, ref hhh, ref nnn).Start;
             wordApp.ActiveDocument.Range(ref objRange, ref objRange);
@@ -789,9 +787,9 @@ namespace wordop
             shape0.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;
             shape0.Line.Visible = MsoTriState.msoFalse;
 
-            // This box overlaps the statement line below it, which also starts at y 320 and spans
-            // the full width.
-            shape0 = wordDoc.Shapes.AddTextbox(o, (float)(110), (float)(320), (float)(140), (float)(30), ref Nothing);
+            // This box sits one row above the statement line below it, which starts at y 320 and
+            // spans the full width.
+            shape0 = wordDoc.Shapes.AddTextbox(o, (float)(110), (float)(290), (float)(140), (float)(30), ref Nothing);
             shape0.ZOrder(MsoZOrderCmd.msoSendBehindText);
             shape0.Select(ref Nothing);
             shape0.TextFrame.TextRange.Text = pubfun.underline(xwtzszw[0], 12) + "：";
@@ -963,6 +961,9 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             t.Abort();
             MessageBox.Show("文书已生成");
+            } finally {
+                t.Abort();
+            }
         }
 
         /// <summary>
@@ -971,7 +972,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -980,6 +982,8 @@ namespace wordop
         /// </summary>
         public void savetofile()//保存
         {
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -990,7 +994,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
