@@ -93,11 +93,7 @@ namespace wordop
             Thread th;
             th = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             th.Start();//进度条
-            // An existing file with the target name is removed up front.
-            if (File.Exists((string)strFileName))//删除冲突文件
-            {
-                File.Delete((string)strFileName);
-            }
+            try {
             // Both texts are split on pipes into field arrays. The layout reads stub indices 0–6
             // and body indices 0–8, so the inputs need at least that many fields.
             qbhshjdshcg = pubfun.SplitPipeFields(causeText);
@@ -120,7 +116,7 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
             int pageH = (int)wordApp.Selection.PageSetup.PageHeight;
             int pageW = (int)wordApp.Selection.PageSetup.PageWidth;
-            object constObj = 1, refrishObj = 0;
+            object constObj = WdBreakType.wdPageBreak, refrishObj = 0;
             // Typing a paragraph mark before the break keeps the inserted mark shown as a
             // paragraph break rather than a section break. The two TypeParagraph/InsertBreak
             // rounds leave the document with three pages, one for each copy.
@@ -128,7 +124,7 @@ namespace wordop
             // refrishObj is 0 and is passed as the collapse direction. The selection is collapsed
             // so the break is inserted at a point instead of replacing a selected span.
             wordApp.Selection.Collapse(ref refrishObj);  //将插入点的选区设为折叠状态到指定方向下  
-            // constObj is 1 and is the break type passed to InsertBreak. One page is added per
+            // constObj is the page break type passed to InsertBreak. One page is added per
             // call, and the later GoTo calls for pages 2 and 3 depend on those pages existing.
             wordApp.Selection.InsertBreak(ref constObj);  //插入分段符
             // SetRange(0, 0) puts the selection back at the document start. The second break is
@@ -148,9 +144,8 @@ namespace wordop
             // Every shape is sent behind the text, so the page's paragraph and break marks never
             // push the floating boxes around.
             shp.ZOrder(MsoZOrderCmd.msoSendBehindText);
-            // Select moves the Word selection onto the new shape. The seal code later reads
-            // wordApp.Application.Selection.Range, so what was selected last decides where the
-            // picture is anchored.
+            // Select moves the Word selection onto the new shape. The seal code places the
+            // picture in the text frame of the box drawn for it.
             shp.Select(ref Nothing);
             shp.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
             shp.Line.Style = MsoLineStyle.msoLineSingle;
@@ -341,7 +336,7 @@ namespace wordop
             shp.Line.Visible = MsoTriState.msoFalse;
 
             //横向函数
-            shp = wordDoc.Shapes.AddTextbox(to, float.Parse(Convert.ToString(170)), float.Parse(Convert.ToString(430 + 33 * (pubfun.CountChunks(qbhshjdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(qbhshjdshcg[1], 14) - 1) + 33 * (pubfun.CountChunks(qbhshjdshcg[3], 14) - 1))), float.Parse(Convert.ToString(200)), float.Parse(Convert.ToString(33 * pubfun.CountChunks(qbhshjdshcg[1],14))), ref Nothing);//确定文本框的宽和角度
+            shp = wordDoc.Shapes.AddTextbox(to, float.Parse(Convert.ToString(170)), float.Parse(Convert.ToString(430 + 33 * (pubfun.CountChunks(qbhshjdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(qbhshjdshcg[1], 14) - 1) + 33 * (pubfun.CountChunks(qbhshjdshcg[3], 14) - 1))), float.Parse(Convert.ToString(200)), float.Parse(Convert.ToString(33 * pubfun.CountChunks(qbhshjdshcg[6],14))), ref Nothing);//确定文本框的宽和角度
             shp.ZOrder(MsoZOrderCmd.msoSendBehindText);
             shp.Select(ref Nothing);
             shp.TextFrame.TextRange.Text = pubfun.underline(qbhshjdshcg[6], 14);
@@ -450,8 +445,8 @@ namespace wordop
             // This GoTo targets page 2 (pageName = 2). Its Start position is used to make a range
             // there, so the duplicate-copy shapes that follow belong with the second page.
             object gotoPage = WdGoToItem.wdGoToPage;
-            object point = WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object point = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object pageName = 2;//转到第2页
             // genum holds the start position of page 2. It is boxed as object because Range takes
             // its arguments by reference.
@@ -703,8 +698,8 @@ namespace wordop
             //印
             if (SealPath.Length != 0)
             {
-                // This empty 160×160 box is drawn in the signature area and then selected, so the
-                // following Selection.Range points into it.
+                // This empty 160×160 box is drawn in the signature area, and the picture is then
+                // placed in its text frame.
                 shp = wordDoc.Shapes.AddTextbox(to, float.Parse(Convert.ToString(265)), float.Parse(Convert.ToString(550)), float.Parse(Convert.ToString(160)), float.Parse(Convert.ToString(160)), ref Nothing);//确定文本框的宽和角度
                 shp.ZOrder(MsoZOrderCmd.msoSendBehindText);
                 shp.Select(ref Nothing);
@@ -717,9 +712,8 @@ namespace wordop
                 // SaveWithDocument = true, so the image is embedded rather than linked.
                 object false1 = false;
                 object true1 = true;
-                // The picture is anchored at the current selection, which is the box just selected
-                // above.
-                object rng = wordApp.Application.Selection.Range;
+                // The picture is placed in the text frame of the box just drawn above.
+                object rng = shp.TextFrame.TextRange;
                 // SealPath must name an existing image file under the application folder by this
                 // point, or AddPicture fails and the remaining pages are not built.
                 wordDoc.InlineShapes.AddPicture(SealPath, ref false1, ref true1, ref rng);
@@ -736,8 +730,8 @@ namespace wordop
 
             //开始第二页的添加
             gotoPage = WdGoToItem.wdGoToPage;
-            point = WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            point = WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             pageName = 3;//转到第3页
             // genum is overwritten with the start of page 3.
             genum = wordApp.Selection.GoTo(ref gotoPage, ref point, ref count, ref pageName).Start;
@@ -973,7 +967,7 @@ namespace wordop
 
                 object false1 = false;
                 object true1 = true;
-                object rng = wordApp.Application.Selection.Range;
+                object rng = shp.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SealPath, ref false1, ref true1, ref rng);
             }
             //页尾
@@ -991,6 +985,9 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             th.Abort();
             MessageBox.Show("文书已生成");
+            } finally {
+                th.Abort();
+            }
         }
         /// <summary>
         /// Prints the active document with Word defaults. It does not close Word, so quit or
@@ -998,7 +995,8 @@ namespace wordop
         /// </summary>
         public void printfile()//打印
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves to the name captured by liantoword and then closes both the document and Word. The
@@ -1008,6 +1006,10 @@ namespace wordop
         {
             // Every argument other than the filename is left as Missing, so Word picks the format
             // and options.
+            if (File.Exists((string)strFileName))//删除冲突文件
+            {
+                File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs(
             ref strFileName, // filename
             ref Nothing, // fileformat
@@ -1035,9 +1037,10 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // Missing for SaveChanges leaves it to Word's default handling of unsaved changes.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            // SaveChanges is set to discard unsaved changes, so Word does not prompt.
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
