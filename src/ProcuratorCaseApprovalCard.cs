@@ -86,13 +86,9 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thrShowjincheng = new Thread(pubfun.showjinchengforprint);
             thrShowjincheng.Start();
+            try {
 
            
-            // An existing file with the output name is deleted before building.
-            if (File.Exists((string)strFileName))
-            {
-                File.Delete((string)strFileName);
-            }
             //首先设置边距为2cm
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse( "2"));
@@ -233,24 +229,24 @@ namespace wordop
 
             //lie5
           
-            oTable.Cell(5, 1).Merge(oTable.Cell(9, 2));
-            oTable.Cell(5, 1).Range.Text = "处\r\n理\r\n结\r\n果";
-            oTable.Cell(5, 1).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            oTable.Cell(5, 2).Merge(oTable.Cell(9, 19));
-            oTable.Cell(5, 2).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
-            oTable.Cell(5, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
-            oTable.Cell(5, 2).Range.Text = "    " + this.ProcessingResult;
+            oTable.Cell(21, 1).Merge(oTable.Cell(25, 2));
+            oTable.Cell(21, 1).Range.Text = "处\r\n理\r\n结\r\n果";
+            oTable.Cell(21, 1).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            oTable.Cell(21, 2).Merge(oTable.Cell(25, 19));
+            oTable.Cell(21, 2).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
+            oTable.Cell(21, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
+            oTable.Cell(21, 2).Range.Text = "    " + this.ProcessingResult;
 
 
             //lie6
 
-            oTable.Cell(6, 1).Merge(oTable.Cell(8, 2));
-            oTable.Cell(6, 1).Range.Text = "备\r\n注";
-            oTable.Cell(6, 1).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            oTable.Cell(6, 2).Merge(oTable.Cell(8, 19));
-            oTable.Cell(6, 2).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
-            oTable.Cell(6, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
-            oTable.Cell(6, 2).Range.Text ="    "+ this.Remarks;
+            oTable.Cell(26, 1).Merge(oTable.Cell(28, 2));
+            oTable.Cell(26, 1).Range.Text = "备\r\n注";
+            oTable.Cell(26, 1).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            oTable.Cell(26, 2).Merge(oTable.Cell(28, 19));
+            oTable.Cell(26, 2).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
+            oTable.Cell(26, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
+            oTable.Cell(26, 2).Range.Text ="    "+ this.Remarks;
 
 
             //结束打印线程
@@ -259,6 +255,9 @@ namespace wordop
             thrShowjincheng.Abort();
 
 
+            } finally {
+                thrShowjincheng.Abort();
+            }
         }
         /// <summary>
         /// 打印到word
@@ -266,7 +265,8 @@ namespace wordop
         public void printfile()
         {
 
-            wordApp.PrintOut( Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing);
+            object background = false;
+            wordApp.PrintOut(background,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing);
 
         }
 
@@ -276,6 +276,10 @@ namespace wordop
         public void savetofile()
         {
 
+            if (File.Exists((string)strFileName))
+            {
+                File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs( strFileName,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing, 
                Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing, 
               Nothing);
@@ -288,7 +292,8 @@ namespace wordop
         /// </summary>
         public void CloseApplication()
         {
-            this.wordDoc.Close(Nothing,Nothing,Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(saveChanges,Nothing,Nothing);
             this.wordApp.Quit( Nothing,  Nothing,  Nothing);
 
         }
