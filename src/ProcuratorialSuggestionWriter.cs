@@ -63,6 +63,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             t.Start();
+            try {
             // Margins are given in centimetres and converted to points. For example, 2 cm becomes
             // about 56.7 pt.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints((Single.Parse("2")));     //左 
@@ -151,15 +152,19 @@ namespace wordop
             //结束
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is aborted rather than joined. Any exception above skips this
-            // line and leaves the thread running.
+            // line, and the thread is then aborted in the finally below.
             t.Abort();
+            } finally {
+                t.Abort();
+            }
         }
 
 
         //打印
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -182,8 +187,9 @@ namespace wordop
         //退出
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = myword.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
