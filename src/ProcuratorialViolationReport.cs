@@ -76,10 +76,7 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread thdJinChengBar = new System.Threading.Thread(pubfun.showjinchengforprint);
             thdJinChengBar.Start();
-            // An existing file at the save path is deleted first, so the later SaveAs does not
-            // meet an earlier file.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try {
 
             // Sets 2 cm left and right margins. CentimetersToPoints gives about 56.7 pt for each.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -268,6 +265,9 @@ namespace wordop
             // The progress form is set to full before its thread is ended.
             pubfun.CurrentProgressForm.ProgressValue = 100;
             thdJinChengBar.Abort();
+            } finally {
+                thdJinChengBar.Abort();
+            }
         }
 
         /// <summary>
@@ -276,7 +276,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref   Nothing, ref Nothing, ref   Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref   Nothing, ref Nothing, ref   Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing, ref   Nothing);
         }
         /// <summary>
         /// Writes the document to the path captured in liantoword, then closes it and ends Word.
@@ -284,6 +285,10 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // An existing file at the save path is deleted first, so the SaveAs does not
+            // meet an earlier file.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
@@ -296,7 +301,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
