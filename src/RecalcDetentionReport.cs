@@ -70,6 +70,7 @@ namespace wordop
             // drives Word.
             Thread th = new Thread(new ThreadStart(pubfun.showjinchengforprint));//创建一个新线程
             th.Start();
+            try {
             // CentimetersToPoints turns 2 cm into about 56.7 points, the unit Word margins use.
             wordApp.Selection.PageSetup.LeftMargin = this.wordApp.CentimetersToPoints((float.Parse("2")));
             wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints((float.Parse("2")));
@@ -240,13 +241,17 @@ namespace wordop
             // Aborting the thread ends the progress window's loop once all paragraphs have been
             // written.
             th.Abort();//关闭线程
+            } finally {
+                th.Abort();
+            }
         }
        //打印word文档
         public void printfile()
         {
             // This prints the active document of the hidden Word instance with default printer
             // settings, and leaves Word running.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -266,10 +271,10 @@ namespace wordop
         //关闭文件
         public void Quit()
         {
-            // Closing without a save flag lets Word use its default for unsaved changes before the
-            // process ends.
-            wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
-            wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            // Closing discards unsaved changes without prompting before the process ends.
+            object doNotSave = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref this.Nothing, ref this.Nothing);
+            wordApp.Quit(ref doNotSave, ref this.Nothing, ref this.Nothing);
         }
                
     }
