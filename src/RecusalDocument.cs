@@ -70,8 +70,7 @@ namespace wordop
             pubfun.CurrentProgressForm = new showjincheng();
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;  System.Threading.Thread jindu = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             jindu.Start();
-            //如果文件存在则先删除
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try {
 
             // The text boxes below read fixed indexes from the split results: 0 to 4 of hbjdshcg
             // and 0 to 6 of hbjdshzw. SplitPipeFields must return at least that many fields. The
@@ -94,7 +93,7 @@ namespace wordop
             // A paper size other than A4 would need those coordinates changed as well.
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
-            object Unit = 1, Extend = 0;
+            object Unit = WdBreakType.wdPageBreak, Extend = 0;
             // The two breaks inserted here, each followed by a jump back to position 0, give the
             // three parts of the form their own pages. Each later GoTo relies on those pages
             // already existing.
@@ -345,8 +344,8 @@ namespace wordop
         pubfun.CurrentProgressForm.ProgressValue = 60;
 
         object What = WdGoToItem.wdGoToPage;
-        object Which = WdGoToDirection.wdGoToPrevious;
-        object padesum = 1, Count = 2;
+        object Which = WdGoToDirection.wdGoToAbsolute;
+        object padesum = 2, Count = 2;
         // The selection moves to page 2 before the copy for the applicant is drawn, so the shapes
         // that follow are laid out on that page. The same top coordinates as the stub are reused,
         // and the target page decides where they appear.
@@ -522,8 +521,8 @@ namespace wordop
 
         pubfun.CurrentProgressForm.ProgressValue = 80;
         What = WdGoToItem.wdGoToPage;
-        Which = WdGoToDirection.wdGoToPrevious;
-        padesum = 1;
+        Which = WdGoToDirection.wdGoToAbsolute;
+        padesum = 3;
         Count = 3;
         // The selection moves to page 3 for the copy for the recused person. This uses the same
         // GoTo pattern as for page 2, with only Count changed.
@@ -658,6 +657,9 @@ namespace wordop
         p1.Line.Visible = Office.MsoTriState.msoFalse; pubfun.CurrentProgressForm.ProgressValue = 100;
         jindu.Abort(); 
         System.Windows.Forms.MessageBox.Show("文书已生成");
+            } finally {
+                jindu.Abort();
+            }
         }
 
         //打印文书与保存至文件
@@ -665,7 +667,8 @@ namespace wordop
         {
             // Prints the whole document, all three pages, with Word's default print options. This
             // needs liantoword to have run and the instance to still be open.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
          ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
          ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
          ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -677,6 +680,7 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
          ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
          ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -693,7 +697,8 @@ namespace wordop
             // Closes the document with Word's defaults and ends the hidden instance. After
             // savetofile has already quit, this should not be called as well, since both act on
             // the same instance.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
    }
