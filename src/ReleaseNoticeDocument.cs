@@ -122,11 +122,8 @@ namespace wordop
             // The progress window runs on its own thread while this method drives Word on the
             // calling thread.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false; System.Threading.Thread t = new System.Threading.Thread(pubfun.showjinchengforprint); t.Start();
+            try {
 
-            // Removes any earlier output at the target path before building. If that file is open
-            // elsewhere, Delete throws and no layout is done.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
             // Split here, not in the constructor, so that detail values assigned after
             // construction are the ones laid out.
             jcdjcktzscg = pubfun.SplitPipeFields(PageOneDetails);
@@ -147,7 +144,7 @@ namespace wordop
                 int height = (int)wordApp.Selection.PageSetup.PageHeight;
                 int width = (int)wordApp.Selection.PageSetup.PageWidth;
                 // Break type passed to InsertBreak below.
-                object unit = 1;
+                object unit = Word.WdBreakType.wdPageBreak;
                 // Collapse direction 0 is wdCollapseEnd.
                 object other = 0;
                 ((Word._Application)wordApp.Application).Selection.TypeParagraph();
@@ -478,10 +475,9 @@ namespace wordop
                 shape1.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
                 shape1.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
                 shape1.Line.Visible = Office.MsoTriState.msoFalse;
-                // This row and the date value on it use width 11 in CountChunks, while the rows
-                // above use 9. For the same bank name the shift can therefore differ from the rows
-                // above.
-                shape1 = wordDoc.Shapes.AddTextbox(vert, Convert.ToSingle("170"), Convert.ToSingle(640 + 33 * (pubfun.CountChunks(jcdjcktzscg[0], 11) - 1)), 80, 30, ref Nothing);
+                // This row and the date value on it use width 9 in CountChunks, like the rows
+                // above, so for the same bank name they shift by the same amount.
+                shape1 = wordDoc.Shapes.AddTextbox(vert, Convert.ToSingle("170"), Convert.ToSingle(640 + 33 * (pubfun.CountChunks(jcdjcktzscg[0], 9) - 1)), 80, 30, ref Nothing);
                 shape1.ZOrder(Office.MsoZOrderCmd.msoSendBehindText);
                 shape1.Select(ref Nothing);
                 shape1.TextFrame.TextRange.Text = "填发时间";
@@ -491,7 +487,7 @@ namespace wordop
                 shape1.Line.Visible = Office.MsoTriState.msoFalse;
 
                 pubfun.CurrentProgressForm.ProgressValue = 40;
-                shape1 = wordDoc.Shapes.AddTextbox(vert, Convert.ToSingle("240"), Convert.ToSingle(640 + 33 * (pubfun.CountChunks(jcdjcktzscg[0], 11) - 1)), 135, 30, ref Nothing);
+                shape1 = wordDoc.Shapes.AddTextbox(vert, Convert.ToSingle("240"), Convert.ToSingle(640 + 33 * (pubfun.CountChunks(jcdjcktzscg[0], 9) - 1)), 135, 30, ref Nothing);
                 shape1.ZOrder(Office.MsoZOrderCmd.msoSendBehindText);
                 shape1.Select(ref Nothing);
                 // The issue date is padded to width 11 in a 135-wide box starting at x 240.
@@ -517,8 +513,8 @@ namespace wordop
             // wdGoToPage, the Name argument of 2 is taken as the page number, and Which and Count
             // do not override it.
             object what = Word.WdGoToItem.wdGoToPage;
-            object which = Word.WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object which = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object name = 2;
             // Only the start position of the GoTo result is used. The Range call below builds a
             // collapsed range whose result is not kept, so the selection from GoTo is what decides
@@ -796,8 +792,8 @@ namespace wordop
             // Moves to page 3 for the bank copy, the same way as above. Only the Name argument
             // changes, from 2 to 3.
             what = Word.WdGoToItem.wdGoToPage;
-             which = Word.WdGoToDirection.wdGoToPrevious;
-             count = 1;
+             which = Word.WdGoToDirection.wdGoToAbsolute;
+             count = 3;
              name = 3;
              newRange = (wordApp.Application as Word._Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             (wordApp.Application as Word._Application).ActiveDocument.Range(ref newRange, ref newRange);
@@ -1052,8 +1048,8 @@ namespace wordop
 
                 // Moves to page 4 for the return receipt.
                 what = Word.WdGoToItem.wdGoToPage;
-                which = Word.WdGoToDirection.wdGoToPrevious;
-                count = 1;
+                which = Word.WdGoToDirection.wdGoToAbsolute;
+                count = 4;
                 name = 4;
                 newRange = (wordApp.Application as Word._Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
                 (wordApp.Application as Word._Application).ActiveDocument.Range(ref newRange, ref newRange);
@@ -1152,11 +1148,14 @@ namespace wordop
                 shape2.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 shape2.Line.Visible = Office.MsoTriState.msoFalse;
 
-            // The progress thread is stopped only after the last shape is placed. If an earlier
-            // Word call throws, this point is not reached and the progress thread keeps running.
+            // The progress thread is stopped after the last shape is placed. If an earlier
+            // Word call throws, this point is not reached and the finally below stops it.
             pubfun.CurrentProgressForm.ProgressValue = 100;
             t.Abort();
             System.Windows.Forms.MessageBox.Show("文书已生成");
+            } finally {
+                t.Abort();
+            }
         }
 
         /// <summary>
@@ -1167,7 +1166,8 @@ namespace wordop
             // Prints the active document of this Word instance using the printer's default
             // settings. Call it after liantoword, while the document is still open; savetofile and
             // quit close it.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing);
@@ -1181,6 +1181,8 @@ namespace wordop
 
             // Saves to the path captured in liantoword, in Word's default format for the file name
             // given.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // Closing and quitting end this object's Word process. No other method works on the
             // document afterwards.
@@ -1194,7 +1196,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
