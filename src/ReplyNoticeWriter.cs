@@ -57,10 +57,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             t.Start();
-            // An existing file at the target path is removed before the document is built, not
-            // when it is saved. If saving later fails, the old file is already gone.
-            if (System.IO.File.Exists(filename))
-                System.IO.File.Delete(filename);
+            try {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints((Single.Parse("2")));     //左 
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints((Single.Parse("2")));    //右          
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -157,13 +154,17 @@ namespace wordop
             // This writer reports only 20 and 100, so the bar jumps straight from setup to done.
             pubfun.CurrentProgressForm.ProgressValue = 100;
             t.Abort();
+            } finally {
+                t.Abort();
+            }
         }
 
 
         //打印
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -173,6 +174,8 @@ namespace wordop
         //保存word文档到本地
         public void savetofile()
         {
+            if (System.IO.File.Exists(filename))
+                System.IO.File.Delete(filename);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -185,7 +188,8 @@ namespace wordop
         //退出
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = myword.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
