@@ -79,8 +79,7 @@ namespace wordop
             // The save name is captured here, so savetofile depends on this method having run.
             // Changes to filename after this call do not affect the save.
             strFileName = filename;
-            if (File.Exists((string)strFileName))
-                wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
+            wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;//纸张大小
@@ -183,7 +182,8 @@ namespace wordop
         public void printfile()
         {
 
-            wordApp.PrintOut(ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing,
                   ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                    ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -211,7 +211,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);//关闭文件对象
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);//关闭文件对象
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//关闭Word应用程序实例  
         }
     }
