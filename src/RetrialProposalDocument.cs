@@ -56,6 +56,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
+            try {
             this.wordApp.Selection.PageSetup.LeftMargin = this.wordApp.CentimetersToPoints(Convert.ToSingle("2"));
             this.wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints(Convert.ToSingle("2"));
             this.wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -140,6 +141,9 @@ namespace wordop
             paragraph5.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
             thread.Abort();
+            } finally {
+                thread.Abort();
+            }
         }
 
         /// <summary>
@@ -148,7 +152,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            this.wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object background = false;
+            this.wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
 
         /// <summary>
@@ -162,12 +167,13 @@ namespace wordop
         }
 
         /// <summary>
-        /// Closes without an explicit save choice and shuts down the Word process.
+        /// Closes without saving changes and shuts down the Word process.
         /// </summary>
         public void Quit()
         {
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
-            this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
+            this.wordApp.Quit(ref saveChanges, ref this.Nothing, ref this.Nothing);
         }
 
         private string FileName;
