@@ -72,13 +72,12 @@ namespace wordop
             // The progress window runs on its own thread because this method blocks the calling
             // thread until the whole document is built.
             jctread.Start(); 
-            //如果已存在同名文档则删除
-            if (File.Exists((string)strFileName))   //如果已存在Word文档，那么先将之删除
-                File.Delete((string)strFileName);
+            try
+            {
 
             // The stub reads indexes 0 to 2 of the case fields and the main copy reads indexes 0
             // to 7 of the legal basis fields. Input that splits into fewer parts throws
-            // IndexOutOfRangeException partway through, with the progress thread still running.
+            // IndexOutOfRangeException partway through, and the progress thread is stopped first.
             tempcg = pubfun.SplitPipeFields(CaseReason);
             tempzw = pubfun.SplitPipeFields(LegalBasisText);
             pubfun.CurrentProgressForm.ProgressValue = 5;
@@ -94,12 +93,12 @@ namespace wordop
             int height = (int)wordApp.Selection.PageSetup.PageHeight;    //取得可打印的高度
             int wight = (int)wordApp.Selection.PageSetup.PageWidth;   //取得可打印的宽度
 
-            // The unit value 1 passed to InsertBreak is a page break, and extend 0 collapses the
+            // The unit value passed to InsertBreak is a page break, and extend 0 collapses the
             // selection first. Together they create a second page for the main copy, and the
             // selection is then moved back to the start of the document.
             object unit;
             object extend;
-            unit = 1;
+            unit = Word.WdBreakType.wdPageBreak;
             extend = 0;
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
             ((Word._Application)wordApp.Application).Selection.Collapse(ref extend);
@@ -353,8 +352,8 @@ namespace wordop
 
             //定位到第二页
             object wdGoToPage = Word.WdGoToItem.wdGoToPage;
-            object wdGoToPrevious = Word.WdGoToDirection.wdGoToPrevious;
-            object wdGoToNext = 1;
+            object wdGoToPrevious = Word.WdGoToDirection.wdGoToAbsolute;
+            object wdGoToNext = 2;
             object page = 2;
             object bookMarkName = ((Word._Application)wordApp.Application).Selection.GoTo(ref wdGoToPage, ref wdGoToPrevious, ref wdGoToNext, ref page).Start;
             ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref bookMarkName, ref bookMarkName);
@@ -566,10 +565,13 @@ namespace wordop
             MyText2.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             MyText2.Line.Visible = MsoTriState.msoFalse;   //设置隐藏文本框的外框
             pubfun.CurrentProgressForm.ProgressValue = 100;
-
-            // Abort ends the progress thread at once. It is only reached when every earlier step
-            // succeeds.
+            }
+            finally
+            {
+            // Abort ends the progress thread at once. It is reached whether or not the earlier
+            // steps succeed.
             jctread.Abort();
+            }
 
             MessageBox.Show("文书已生成");
         }
@@ -578,7 +580,8 @@ namespace wordop
         public void printfile()
         {
             // Prints the active document of the hidden Word instance with all default options.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -586,6 +589,9 @@ namespace wordop
         //保存文件
         public void savetofile()
         {
+            //如果已存在同名文档则删除
+            if (File.Exists((string)strFileName))   //如果已存在Word文档，那么先将之删除
+                File.Delete((string)strFileName);
             ((Word._Document)wordDoc).SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
                         ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                         ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -597,7 +603,8 @@ namespace wordop
         //退出处理
         public void ExitApplication()
         {
-            ((Word._Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);//关闭文件
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            ((Word._Document)wordDoc).Close(ref saveChanges, ref Nothing, ref Nothing);//关闭文件
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
