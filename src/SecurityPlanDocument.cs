@@ -275,8 +275,9 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
+            object background = false;
             wordApp.PrintOut(
-                ref Nothing,
+                ref background,
         ref Nothing,
         ref Nothing,
         ref Nothing,
@@ -321,7 +322,8 @@ namespace wordop
         /// </summary>
         public void CloseDocument()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
