@@ -98,8 +98,8 @@ namespace  wordop
             // automation calls below run on this one.
             System.Threading.Thread myThread = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             myThread.Start();
-                        //如果文件存在，删除文件
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try
+            {
             // CaseReason and ResolutionText are split on pipes into the field arrays, replacing
             // the ones sized in the constructor. The stub reads kyjdscg[0] to [9] and the copies
             // read kyjdszw[0] to [3], so the pipe strings need at least that many fields.
@@ -123,7 +123,7 @@ namespace  wordop
             Pagewidth = (int)(wordApp.Selection.PageSetup.PageWidth);
             //分联
 
-            object ii=1;
+            object ii= Word.WdBreakType.wdPageBreak;
             object ii2=0;
             wordApp.Application.Selection.TypeParagraph();
             wordApp.Application.Selection.Collapse(ref ii2);
@@ -500,8 +500,8 @@ namespace  wordop
             //第二联
 
             object what = Word.WdGoToItem.wdGoToPage;
-            object which = Word.WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object which = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object name = 2;
             object pagestart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             wordApp.Application.ActiveDocument.Range(ref pagestart, ref pagestart);
@@ -636,8 +636,8 @@ namespace  wordop
                 //第三联
 
                 what = Word.WdGoToItem.wdGoToPage;
-                which = Word.WdGoToDirection.wdGoToPrevious;
-                count = 1;
+                which = Word.WdGoToDirection.wdGoToAbsolute;
+                count = 3;
                 name = 3;
                 pagestart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
                 wordApp.Application.ActiveDocument.Range(ref pagestart, ref pagestart);
@@ -747,10 +747,13 @@ namespace  wordop
                 mytextbox.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 mytextbox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
              pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is ended here, after the value reaches 100 and before the
-            // message box appears. An exception earlier in the method skips this line, and the
-            // thread keeps running.
+            // The progress thread is ended in the finally below, after the value reaches 100 and
+            // before the message box appears, or when an earlier step throws.
+            }
+            finally
+            {
             myThread.Abort();
+            }
             // The message is shown only after the whole document is built. Saving, printing or
             // closing is left to the caller.
             System.Windows.Forms.MessageBox.Show("文书已生成");
@@ -762,12 +765,15 @@ namespace  wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut();
+            object background = false;
+            wordApp.PrintOut(ref background);
         }
 
         //保存文件
         public void savetofile()
         {
+                        //如果文件存在，删除文件
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName,ref Nothing, ref Nothing, ref Nothing, 
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -781,7 +787,8 @@ namespace  wordop
         //关闭文档
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
