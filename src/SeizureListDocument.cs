@@ -91,10 +91,6 @@ namespace wordop
             // object; changing filename after this call has no effect on the save.
             this.strFileName = this.filename;
 
-            // Any existing file at the path is deleted here, before anything is built, so a later
-            // failed save leaves no old copy behind.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
             // Two centimetres per side, converted because PageSetup works in points.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -106,23 +102,28 @@ namespace wordop
             //加入标题
             Paragraph p1 = this.wordDoc.Paragraphs.Add(ref Nothing);
             p1.Range.Font.Color = WdColor.wdColorBlack; //字体颜色黑色
-            // Each assignment to Range.Text replaces the paragraph, and each "+=" rewrites it
-            // whole; the font and alignment set after the last write are what apply to all four
-            // lines.
+            // Each heading line is written into its own paragraph, so the font and alignment set
+            // after a line apply to that line only.
             p1.Range.Text = "编号：";
             p1.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;//右对齐 
             p1.Range.Font.Name = "仿宋_GB2312";
             p1.Range.Font.Size = 14f;//多大字体               
-            p1.Range.Text += "\n示例县检察机关";
+            p1.Range.InsertParagraphAfter();
+            p1 = this.wordDoc.Paragraphs.Last;
+            p1.Range.Text = "示例县检察机关";
 
             p1.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;//居中 
             p1.Range.Font.Name = "宋体";
             p1.Range.Font.Size = 20f;//多大字体
-            p1.Range.Text += "\n扣押物品、文件清单";
+            p1.Range.InsertParagraphAfter();
+            p1 = this.wordDoc.Paragraphs.Last;
+            p1.Range.Text = "扣押物品、文件清单";
             p1.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;//居中 
             p1.Range.Font.Name = "宋体";
             p1.Range.Font.Size = 24f;//多大字体
-            p1.Range.Text += "\n第   页   共   页              ";
+            p1.Range.InsertParagraphAfter();
+            p1 = this.wordDoc.Paragraphs.Last;
+            p1.Range.Text = "第   页   共   页              ";
             p1.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;//右对齐 
             p1.Range.Font.Name = "仿宋_GB2312";
             p1.Range.Font.Size = 14f;//多大字体                
@@ -196,13 +197,16 @@ namespace wordop
         ///打印文件
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         //保存文件
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             this.wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                       ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                       ref Nothing, ref Nothing);
@@ -213,7 +217,8 @@ namespace wordop
         ////关闭推出
         public void quit()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
