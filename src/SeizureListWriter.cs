@@ -58,10 +58,6 @@ namespace wordop
 
             strFileName = filename;
 
-            // Any existing target file is deleted before building, just as the evidence catalogue
-            // writer does.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
             wordApp.Selection.PageSetup.LeftMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11 * 1;
@@ -73,25 +69,28 @@ namespace wordop
 
             Word.Paragraph mypara = wordDoc.Paragraphs.Add(ref Nothing);
             mypara.Range.Font.Color = Word.WdColor.wdColorBlack;
-            // Each following assignment replaces the whole paragraph range, so the font and
-            // alignment settings apply to the full accumulated text, not only to the newest line.
-            // The last settings (right-aligned, 仿宋_GB2312, 14 pt) are the ones that remain in
-            // effect for the whole paragraph.
+            // Each heading line is written to its own paragraph, so the font and alignment
+            // settings apply to that line only.
             mypara.Range.Text="编号：" + DocumentNumber;
             mypara.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
             mypara.Range.Font.Name = "宋体";
             mypara.Range.Font.Size = float.Parse("14");
-            // Because += reads the text back from Word before appending, the text it gets includes
-            // the paragraph mark.
-            mypara.Range.Text+="\n人民检察院";
+            // A new paragraph is added at the end of the document before each following line.
+            mypara.Range.InsertParagraphAfter();
+            mypara = wordDoc.Paragraphs.Add(ref Nothing);
+            mypara.Range.Text="人民检察院";
             mypara.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             mypara.Range.Font.Name = "宋体";
             mypara.Range.Font.Size = float.Parse("20");
-            mypara.Range.Text += "\n扣押物品、文件清单";
+            mypara.Range.InsertParagraphAfter();
+            mypara = wordDoc.Paragraphs.Add(ref Nothing);
+            mypara.Range.Text = "扣押物品、文件清单";
             mypara.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             mypara.Range.Font.Name = "宋体";
             mypara.Range.Font.Size = float.Parse("24");
-            mypara.Range.Text += "\n第 "+PageNumber+" 页    共"+total+"  页";
+            mypara.Range.InsertParagraphAfter();
+            mypara = wordDoc.Paragraphs.Add(ref Nothing);
+            mypara.Range.Text = "第 "+PageNumber+" 页    共"+total+"  页";
             mypara.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
             mypara.Range.Font.Name = "仿宋_GB2312";
             mypara.Range.Font.Size = float.Parse("14");
@@ -148,7 +147,8 @@ namespace wordop
 
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Quits Word after saving, so the object cannot be used again. Without liantoword,
@@ -156,6 +156,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -163,7 +165,8 @@ namespace wordop
 
         public void CloseDocument()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
