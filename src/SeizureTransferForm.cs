@@ -118,9 +118,8 @@ namespace wordop
             // during each COM call.
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             t.Start();
-            // Any existing file at the target path is removed before generation, so a later SaveAs
-            // does not meet an old file at that path.
-            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
+            try
+            {
             // Both splits happen before any layout. Missing fields surface here or at the first
             // index past the end, before any copy is drawn.
             yskywjjdscg = pubfun.SplitPipeFields(CaseDescription);
@@ -147,7 +146,7 @@ namespace wordop
             Int32 pw = (Int32)wordApp.Selection.PageSetup.PageWidth;
 
             //--填充空白区
-            object okk2 = 1;
+            object okk2 = Word.WdBreakType.wdPageBreak;
             // Collapse direction "end", used so that the page break goes after the new paragraph
             // mark rather than replacing it.
             object okk3 = (int)Word.WdCollapseDirection.wdCollapseEnd;
@@ -432,8 +431,8 @@ namespace wordop
             // The selection moves to a page before this copy's boxes are added. The final GoTo
             // argument is 2 here, then 3, 4 and 5 for the later copies, one for each page.
             object thePage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object Which2 = 1;
+            object What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object Which2 = 2;
             object Count2 = 2;
             object pos2 = wordApp.Application.Selection.GoTo(ref thePage, ref What2, ref Which2, ref Count2).Start;
             // This Range result is not kept. The later copies repeat the same step.
@@ -623,8 +622,8 @@ namespace wordop
 
             // The GoTo setup from copy two is repeated, with its last argument raised to 3.
             thePage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            Which2 = 1;
+            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            Which2 = 3;
             Count2 = 3;
             pos2 = wordApp.Application.Selection.GoTo(ref thePage, ref What2, ref Which2, ref Count2).Start;
             wordApp.Application.ActiveDocument.Range(ref pos2, ref pos2);
@@ -799,8 +798,8 @@ namespace wordop
 
             // The GoTo setup is repeated again, with its last argument raised to 4.
             thePage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            Which2 = 1;
+            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            Which2 = 4;
             Count2 = 4;
             pos2 = wordApp.Application.Selection.GoTo(ref thePage, ref What2, ref Which2, ref Count2).Start;
             wordApp.Application.ActiveDocument.Range(ref pos2, ref pos2);
@@ -966,8 +965,8 @@ namespace wordop
 
             // The GoTo setup is repeated, with its last argument raised to 5.
             thePage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            Which2 = 1;
+            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            Which2 = 5;
             Count2 = 5;
             pos2 = wordApp.Application.Selection.GoTo(ref thePage, ref What2, ref Which2, ref Count2).Start;
             wordApp.Application.ActiveDocument.Range(ref pos2, ref pos2);
@@ -1078,7 +1077,11 @@ namespace wordop
             // before confirming.
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
-            t.Abort();
+            }
+            finally
+            {
+                t.Abort();
+            }
             MessageBox.Show("文书已生成");
 
 
@@ -1092,7 +1095,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -1103,6 +1107,7 @@ namespace wordop
         {
 
             // strFileName is set only in liantoword, so that method must run before this one.
+            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // The document is closed before Quit, so that Quit does not have to deal with the open
             // document itself.
@@ -1113,13 +1118,14 @@ namespace wordop
 
 
         /// <summary>
-        /// Closes and quits with default arguments and does not call SaveAs. What happens to the
-        /// unsaved document then depends on Word's defaults.
+        /// Closes and quits without calling SaveAs. The unsaved document is discarded without
+        /// any prompt.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
 
 
