@@ -117,11 +117,9 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             Thread thread = new Thread(pubfun.showjinchengforprint);
             thread.Start();
+            try
+            {
 
-            // Removes the old output up front so the later SaveAs never meets an existing file.
-            // The old file is gone even if generation then fails.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
 
 
             // The field order inside each pipe-separated string decides what appears where. See
@@ -154,9 +152,9 @@ namespace wordop
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
 
 
-            // The raw values stand for collapse-to-end and a page break.
+            // The values stand for collapse-to-end and a page break.
             object WdCollapseEnd = 0;
-            object WdPageBreak = 1;
+            object WdPageBreak = WOrd.WdBreakType.wdPageBreak;
             // Two paragraph-plus-break rounds give three pages. Each round collapses to the end,
             // breaks, then jumps back to position 0. The selection therefore ends on the first
             // page, where the stub shapes anchor.
@@ -464,8 +462,8 @@ namespace wordop
             // each new textbox anchors at the current selection. Skipping this would place the
             // copy's boxes on the stub page.
             object what = WOrd.WdGoToItem.wdGoToPage;
-            object WdGoToDirection = WOrd.WdGoToDirection.wdGoToPrevious;
-            object pageNo = 1;
+            object WdGoToDirection = WOrd.WdGoToDirection.wdGoToAbsolute;
+            object pageNo = 2;
             object wth = 2;
             object npageCount = wordApp.Selection.GoTo(ref what, ref WdGoToDirection, ref pageNo, ref wth).Start;
             wordApp.ActiveDocument.Range(ref npageCount, ref npageCount);
@@ -656,7 +654,7 @@ namespace wordop
                 // The image is embedded, not linked, so the saved document does not depend on the
                 // image file staying in place.
                 object saveWithDocument = true;
-                object ranges = wordApp.Selection.Range;
+                object ranges = s.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(StampImagePath, ref linkToFile, ref saveWithDocument, ref ranges);
             }
 
@@ -679,8 +677,8 @@ namespace wordop
             // Second page jump, the same pattern as above with the final argument 3, so the court
             // copy's shapes anchor on the last page.
             what = WOrd.WdGoToItem.wdGoToPage;
-            WdGoToDirection = WOrd.WdGoToDirection.wdGoToPrevious;
-            pageNo = 1;
+            WdGoToDirection = WOrd.WdGoToDirection.wdGoToAbsolute;
+            pageNo = 3;
             wth = 3;
             npageCount = wordApp.Selection.GoTo(ref what, ref WdGoToDirection, ref pageNo, ref wth).Start;
             wordApp.ActiveDocument.Range(ref npageCount, ref npageCount);
@@ -844,7 +842,7 @@ namespace wordop
                 s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 object linkToFile = false;
                 object saveWithDocument = true;
-                object ranges = wordApp.Selection.Range;
+                object ranges = s.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(StampImagePath, ref linkToFile, ref saveWithDocument, ref ranges);
             }
 
@@ -863,7 +861,11 @@ namespace wordop
             // Progress is closed only after every shape exists. An exception earlier in this
             // method leaves the progress thread running.
             pubfun.CurrentProgressForm.ProgressValue = 100;
+            }
+            finally
+            {
             thread.Abort();
+            }
 
 
             MessageBox.Show("文书已生成");
@@ -876,7 +878,8 @@ namespace wordop
         public void printfile()
         {
 
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
 ref Nothing, ref Nothing, ref Nothing, ref Nothing
@@ -892,6 +895,8 @@ ref Nothing, ref Nothing, ref Nothing, ref Nothing
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing,ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -907,7 +912,8 @@ ref Nothing, ref Nothing, ref Nothing, ref Nothing
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WOrd.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 
         }
