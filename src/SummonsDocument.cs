@@ -83,16 +83,12 @@ namespace wordop
             Thread th = new Thread(new ThreadStart(pubfun.showjinchengforprint));
 
             th.Start();
-
-
-
-
-            // Any existing file at the target path is removed before building, so the later SaveAs
-            // writes a new file rather than meeting an old one.
-            if (File.Exists((string)strFileName) == true)
+            try
             {
-                File.Delete((string)strFileName);
-            }
+
+
+
+
 
             #region 将控件转换为数组
             // Stub fields read later: [0] is the case reason, [1] is the suspect details, [2] is
@@ -131,7 +127,7 @@ namespace wordop
             #region 增加一个空白页
             // The same paragraph, collapse and break sequence runs twice, giving three pages in
             // total: one for each part of the notice.
-            object unit = 1;
+            object unit = WdBreakType.wdPageBreak;
             object a = 0;
             wordApp.Application.Selection.TypeParagraph();
             // A value of 0 collapses the selection to its end, so the break goes after the typed
@@ -419,12 +415,11 @@ namespace wordop
 
 
             #region 定位到第二页
-            // Moves the selection to page 2 so the next shapes land there. When a page number is
-            // passed as the name argument, GoTo goes to that page regardless of the direction
-            // given.
+            // Moves the selection to page 2 so the next shapes land there: the direction is
+            // absolute and the count is the page number.
             object target1 = WdGoToItem.wdGoToPage;
-            object direction1 = WdGoToDirection.wdGoToPrevious;
-            object count1 = 1;
+            object direction1 = WdGoToDirection.wdGoToAbsolute;
+            object count1 = 2;
             object Name1 = 2;
             // Only the start position of the page is kept. The Range built from it is not used
             // further, so it is the moved selection that decides where shapes go.
@@ -724,8 +719,8 @@ namespace wordop
             #region  定位到第三页
             // Same page move as for page 2, with page number 3 as the target.
             object target3 = WdGoToItem.wdGoToPage;
-            object direction3 = WdGoToDirection.wdGoToPrevious;
-            object count3 = 1;
+            object direction3 = WdGoToDirection.wdGoToAbsolute;
+            object count3 = 3;
             object Name3 = 3;
             object position3 = wordApp.Application.Selection.GoTo(ref target3, ref direction3
                 , ref count3, ref Name3).Start;
@@ -959,8 +954,12 @@ namespace wordop
             // The progress value reaches 100 before the thread is stopped, so the window shows
             // completion just before it goes away.
             pubfun.CurrentProgressForm.ProgressValue = 100;
+            }
+            finally
+            {
             // Ends the progress thread once building is finished.
             th.Abort();
+            }
             // Word is still hidden at this point, and the document exists only in memory until
             // savetofile is called.
             MessageBox.Show("文书已生成");
@@ -975,7 +974,8 @@ namespace wordop
         {
             // Word's PrintOut takes 19 optional parameters, and all of them are left at their
             // defaults here.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves to the path captured by liantoword. SaveAs writes in Word's default format
@@ -984,6 +984,10 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (File.Exists((string)strFileName) == true)
+            {
+                File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
             // The document is closed before quitting so that Quit has no open document left to
@@ -997,8 +1001,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
 
         }
 
