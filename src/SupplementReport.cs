@@ -89,6 +89,8 @@ namespace wordop
                     // blocks this one; it is aborted at the end.
                     Thread newThread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
                     newThread.Start();
+                    try
+                    {
 
                     // Margins are 2 cm each side, converted to points for Word (2 cm is about 56.7
                     // pt).
@@ -245,9 +247,12 @@ namespace wordop
 
 
                     pubfun.CurrentProgressForm.ProgressValue = 100;
-                    // Abort ends the progress thread abruptly; it is only reached if nothing above
-                    // throws, otherwise the progress thread keeps running.
+                    // Abort ends the progress thread abruptly, whether or not a step above throws.
+                    }
+                    finally
+                    {
                     newThread.Abort();
+                    }
 
                     #endregion
         }
@@ -259,7 +264,8 @@ namespace wordop
         public void printfile()
         {
             #region 自定义 {打印}
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
                , ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
                , ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
@@ -284,12 +290,13 @@ namespace wordop
 
         }
         /// <summary>
-        /// Closes without an explicit save choice and quits Word, ending this instance.
+        /// Closes without saving changes and quits Word, ending this instance.
         /// </summary>
         public void Quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
 
         
