@@ -66,6 +66,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
+            try
+            {
             // Left and right margins of 2 cm, converted to points as PageSetup expects.
             this.wordApp.Selection.PageSetup.LeftMargin = this.wordApp.CentimetersToPoints(Convert.ToSingle("2"));
             this.wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints(Convert.ToSingle("2"));
@@ -152,7 +154,11 @@ namespace wordop
             paragraph5.Format.CharacterUnitFirstLineIndent =19f;
             paragraph5.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
+            }
+            finally
+            {
             thread.Abort();
+            }
         }
 
         /// <summary>
@@ -161,7 +167,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            this.wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object background = false;
+            this.wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
 
         /// <summary>
@@ -176,12 +183,13 @@ namespace wordop
         }
 
         /// <summary>
-        /// Closes the document and Word, with Word's default save handling.
+        /// Closes the document and Word without saving changes.
         /// </summary>
         public void Quit()
         {
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
-            this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
+            this.wordApp.Quit(ref saveChanges, ref this.Nothing, ref this.Nothing);
         }
 
         private string FileName;
