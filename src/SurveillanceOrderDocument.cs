@@ -95,11 +95,9 @@ namespace wordop
             System.Threading.Thread ThreadIns;
             ThreadIns = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             ThreadIns.Start();
+            try
+            {
 
-            // Any existing file at the target path is removed before the document is built. Even
-            // if savetofile is never called afterwards, the old file is already gone.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
             // The two pipe-separated inputs replace the arrays allocated in the constructor. The
             // indexes used below run up to [2] for the stub and [8] for the copy and the notice.
             // If the inputs have fewer fields than that, the indexing fails partway through the
@@ -116,7 +114,7 @@ namespace wordop
             // reflect portrait A4.
             int pageheigt = (int)wordApp.Selection.PageSetup.PageHeight;
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
-            object count = 1;
+            object count = WdBreakType.wdPageBreak;
             object start = 0;
             // Each paragraph followed by a break gives one more page. With the two that are
             // inserted here, the document has three pages, one for each part. Every shape is then
@@ -364,8 +362,8 @@ namespace wordop
             object what, where, count2, count1, end;
 
             what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            where = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            count1 = 1;
+            where = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count1 = 2;
             count2 = 2;
             // The count of 2 here and 3 later pick the page for the second and third parts.
             // Changing the number of breaks above means changing these counts as well.
@@ -679,8 +677,8 @@ namespace wordop
             // Moves to the third page for the notice. The count of 3 relies on the two breaks
             // inserted at the start.
             what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            where = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            count1 = 1;
+            where = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count1 = 3;
             count2 = 3;
             end = wordApp.Application.Selection.GoTo(ref what, ref where, ref count1, ref count2).Start;
             wordApp.Application.ActiveDocument.Range(ref end, ref end);
@@ -919,11 +917,15 @@ namespace wordop
             shape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             shape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             // Progress reaches 100 only when the layout succeeds. If an exception is thrown
-            // earlier, the progress thread is never stopped here.
+            // earlier, the finally below still stops the progress thread.
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is ended here, before the message box, so the progress display
             // does not stay up behind it.
+            }
+            finally
+            {
             ThreadIns.Abort();
+            }
             MessageBox.Show("文书已生成");
         }
 
@@ -933,8 +935,9 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
+            object background = false;
             wordApp.PrintOut(
-                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+                ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing
                 );
@@ -948,6 +951,8 @@ namespace wordop
         public void savetofile()
         {
 
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                    ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -962,7 +967,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 
         }
