@@ -77,8 +77,8 @@ namespace wordop
             //在线程启动时执行的方法，指向前面那个没有参数和返回值的方法的委托
             resule.Start();
             //语法定义的代表启动此线程。如果该线程已启动，则无法成功调用 Start。在调用 Start 后，新的线程即变为活动状态  
-            if (System.IO.File.Exists((string)strFileName)) //检查指定的文件是否存在
-                System.IO.File.Delete((string)strFileName);//删除指定的文件
+            try
+            {
             // Both arrays are replaced here by the split results. The indexes read below must
             // exist in them: 0–4 of the case reason, and 0–7 of the suspect info, where 5–7 make
             // up the year, month and day.
@@ -95,9 +95,9 @@ namespace wordop
             // set just above.
             int pageheight = (int)wordApp.Selection.PageSetup.PageHeight;
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
-            // In Word's enums, 1 in InsertBreak is wdSectionBreakNextPage's neighbour value for
-            // page break, and 0 in Collapse collapses toward the end.
-            object pagebreak = 1;
+            // pagebreak is the page-break type for InsertBreak, and 0 in Collapse collapses toward
+            // the end.
+            object pagebreak = Word.WdBreakType.wdPageBreak;
             object move = 0;
             // Each paragraph-plus-page-break pair adds one page, so two pairs give three pages,
             // one for each part. SetRange(0, 0) then returns the insertion point to the start of
@@ -243,7 +243,7 @@ namespace wordop
             tb.Line.Visible = MsoTriState.msoFalse;
             //单元格28
             tb = wordDoc.Shapes.AddTextbox(Orientation, 170,
-                430 + 33 * (pubfun.CountChunks(tjtzhshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[1], 14) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[2], 9) - 1),
+                430 + 33 * (pubfun.CountChunks(tjtzhshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[1], 14) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[2], 9) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[3], 14) - 1),
                 110, 30, ref Nothing);
             tb.ZOrder(MsoZOrderCmd.msoSendBehindText);
             tb.Select(ref Nothing);
@@ -254,7 +254,7 @@ namespace wordop
             tb.Line.Visible = MsoTriState.msoFalse;
             //单元格29
             tb = wordDoc.Shapes.AddTextbox(Orientation, 235,
-                430 + 33 * (pubfun.CountChunks(tjtzhshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[1], 14) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[2], 9) - 1),
+                430 + 33 * (pubfun.CountChunks(tjtzhshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[1], 14) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[2], 9) - 1) + 33 * (pubfun.CountChunks(tjtzhshcg[3], 14) - 1),
                 135, 33 * pubfun.CountChunks(tjtzhshcg[4], 9), ref Nothing);
             tb.ZOrder(MsoZOrderCmd.msoSendBehindText);
             tb.Select(ref Nothing);
@@ -372,8 +372,8 @@ namespace wordop
             // This moves the selection to another page before the next part is drawn, so the
             // case-file copy is placed away from the stub. The count differs for the third part.
             object wdgotoitem = Word.WdGoToItem.wdGoToPage;
-            object wdgotodirection = Word.WdGoToDirection.wdGoToPrevious;
-            object movewhat = 1;
+            object wdgotodirection = Word.WdGoToDirection.wdGoToAbsolute;
+            object movewhat = 2;
             object movenout = 2;
             object gotoPage;    //入口参数
             gotoPage = wordApp.Application.Selection.GoTo(ref wdgotoitem, ref wdgotodirection, ref movewhat, ref movenout).Start;
@@ -599,8 +599,8 @@ namespace wordop
             // This is the same page jump as before with a count of 3, placing the agency copy on
             // its own page.
             object wdgotoitem1 = Word.WdGoToItem.wdGoToPage;
-            object wdgotodirection1 = Word.WdGoToDirection.wdGoToPrevious;
-            object movewhat1 = 1;
+            object wdgotodirection1 = Word.WdGoToDirection.wdGoToAbsolute;
+            object movewhat1 = 3;
             object movenout1 = 3;
             object gotoPage1;    //入口参数
             gotoPage1 = wordApp.Application.Selection.GoTo(ref wdgotoitem1, ref wdgotodirection1, ref movewhat1, ref movenout1).Start;
@@ -821,7 +821,11 @@ namespace wordop
             tb.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             tb.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 100;
+            }
+            finally
+            {
             resule.Abort(); //线程结束
+            }
             System.Windows.Forms.MessageBox.Show("文书已生成");
         }
 
@@ -831,7 +835,8 @@ namespace wordop
         {
             // All arguments are left at their defaults, so Word prints the active document with
             // the current printer settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -842,6 +847,8 @@ namespace wordop
         public void savetofile()
         {
             //文档保存为指定文件名，参数：strFileName－设置保存文件名，若已存在则不会弹出提示窗口；后面的参数略
+            if (System.IO.File.Exists((string)strFileName)) //检查指定的文件是否存在
+                System.IO.File.Delete((string)strFileName);//删除指定的文件
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
               ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
               ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -855,7 +862,8 @@ namespace wordop
         /// </summary>
         public void Quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
