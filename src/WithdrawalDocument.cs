@@ -87,10 +87,8 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             t.Start();
-            // Any file already at the target path is removed before building, so if building stops
-            // partway no older copy is left at that path.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try
+            {
             // The two pipe-separated inputs replace the arrays sized in the constructor. The
             // case-cause text must yield at least five fields (indexes 0 to 4) and the defendant
             // text at least seven (indexes 0 to 6), or the indexing below throws
@@ -111,10 +109,10 @@ namespace wordop
             // the final page size.
             int pageHeight = (int)wordApp.Selection.PageSetup.PageHeight;
             int pageWidth = (int)wordApp.Selection.PageSetup.PageWidth;
-            // oMissing holds 1, used as the break type for InsertBreak, and oollapse holds 0, used
+            // oMissing holds the page-break type for InsertBreak, and oollapse holds 0, used
             // as the collapse direction. Both are boxed objects because the Interop calls take
             // them by reference.
-            object oMissing = 1;
+            object oMissing = Word.WdBreakType.wdPageBreak;
             object oollapse = 0;
             // Two paragraph-plus-page-break steps give the document three pages, one for each part
             // of the form. Returning the selection to position 0 after each break keeps the next
@@ -390,8 +388,8 @@ namespace wordop
             shape0.Line.Visible = MsoTriState.msoFalse;
             //*返回原处
             object Pagetype = Word.WdGoToItem.wdGoToPage;
-            object GoToPage = Word.WdGoToDirection.wdGoToPrevious;
-            object ItemCount = 1;
+            object GoToPage = Word.WdGoToDirection.wdGoToAbsolute;
+            object ItemCount = 2;
             object GoToName = 2;
 
             // The start position of the range returned by GoTo is kept in Start and used to build
@@ -580,8 +578,8 @@ namespace wordop
             shape1.Line.Visible = MsoTriState.msoFalse;
             //*返回原处
             Pagetype = Word.WdGoToItem.wdGoToPage;
-            GoToPage = Word.WdGoToDirection.wdGoToPrevious;
-            ItemCount = 1;
+            GoToPage = Word.WdGoToDirection.wdGoToAbsolute;
+            ItemCount = 3;
             GoToName = 3;
 
             // Same page move as before the second part, with the Name argument 3, so the third
@@ -750,7 +748,11 @@ namespace wordop
             // The progress thread started at the top is ended here only when every shape was
             // added; an exception anywhere above skips this line, so the progress window and its
             // thread stay up.
+            }
+            finally
+            {
             t.Abort();
+            }
             // The message box blocks this thread until the user closes it, so the caller gets
             // control back only after that.
             System.Windows.Forms.MessageBox.Show("文书已生成");
@@ -761,7 +763,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -774,6 +777,8 @@ namespace wordop
         public void savetofile()
         {
             // strFileName is still null if liantoword was never called, so the save has no path.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -788,7 +793,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
