@@ -105,6 +105,8 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread threada = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             threada.Start();
+            try
+            {
             #endregion
 
 
@@ -295,7 +297,7 @@ namespace wordop
             }
             for (int i = 0; i < 7; i++)
             {
-                excelTable.Cell(i + 3, 6).Merge(excelTable.Cell(i + 5, 6));
+                excelTable.Cell(i * 3 + 3, 6).Merge(excelTable.Cell(i * 3 + 5, 6));
             }
             // This gathers the seven parallel inputs into total[field, defendant]. Each input
             // array must hold at least 7 entries, or the index throws.
@@ -315,8 +317,8 @@ namespace wordop
                 for (int j = 0; j < 7; j++)
                 {
                     // The field index i picks the column (i + 1). The defendant index j picks the
-                    // row (j + 3), because rows 1 and 2 hold the headers.
-                    excelTable.Cell(j + 3, i + 1).Range.Text = total[i, j];
+                    // first row of its block (j * 3 + 3), because rows 1 and 2 hold the headers.
+                    excelTable.Cell(j * 3 + 3, i + 1).Range.Text = total[i, j];
                 }
 
             }
@@ -442,7 +444,11 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             #endregion
             // The progress thread is stopped once the build reaches 100.
+            }
+            finally
+            {
             threada.Abort();
+            }
         }
         /// <summary>
         /// Every argument is Missing.Value, so Word prints the active document with its own default
@@ -450,8 +456,9 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
+            object background = false;
             wordApp.PrintOut(
-                ref Nothing,
+                ref background,
                 ref Nothing,
                 ref Nothing,
                 ref Nothing,
@@ -490,7 +497,8 @@ namespace wordop
         public void quit()
         {
 
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
