@@ -89,8 +89,8 @@ namespace wordop
             // blocks in long COM calls.
             thrdGetProgressValue = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thrdGetProgressValue.Start();
-            //如果文件是存在的，就删除这个文件
-            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
+            try
+            {
             
             //拆分存根内容
             bypzdbcg = pubfun.SplitPipeFields(CaseContent);
@@ -123,7 +123,7 @@ namespace wordop
             int wid = (int)wordApp.Selection.PageSetup.PageWidth;
             // wtype is the break type and o is the collapse direction passed to the next calls.
             // The same objects are reused for all three breaks.
-            Object wtype = 1;
+            Object wtype = WdBreakType.wdPageBreak;
             Object o = 0;
             // Each of the three rounds types a paragraph, collapses the selection, inserts a break
             // and returns the selection to the start with SetRange(0, 0). Three breaks give four
@@ -155,7 +155,7 @@ namespace wordop
             // sets the stacking order.
             textbox.ZOrder(MsoZOrderCmd.msoSendToBack);
             // Select makes the new box the current selection. The seal picture later goes into
-            // Selection.Range, so the seal lands in whichever box was selected last.
+            // the text range of its own seal box.
             textbox.Select(ref Nothing);
             //boder的格调
             textbox.Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;
@@ -400,8 +400,8 @@ namespace wordop
             // here, 3 for the served copy and 4 for the receipt, so it has to stay in step with
             // the part being drawn.
             object GoToWhat = WdGoToItem.wdGoToPage;
-            object GoToDirec = WdGoToDirection.wdGoToPrevious;
-            object pageNumber = 1;
+            object GoToDirec = WdGoToDirection.wdGoToAbsolute;
+            object pageNumber = 2;
             object theUnit = 2;
 
             object start = wordApp.Application.Selection.GoTo(ref GoToWhat, ref GoToDirec, ref pageNumber, ref theUnit).Start;
@@ -714,10 +714,8 @@ namespace wordop
                 // document does not need the image file later.
                 object LinkToFile = false;
                 object SaveWithDocument = true;
-                // The insertion point is the current selection, which at this point is the empty
-                // seal box. Any shape added and selected between here and the box creation would
-                // receive the seal instead.
-                object Range = wordApp.Application.Selection.Range;
+                // The insertion point is the text range of the empty seal box created above.
+                object Range = textbox.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SealImagePath, ref LinkToFile, ref SaveWithDocument, ref Range);
             }
             textbox = wordDoc.Shapes.AddTextbox(textboxBiaoge, 220, 725, 150, 20, ref Nothing); 
@@ -732,8 +730,8 @@ namespace wordop
             //改变进度条的值
             pubfun.CurrentProgressForm.ProgressValue = 45;
             GoToWhat = WdGoToItem.wdGoToPage;
-            GoToDirec = WdGoToDirection.wdGoToPrevious;
-            pageNumber = 1;
+            GoToDirec = WdGoToDirection.wdGoToAbsolute;
+            pageNumber = 3;
             // theUnit 3 moves the selection to the page for the third part.
             theUnit = 3;
 
@@ -1008,7 +1006,7 @@ namespace wordop
 
                 object LinkToFile = false;
                 object SaveWithDocument = true;
-                object Range = wordApp.Application.Selection.Range;
+                object Range = textbox.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SealImagePath, ref LinkToFile, ref SaveWithDocument, ref Range);
             }
             // The part label is placed at y 725, the same as the other parts.
@@ -1026,8 +1024,8 @@ namespace wordop
             //更改进度条的值
             pubfun.CurrentProgressForm.ProgressValue = 75;
             GoToWhat = WdGoToItem.wdGoToPage;
-            GoToDirec = WdGoToDirection.wdGoToPrevious;
-            pageNumber = 1;
+            GoToDirec = WdGoToDirection.wdGoToAbsolute;
+            pageNumber = 4;
             // theUnit 4 moves the selection to the last page for the receipt.
             theUnit = 4;
             start = wordApp.Application.Selection.GoTo(ref GoToWhat, ref GoToDirec, ref pageNumber, ref theUnit).Start;
@@ -1127,9 +1125,12 @@ namespace wordop
 
             //对进程条的值进行更改
             pubfun.CurrentProgressForm.ProgressValue = 100;
-
+            }
+            finally
+            {
             //终止进度条线程
             thrdGetProgressValue.Abort();
+            }
             // The build is complete, but nothing is saved yet. savetofile has to be called to
             // write the file.
             MessageBox.Show("文书已生成");
@@ -1142,7 +1143,8 @@ namespace wordop
         public void printfile()//打印文件
         {
             //打印当前文档
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Writes the document to the path copied in liantoword, then closes the document and ends
@@ -1152,6 +1154,8 @@ namespace wordop
         {
             // The path comes from strFileName, which liantoword copied from filename. Changing
             // filename after liantoword does not change where the file is saved.
+            //如果文件是存在的，就删除这个文件
+            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             // After Quit, wordApp and wordDoc no longer refer to a live instance, so printfile and
@@ -1164,9 +1168,9 @@ namespace wordop
         /// </summary>
         public void quit()//退出
         {
-            // Close gets only default arguments, so Word's own default decides how unsaved changes
-            // are handled.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // Close is told not to save, so unsaved changes are discarded.
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         #endregion
