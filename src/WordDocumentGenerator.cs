@@ -78,10 +78,8 @@ namespace wordop
 			// Word synchronously.
 			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
 			t.Start();
-			// An existing file at the target path is removed before building. The path captured
-			// here in strFileName is also the one savetofile later writes to, so liantoword has to
-			// run before savetofile.
-			if (File.Exists((string)strFileName)) File.Delete((string)strFileName);//如果文件在存在则删除
+			try
+			{
 			// Fields of accusationText are read by position: 0 is the case cause, 1 the suspect, 2
 			// the victim, 3 the victim's legal representative or relatives, and 4 the civil party.
 			// Fewer than 5 fields makes the indexing below throw.
@@ -108,7 +106,7 @@ namespace wordop
 			int pageheigth = (int)wordApp.Selection.PageSetup.PageHeight;//获取文档高度
 			int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;//获取文档宽度
 			//新建一页
-			object wdsection = 1;
+			object wdsection = Word.WdBreakType.wdPageBreak;
 			// 0 is passed to Collapse so the selection collapses to its end before each break.
 			object breakswitch = 0;
 			((Word._Application)wordApp.Application).Selection.TypeParagraph();
@@ -399,8 +397,8 @@ namespace wordop
 			pubfun.CurrentProgressForm.ProgressValue = 40;
 			//***********新建一页
 			location = Word.WdGoToItem.wdGoToPage;
-			Object direction = Word.WdGoToDirection.wdGoToPrevious;
-			Object what = 1;
+			Object direction = Word.WdGoToDirection.wdGoToAbsolute;
+			Object what = 2;
 			Object count = 2;
 			// The four refs are passed to Selection.GoTo in its parameter order. Only the Start of
 			// the returned range is kept, and it is used just below as a zero-length position.
@@ -595,8 +593,8 @@ namespace wordop
 			//****************写入第三页公诉副本******************************************
 			//***********新建一页
 			Object location2 = Word.WdGoToItem.wdGoToPage;
-			Object direction2 = Word.WdGoToDirection.wdGoToPrevious;
-			Object what2 = 1;
+			Object direction2 = Word.WdGoToDirection.wdGoToAbsolute;
+			Object what2 = 3;
 			Object count2 = 3;
 			// This is the same GoTo pattern as for the second part, with count2 = 3 instead of 2.
 			// The returned Start again becomes a zero-length position.
@@ -772,9 +770,13 @@ namespace wordop
 			newshape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 			// The full value is shown before the thread stops so the form ends at complete.
 			pubfun.CurrentProgressForm.ProgressValue = 100;
-			// The progress thread is stopped only after the value reaches 100. An exception thrown
-			// earlier in this method leaves that thread running.
+			}
+			finally
+			{
+			// The progress thread is stopped here after the value reaches 100, or when an earlier
+			// step throws.
 			t.Abort();
+			}
 			// The message is shown after building, while the document is still open and unsaved.
 			// Saving or printing is up to the caller.
 			MessageBox.Show("文书已生成");
@@ -784,13 +786,15 @@ namespace wordop
 		{
 			// Printing uses Word's defaults for every option, through Missing.Value. It has to be
 			// called before savetofile or quit, because both shut Word down.
-			wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+			object background = false;
+			wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 		}
 		//保存文档
 		public void savetofile()
 		{
 			// The save uses the path captured by liantoword, with Word's default format and
 			// options.
+			if (File.Exists((string)strFileName)) File.Delete((string)strFileName);//如果文件在存在则删除
 			wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 			// After the save the document is closed and Word quits, so this object cannot be used
 			// for any further Word call.
@@ -802,7 +806,8 @@ namespace wordop
 		{
 			// This closes and quits without an explicit SaveChanges value, so Word's default
 			// handling for unsaved changes applies. Use it instead of savetofile, not after it.
-			wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+			object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+			wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
 			wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 		}
 	}
