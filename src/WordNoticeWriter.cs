@@ -62,7 +62,7 @@ namespace wordop
             strFileName = filename;
             // The split result must have at least seven entries, because indices 0 to 6 are read
             // below. A shorter CaseContent throws IndexOutOfRangeException partway through,
-            // leaving a half-built document and the progress thread still running.
+            // leaving a half-built document; the progress thread is still stopped.
             string[] str = pubfun.SplitPipeFields(CaseContent);            
 
             // The form is assigned before the thread starts and before ProgressValue is set at 10
@@ -75,6 +75,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;    
             System.Threading.Thread myThread = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));   
             myThread.Start();    
+            try
+            {
 
 
             //设置左页距
@@ -97,7 +99,7 @@ namespace wordop
 
             // pa is passed to Collapse, and 0 collapses to the end of the selection. ps is the
             // break type passed to InsertBreak.
-            object ps = 1;
+            object ps = WdBreakType.wdPageBreak;
             object pa = 0;
             // The new paragraph and the break give the document a second page for the second copy
             // to anchor on.
@@ -299,12 +301,12 @@ namespace wordop
 
 
 
-            // This moves the selection to the previous page, using a count of 1. The boxes that
+            // This moves the selection to page 2, an absolute count of 2. The boxes that
             // follow then anchor relative to that position, which sets where the second copy
             // lands.
             object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object name = 2;
             object start = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             wordApp.Application.ActiveDocument.Range(ref start, ref start);
@@ -458,9 +460,12 @@ namespace wordop
             // Progress jumps from 10 straight to 100, because nothing between them updates it.
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
-            // The progress thread is stopped only on this success path. If an earlier line throws,
-            // the thread keeps running.
+            // The progress thread is stopped in the finally below, also when an earlier line throws.
+            }
+            finally
+            {
             myThread.Abort();
+            }
 
         }
 
@@ -471,7 +476,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing);
@@ -493,7 +499,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
