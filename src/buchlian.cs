@@ -104,15 +104,9 @@ namespace wordop
                 // steps finish.
                 Thread  thrShow=new Thread (new ThreadStart(pubfun.showjinchengforprint));
                 thrShow.Start ();
+                try {
 
                 
-                //检查文件是否存在
-           if (System.IO .File.Exists ((string)strFileName)) 
-                {
-                     // Any existing file at the target path is removed before the build, so a
-                     // later SaveAs writes a fresh file at that path.
-                     System.IO .File.Delete ((string)strFileName);
-                }
                 // The arrays come from the pipe-separated text, and their indexes are fixed
                 // positions in the form. Changing the order of fields in the source text changes
                 // which box each value lands in.
@@ -130,7 +124,7 @@ namespace wordop
                 wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
                 int PageH = (int)wordApp.Selection.PageSetup.PageHeight;
                 int PageW = (int)wordApp.Selection.PageSetup.PageWidth;
-                object myum = 1;
+                object myum = WdBreakType.wdPageBreak;
                 object end = 0;
                 // An empty paragraph followed by a break gives the document a second page.
                 // SetRange(0,0) then returns the selection to the very start, where the stub
@@ -359,16 +353,16 @@ namespace wordop
                 objShape.TextFrame.TextRange.Font.Size = 11;
                 objShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
                 objShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
-                // Moves the selection back to the top of the page before the filed copy is built,
+                // Moves the selection to the top of the second page before the filed copy is built,
                 // so the second set of shapes is added from that position.
                 object unit = WdGoToItem.wdGoToPage;
-                object unitdirection = WdGoToDirection.wdGoToPrevious;
-                object st = 1;
+                object unitdirection = WdGoToDirection.wdGoToAbsolute;
+                object st = 2;
                 object endunitother = 2;
                 // GoTo returns a Range, and its Start is the character position used to collapse
                 // the next range to a single point.
                 object headofthepage = wordApp.Application.Selection.GoTo(ref unit, ref unitdirection, ref st, ref endunitother).Start;
-                wordApp.Application.ActiveDocument.Range(ref headofthepage, ref headofthepage);
+                wordApp.Application.ActiveDocument.Range(ref headofthepage, ref headofthepage).Select();
 
                 orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
                 // The 400 x 620 pt outline of the filed copy. Every filed-copy box below lies
@@ -653,14 +647,16 @@ namespace wordop
                 // thread to show that the build has finished.
                 thrShow.Abort();
                 MessageBox.Show("文书已生成");
+                } finally { thrShow.Abort(); }
         }
 
         //打印该合成后的文档
         public void printfile()
         {
-            // Prints the active document of this Word instance with all print options left at
-            // Word's defaults. Run liantoword first or a blank document is printed.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            // Prints the active document of this Word instance in the foreground, other print options
+            // left at Word's defaults. Run liantoword first or a blank document is printed.
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -671,6 +667,13 @@ namespace wordop
         /// </summary>
         public void savetofile() //文件保存
         {
+                //检查文件是否存在
+           if (System.IO .File.Exists ((string)strFileName)) 
+                {
+                     // Any existing file at the target path is removed just before saving, so
+                     // SaveAs writes a fresh file at that path.
+                     System.IO .File.Delete ((string)strFileName);
+                }
              // All format and option arguments are Missing, so Word picks the file format and
              // options itself.
              wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
@@ -681,12 +684,13 @@ namespace wordop
             }
 
         /// <summary>
-        /// Closes without passing a save choice and shuts down this instance's Word process. Call
+        /// Closes without saving changes and shuts down this instance's Word process. Call
         /// it instead of savetofile, not after it, since both close the same document.
         /// </summary>
         public void quit()   //退出WORD文件
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 
         }
