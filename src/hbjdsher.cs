@@ -120,10 +120,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             jincheng = new Thread(pubfun.showjinchengforprint);
             jincheng.Start();
-            // An existing file with the same name is removed up front, so a later SaveAs never
-            // collides with an old copy.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try {
 
             // Both splits must happen before any shape is built, because the stub's row offsets
             // depend on hbjdshercg[0].
@@ -146,7 +143,7 @@ namespace wordop
             int w = (int)wordApp.Selection.PageSetup.PageWidth;
             // Break type and collapse argument are passed by ref as objects, because InsertBreak
             // and Collapse are COM methods.
-            object pagebreak = 1;
+            object pagebreak = Word.WdBreakType.wdPageBreak;
             object noffSet = 0;
             // Paragraph, collapse and break give the document a second page.
             wordApp.Selection.TypeParagraph();
@@ -451,8 +448,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 40;
             // The GoTo arguments are passed by ref as objects, because GoTo is a COM method.
             object item = Word.WdGoToItem.wdGoToPage;
-            object direction = Word.WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object direction = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object name = 2;
             // The start position returned here is only used to build a range that is not kept. The
             // shapes of part two are placed by the current selection.
@@ -662,8 +659,8 @@ namespace wordop
             HLine.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             ///第三个部分
             item = Word.WdGoToItem.wdGoToPage;
-            direction = Word.WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            direction = Word.WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             // The part two jump used 2 here.
             name = 3;
             missing = wordApp.Selection.GoTo(ref item, ref direction,
@@ -842,6 +839,7 @@ namespace wordop
             // Only generation is finished at this point. The document is still unsaved and Word is
             // still running.
             MessageBox.Show("文书已生成");
+            } finally { jincheng.Abort(); }
         }
 
         /// <summary>
@@ -850,7 +848,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Writes the document to the name captured in liantoword, then closes it and exits Word.
@@ -859,6 +858,10 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // An existing file with the same name is removed first, so SaveAs never
+            // collides with an old copy.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
@@ -871,8 +874,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
 
     }
