@@ -95,11 +95,7 @@ namespace wordop
             // The progress window runs on a separate thread so it keeps repainting while this
             // thread is busy with Word COM calls.
             jincheng.Start();
-            //如果文件存在则删除
-            if (System.IO.File.Exists((string)strFileName))
-            {
-                System.IO.File.Delete((string)strFileName);
-            }
+            try {
             //将需要拆分的字符串进行拆分
             jcqbhsjdscg = pubfun.SplitPipeFields(cgnr);
             jcqbhsjdszw = pubfun.SplitPipeFields(zwnr);
@@ -120,7 +116,7 @@ namespace wordop
             int pagehight = (int)wordApp.Selection.PageSetup.PageHeight;
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            object page1 = 1;
+            object page1 = Word.WdBreakType.wdPageBreak;
             object page0 = 0;
             // This block runs three times. Each pass inserts a paragraph and a page break at the
             // start of the document, giving four pages in all, one for each part.
@@ -390,8 +386,8 @@ namespace wordop
             // that follow are added while the selection is on that page. Parts three and four do
             // the same with counts of 3 and 4.
             object what = Word.WdGoToItem.wdGoToPage;
-            object which = Word.WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object which = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object mCount = 2;
             object mypagecount = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref mCount).Start;
             wordApp.Application.ActiveDocument.Range(ref mypagecount, ref mypagecount);
@@ -570,8 +566,8 @@ namespace wordop
             //送达被取保人
 
             object tpOut = Word.WdGoToItem.wdGoToPage;
-            object tpNext = Word.WdGoToDirection.wdGoToPrevious;
-            object tpOut1 = 1;
+            object tpNext = Word.WdGoToDirection.wdGoToAbsolute;
+            object tpOut1 = 3;
             object tpOutAdd = 3;
             // Moves to page 3 before the copy that is served on the suspect is laid out. This
             // copy's rows start 30 points higher than part two's, because it has no "副本" line.
@@ -730,8 +726,8 @@ namespace wordop
 
 
             object next = Word.WdGoToItem.wdGoToPage;
-            object previous = Word.WdGoToDirection.wdGoToPrevious;
-            object num1 = 1;
+            object previous = Word.WdGoToDirection.wdGoToAbsolute;
+            object num1 = 4;
             object num2 = 4;
             // Moves to page 4 for the notice to the enforcing agency. This notice is a fixed
             // template with blanks; none of the input fields go into it except wh.
@@ -840,15 +836,17 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             jincheng.Abort();
             MessageBox.Show("文书已生成");
+            } finally { jincheng.Abort(); }
         }
 
         /// <summary>
-        /// Prints the active document in the hidden Word instance using Word's default print
-        /// options, since every argument is Missing.
+        /// Prints the active document in the hidden Word instance in the foreground, with Word's
+        /// default for every other print option.
         /// </summary>
         public void printfile()
         {
-            this.wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            this.wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves to the name captured in liantoword, using Word's default format for SaveAs. It
@@ -856,19 +854,25 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            //如果文件存在则删除
+            if (System.IO.File.Exists((string)strFileName))
+            {
+                System.IO.File.Delete((string)strFileName);
+            }
             this.wordDoc.SaveAs(ref this.strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
-        /// Closes the document and ends the Word process without an explicit save choice; Close and
-        /// Quit get Missing for every argument.
+        /// Closes the document and ends the Word process without saving; Close and Quit are told
+        /// not to save changes.
         /// </summary>
         public void quit()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            this.wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
     }
 }
