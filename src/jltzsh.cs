@@ -124,11 +124,8 @@ namespace wordop
             // calls below keep this thread busy.
             System.Threading.Thread demo1 = new System.Threading.Thread(pubfun.showjinchengforprint);
             demo1.Start();
-            // Any existing file at the target path is deleted before anything is built. If the
-            // caller later uses quit instead of savetofile, the old file is already gone and no
-            // new one is written.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try
+            {
             // Everything below reads these fields by fixed index. If a field is missing, an
             // IndexOutOfRangeException is thrown partway through, after some shapes are already
             // drawn.
@@ -148,7 +145,7 @@ namespace wordop
 
             // The page-break and cursor steps below turn the empty document into three pages, one
             // for each part.
-            object Unite = 1;//插入分页符
+            object Unite = WdBreakType.wdPageBreak;//插入分页符
             object CountROW = 0;
             wordApp.Application.Selection.TypeParagraph();
             wordApp.Application.Selection.Collapse(ref CountROW);//空白行
@@ -492,8 +489,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 60;
             //定位
             object Unit = WdGoToItem.wdGoToPage;
-            object WdGoToD = WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object WdGoToD = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             // This selects which page the GoTo lands on for the second part. The next part uses a
             // different value here so that it lands on another page.
             object ActionType = 2;
@@ -771,8 +768,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 80;
             //定位
             Unit = WdGoToItem.wdGoToPage;
-            WdGoToD = WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            WdGoToD = WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             // This differs from the value used for the second part, so the selection moves to a
             // different page before the third part's boxes are added.
             ActionType = 3;
@@ -1024,15 +1021,21 @@ namespace wordop
             // left running behind the modal message.
             demo1.Abort();
             System.Windows.Forms.MessageBox.Show("文书已生成");
+            }
+            finally
+            {
+                demo1.Abort();
+            }
         }
         /// <summary>
         /// 打印输出文档
         /// </summary>
         public void printfile()
         {
-            // Every optional argument is Missing, so Word uses its own defaults for copies, range
-            // and printer.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            // Printing runs in the foreground; the other arguments are Missing, so Word uses its own
+            // defaults for copies, range and printer.
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing);         
@@ -1044,6 +1047,9 @@ namespace wordop
         {
             // The format and other options are left to Word's defaults. The path comes from
             // strFileName as captured by liantoword.
+            // Any existing file at the target path is deleted just before saving.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -1062,8 +1068,9 @@ namespace wordop
         /// </summary> 
         public void quit()
         {
-            // No save option is passed here, so Word decides what happens to unsaved changes.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // Unsaved changes are discarded without prompting.
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         #endregion          
