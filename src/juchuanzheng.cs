@@ -78,12 +78,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thread2 = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thread2.Start();
+            try {
             
-            // Any existing file at the target path is removed when the document is generated, not
-            // when it is saved, so a generation that is never saved still leaves no file at that
-            // path.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
             // Both split results replace the arrays sized in the constructor. The code below reads
             // causeText fields 0 to 2 and suspectText fields 0 to 7, so each text must split into
             // at least that many fields (3 and 8) or an IndexOutOfRangeException is thrown partway
@@ -105,7 +101,7 @@ namespace wordop
 
             // Count and unit are passed by ref because the Word interop signatures take object
             // parameters. The unit value 0 is the collapse direction given to Collapse.
-            object Count = 1;
+            object Count = Word.WdBreakType.wdPageBreak;
             object unit = 0;
             // Typing a paragraph, collapsing the selection and inserting a break creates the
             // second page. SetRange(0, 0) then moves the selection back to the start of the
@@ -352,16 +348,16 @@ namespace wordop
             shpTxtBox.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             shpTxtBox.Line.Visible = Office.MsoTriState.msoFalse;
 
-            // These are the GoTo arguments for moving by page toward the previous page. The start
+            // These are the GoTo arguments for moving by page to page 2. The start
             // position of the selection is read back after the move.
             object item = Word.WdGoToItem.wdGoToPage;
-            object direction = Word.WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object direction = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object s = 2;
 
             object start = wordApp.Application.Selection.GoTo(ref item, ref direction, ref count, ref s).Start;
             Word.Document doc = wordApp.Application.ActiveDocument;
-            doc.Range(ref start, ref start);
+            doc.Range(ref start, ref start).Select();
 
             TexOrientation = Office.MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -592,6 +588,7 @@ namespace wordop
             // this method, this line is never reached.
             thread2.Abort();
             MessageBox.Show("文书已生成");
+            } finally { thread2.Abort(); }
         }
         /// <summary>
         /// 打印操作
@@ -600,7 +597,8 @@ namespace wordop
         {
             // PrintOut goes through the Word application and so prints its active document. That
             // is the one document created in the constructor, because nothing else is opened.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -611,6 +609,9 @@ namespace wordop
             // The document is saved to the path captured in liantoword, then closed, and Word is
             // shut down. After this call the instance's document and application are both gone, so
             // no other method can be used on it.
+            // Any existing file at the target path is removed just before saving.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -620,10 +621,11 @@ namespace wordop
         /// </summary>
         public void Quit()
         {
-            // This closes the document and shuts down Word without an explicit save path. As with
+            // This closes the document without saving and shuts down Word. As with
             // savetofile, it ends the Word process that the constructor started, and the instance
             // cannot be used afterwards.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
