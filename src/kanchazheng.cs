@@ -82,9 +82,8 @@ namespace wordop
             // of Word interop calls below.
             System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             t.Start();
-            // Any existing file at the target path is removed before building, so the later SaveAs
-            // in savetofile writes a new file.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try
+            {
             // Both pipe-separated texts are split before any shape is built. Later code indexes
             // kchcg up to [2] and kchzw up to [7], so each text needs at least that many fields.
             kchcg = pubfun.SplitPipeFields(CaseReasonText);
@@ -102,7 +101,7 @@ namespace wordop
             int PHeight = (int)wordApp.Selection.PageSetup.PageHeight;
             int PWidth = (int)wordApp.Selection.PageSetup.PageWidth;
             //定义break参数名break传引用型
-            Object oBreak = 1;
+            Object oBreak = Word.WdBreakType.wdPageBreak;
             Object oCollapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             wordApp.Application.Selection.TypeParagraph();
             wordApp.Application.Selection.Collapse(ref oCollapseEnd);
@@ -332,12 +331,12 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 60;
 
             object What = Word.WdGoToItem.wdGoToPage;
-            object Which = Word.WdGoToDirection.wdGoToPrevious;
-            object Count = 1;
+            object Which = Word.WdGoToDirection.wdGoToAbsolute;
+            object Count = 2;
             // Word takes GoTo arguments as object references, so each value is boxed into an
             // object variable before the call.
             object Name = 2;
-            // This GoTo moves the selection back to a page before the main copy's shapes are
+            // This GoTo moves the selection to page 2 before the main copy's shapes are
             // added. The returned start position builds a collapsed range, but that range is not
             // stored, so later shapes are placed by Shapes.AddTextbox on the document.
             object GoToRange = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
@@ -506,15 +505,21 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             t.Abort();
             System.Windows.Forms.MessageBox.Show("文书已生成");
+            }
+            finally
+            {
+                t.Abort();
+            }
         }
 
         public void printfile()
 
         {
 
-            // Prints the active document with default settings. All nineteen optional arguments
+            // Prints the active document in the foreground. The other eighteen optional arguments
             // are left to Word.
-            wordApp.PrintOut(ref Nothing ,ref Nothing ,ref Nothing ,ref Nothing, ref Nothing,ref Nothing ,ref Nothing , ref Nothing ,ref Nothing ,ref Nothing , ref Nothing ,ref Nothing ,ref Nothing , ref Nothing ,ref Nothing ,ref Nothing ,ref Nothing ,ref Nothing , ref Nothing );
+            object background = false;
+            wordApp.PrintOut(ref background ,ref Nothing ,ref Nothing ,ref Nothing, ref Nothing,ref Nothing ,ref Nothing , ref Nothing ,ref Nothing ,ref Nothing , ref Nothing ,ref Nothing ,ref Nothing , ref Nothing ,ref Nothing ,ref Nothing ,ref Nothing ,ref Nothing , ref Nothing );
 
         }
 
@@ -527,6 +532,9 @@ namespace wordop
         {
             // strFileName is only set inside liantoword, so this call needs liantoword to have run
             // first.
+            // Any existing file at the target path is removed before saving, so SaveAs
+            // writes a new file.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -536,13 +544,13 @@ namespace wordop
         }
 
         /// <summary>
-        /// Closes the document and quits Word without an explicit save choice. Word's default for
-        /// the unsaved changes applies.
+        /// Closes the document and quits Word, discarding any unsaved changes.
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
+            wordApp.Quit(ref doNotSave, ref Nothing, ref Nothing);
         }
 
     }
