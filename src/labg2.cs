@@ -82,8 +82,8 @@ namespace wordop
         public void liantoword()
         {
             strFileName = filename;
-            // The left margin is set only when a file already exists at filename.
-            if (System.IO.File.Exists((string)strFileName)) wordApp.Selection.PageSetup.LeftMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
+            // The left margin matches the right margin.
+            wordApp.Selection.PageSetup.LeftMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
 
             wordApp.Selection.PageSetup.RightMargin = (float)wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -155,8 +155,7 @@ namespace wordop
                     Microsoft.Office.Interop.Word.Shape picShape =
                         wordDoc.Shapes.AddTextbox(texto, 310, 75, 60, 30, ref Nothing);
                     picShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
-                    // Selecting the box makes the selection range inside it, which is the anchor
-                    // for the picture below.
+                    // The box's text range is the anchor for the picture below.
                     picShape.Select(ref Nothing);
                     picShape.TextFrame.TextRange.Text = "";
                     picShape.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
@@ -167,7 +166,7 @@ namespace wordop
                     // The image is embedded rather than linked, so the saved document does not
                     // depend on the image file still being present.
                     object SaveWithDocument = true;
-                    object Anchor = wordApp.Application.Selection.Range;
+                    object Anchor = picShape.TextFrame.TextRange;
                     // The image file must exist at SignatureImagePath, or Word fails here.
                     wordDoc.InlineShapes.AddPicture(SignatureImagePath, ref LinkToFile, ref SaveWithDocument, ref Anchor);
                 }
@@ -178,7 +177,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
 
@@ -200,8 +200,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // Closes the document and ends Word without an explicit save option.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // Closes the document without saving and ends Word.
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
