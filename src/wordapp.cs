@@ -86,9 +86,6 @@ namespace wordop
             // strFileName is only set here, so savetofile must run after liantoword.
             strFileName = filename;
             
-            // An existing file at the path is deleted before the new one is saved.
-            if(System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
 
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -124,10 +121,10 @@ namespace wordop
             parsub1.Format.SpaceAfter = 0f;
             parsub1.Range.InsertParagraphAfter();
 
-            // The 38x20 table replaces the range of the header paragraph. Each Merge renumbers the
+            // The 38x20 table is placed at the end of the document, after the header paragraph. Each Merge renumbers the
             // cells to its right, which is why every later Cell(r,c) index depends on all the
             // merges before it. Keep the merge order and the text assignments in step.
-            Table tab = wordDoc.Tables.Add(parsub1.Range, 38, 20, ref oMissing, ref oMissing);
+            Table tab = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 38, 20, ref oMissing, ref oMissing);
             tab.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
             tab.Borders.InsideLineStyle = WdLineStyle.wdLineStyleSingle;
             tab.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
@@ -276,7 +273,8 @@ namespace wordop
         public void printfile()
         {
             // This prints the active document using Word's default printer and settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         
@@ -289,6 +287,9 @@ namespace wordop
         {
             // This saves to the path captured in liantoword, then closes the document and quits
             // Word, so the object cannot be used again afterward.
+            // An existing file at the path is deleted before the new one is saved.
+            if(System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -303,7 +304,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
