@@ -97,9 +97,6 @@ namespace wordop
             // SaveAs takes the path by ref as object, so it is captured here.
             this.strFileName = this.filename;
 
-            // Any file already at the path is deleted before building.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -139,9 +136,9 @@ namespace wordop
               // back into single titles and the bottom halves become the first and second trial
               // subheadings in row 2.
               table1.Cell(1, 3).Split(ref splitNumRows, ref splitNumColumns);//拆分为两栏
-              table1.Cell(1, 5).Split(ref splitNumRows, ref splitNumColumns);
+              table1.Cell(1, 6).Split(ref splitNumRows, ref splitNumColumns);
               table1.Cell(1, 3).Merge(table1.Cell(1, 4));
-              table1.Cell(1, 4).Merge(table1.Cell(1, 5));
+              table1.Cell(1, 5).Merge(table1.Cell(1, 6));
 
 
             ////////////表格头
@@ -204,13 +201,17 @@ namespace wordop
         ///打印文件
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         //保存文件
         public void savetofile()
         {
+            // Any file already at the path is deleted before saving.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             this.wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                       ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                       ref Nothing, ref Nothing);
@@ -221,7 +222,8 @@ namespace wordop
         ////关闭推出
         public void quit()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
