@@ -107,9 +107,6 @@ namespace wordop
 
             //直接写文件
 
-            //首先判断是否有存在的目标文件：
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
 
 
             // CentimetersToPoints turns 2 cm into about 56.7 points (2 × 28.35), which is the unit
@@ -169,7 +166,7 @@ namespace wordop
             
             //设定单元格的合并关系以及单元格的字符图像！！
 
-            table1.Cell(1, 1).Merge(table1.Cell(5, 1));
+            table1.Cell(1, 1).Merge(table1.Cell(3, 1));
 
             table1.Cell(1, 2).Merge(table1.Cell(1, 7));
             table1.Cell(1, 3).Merge(table1.Cell(1, 8));
@@ -346,7 +343,8 @@ namespace wordop
         {
             // PrintOut sends the active document to the default printer using Word's default
             // settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
 
@@ -354,6 +352,9 @@ namespace wordop
         {
             // After the save, the document is closed and Word quits. The object cannot print or
             // save again afterward.
+            //首先判断是否有存在的目标文件：
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -361,9 +362,10 @@ namespace wordop
 
         public void CloseAndQuit()
         {
-            // The document is closed with Word's defaults and the Word instance started in the
+            // The document is closed without saving changes and the Word instance started in the
             // constructor is quit. Call only one of this or savetofile per object.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
@@ -482,9 +484,6 @@ namespace wordop
 
             //直接写文件
 
-            //首先判断是否有存在的目标文件：
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
 
 
             // CentimetersToPoints turns 2 cm into about 56.7 points (2 × 28.35), which is the unit
@@ -540,7 +539,7 @@ namespace wordop
 
                      
             //---------------------------------
-            table1 = wordDoc.Tables.Add(para3.Range, 11,18, ref Nothing, ref Nothing);//table为一个table对象 
+            table1 = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 11,18, ref Nothing, ref Nothing);//table为一个table对象 
             table1.Borders.OutsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;//设置Word 表边框线样式 
             table1.Borders.InsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
 
@@ -654,7 +653,8 @@ namespace wordop
 
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
 
@@ -662,6 +662,9 @@ namespace wordop
         {
             // After the save, the document is closed and Word quits. The object cannot print or
             // save again afterward.
+            //首先判断是否有存在的目标文件：
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -669,9 +672,10 @@ namespace wordop
 
         public void CloseAndQuit()
         {
-            // The document is closed with Word's defaults and the Word instance started in the
+            // The document is closed without saving changes and the Word instance started in the
             // constructor is quit. Call only one of this or savetofile per object.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
