@@ -22,7 +22,7 @@ namespace wordop
         private Range MyRange;
         private object location;
         /// <summary>
-        /// Every optional interop argument is passed as Missing.Value through this field, so Word
+        /// Optional interop arguments are mostly passed as Missing.Value through this field, so Word
         /// applies its own default for each one.
         /// </summary>
         private Object Nothing; //因为大多数参数是Object类型，放一个空值以备用
@@ -78,10 +78,7 @@ namespace wordop
             System.Threading.Thread thread = new System.Threading.Thread(
                 new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
-
-            // Any file already at the target path is removed before the form is built.
-            if (File.Exists((string)strFileName))//检查有没有，有则删除
-                File.Delete((string)strFileName);
+            try {
 
             // Both texts are split into pipe-separated fields. A blank separator-free field still
             // has to be present for each index read below, or the array lookup throws.
@@ -101,7 +98,7 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
-            Object unit = 1;
+            Object unit = WdBreakType.wdPageBreak;
             Object count = 0;
             // The paragraph and break create a second page for the file copy. SetRange(0, 0) then
             // puts the selection back at the very start, so the stub's shapes attach to page one.
@@ -293,8 +290,8 @@ namespace wordop
             textBox.Line.Visible = MsoTriState.msoFalse;
             //换页
             object Style = WdGoToItem.wdGoToPage;
-            object Direction = WdGoToDirection.wdGoToPrevious;
-            object count1 = 1;
+            object Direction = WdGoToDirection.wdGoToAbsolute;
+            object count1 = 2;
             object Which = 2;
             object start = wordApp.Selection.GoTo(ref Style, ref Direction, ref count1, ref Which).Start;
             wordApp.ActiveDocument.Range(ref start, ref start);
@@ -463,18 +460,20 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is stopped only after the last shape is placed. If any Word call
-            // above throws, this line is never reached, and the progress window stays up.
+            // The progress thread is stopped after the last shape is placed. If any Word call
+            // above throws, the finally below stops it.
             thread.Abort();
             MessageBox.Show("文书已生成");
+            } finally { thread.Abort(); }
         }
  
         /// <summary>
-        /// Prints through the Word application, using all default print settings.
+        /// Prints through the Word application in the foreground, other print settings default.
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -485,6 +484,9 @@ namespace wordop
             // Saves to the path captured in liantoword, with Word's default format for that name.
             // The save is followed by closing the document and quitting Word, so printing must
             // happen before this call.
+            // Any file already at the target path is removed before saving.
+            if (File.Exists((string)strFileName))//检查有没有，有则删除
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -495,10 +497,11 @@ namespace wordop
 
         public void quit()
         {
-            // Closes without saving. The arguments are all Missing.Value, which leaves Word's own
-            // default to decide whether it prompts about unsaved changes.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            // Closes without saving. SaveChanges is set to not save, so Word does not prompt about
+            // unsaved changes; the other arguments are Missing.Value.
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
     }
 }
