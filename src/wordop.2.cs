@@ -62,6 +62,7 @@ namespace wordop
             // starts.
             Thread progressThread = new Thread(pubfun.showjinchengforprint);
             progressThread.Start();
+            try {
             //设置默认页边距
             this.wordApp.Selection.PageSetup.LeftMargin = this.wordApp.CentimetersToPoints(System.Single.Parse("2"));
             this.wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints(System.Single.Parse("2"));
@@ -131,7 +132,7 @@ namespace wordop
             // The last three entries from getpara are held back for the second loop, which adds
             // spacing above them. The length comes from pubfun.len rather than sstr2.Length, so
             // the two have to agree. If len2 is below 3, this loop does nothing and the second
-            // loop starts at a negative index.
+            // loop writes every entry.
             for (int i = 0; i < len2 - 3; i++)
             {
                 Word.Paragraph par9 = this.wordDoc.Paragraphs.Add(ref Nothing);
@@ -202,9 +203,9 @@ namespace wordop
                 par9.Range.InsertParagraphAfter();
             }
             pubfun.CurrentProgressForm.ProgressValue = 75;
-            // Writes the final three entries, indexes len2-3 to len2-1. These are the only
-            // paragraphs given SpaceBefore from the line estimate.
-            for (int i = len2 - 3; i <= len2 - 1; i++)
+            // Writes the final three entries (or all of them if fewer), up to index len2-1. These
+            // are the only paragraphs given SpaceBefore from the line estimate.
+            for (int i = Math.Max(0, len2 - 3); i <= len2 - 1; i++)
             {
                 Word.Paragraph par9 = this.wordDoc.Paragraphs.Add(ref Nothing);
                 par9.Range.Text = sstr2[i].Trim();
@@ -222,18 +223,20 @@ namespace wordop
             }
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // Abort ends the progress thread once the value reaches 100. If an exception is thrown
-            // earlier in this method, this line is never reached and the thread keeps running.
+            // earlier in this method, the finally below ends the thread.
             progressThread.Abort();
 
+            } finally { progressThread.Abort(); }
         }
         /// <summary>
-        /// Prints the active document of this Word instance with Word's defaults, because every
-        /// optional argument is Missing.
+        /// Prints the active document of this Word instance in the foreground, with Word's defaults
+        /// for every other optional argument.
         /// </summary>
         public void printfile()
         {
             //打印
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing);
@@ -253,11 +256,12 @@ namespace wordop
             this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Discards the document without any save arguments and quits the Word instance.
+        /// Discards the document without saving and quits the Word instance.
         /// </summary>
         public void quit()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
@@ -319,9 +323,6 @@ namespace wordop
         public void liantoword()
         {
             this.strFileName = filename;
-            // Removes any existing file at the target path before building. This keeps SaveAs from
-            // running into a file already present.
-            if (File.Exists((System.String)strFileName)) File.Delete((System.String)strFileName);
             // The result is read at indexes 0 to 4 below. SplitPipeFields must return at least
             // five entries, or filling the table fails.
             ServedDocuments = pubfun.SplitPipeFields(DocumentTitle);
@@ -434,7 +435,8 @@ namespace wordop
         public void printfile()
         {
             //打印
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing);
@@ -443,6 +445,9 @@ namespace wordop
         public void savetofile()
         {
             //文件保存（必须要退出文档，不然发生错误）
+            // Removes any existing file at the target path before saving. This keeps SaveAs from
+            // running into a file already present.
+            if (File.Exists((System.String)strFileName)) File.Delete((System.String)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing);
@@ -451,7 +456,8 @@ namespace wordop
         }
         public void quit()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
@@ -502,9 +508,7 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             Thread progressThread = new Thread(pubfun.showjinchengforprint);
             progressThread.Start();
-
-            // Deletes any stale output file before the document is built.
-            if (File.Exists((System.String)strFileName)) File.Delete((System.String)strFileName);
+            try {
             // The text below reads indexes 0 to 6. tynr must split into at least seven fields.
             this.TransferDocuments = pubfun.SplitPipeFields(this.tynr);
             pubfun.CurrentProgressForm.ProgressValue = 15;
@@ -631,11 +635,13 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             progressThread.Abort();
 
+            } finally { progressThread.Abort(); }
         }
         public void printfile()
         {
             //打印
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing);
@@ -644,6 +650,8 @@ namespace wordop
         public void savetofile()
         {
             //文件保存（必须要退出文档，不然发生错误）
+            // Deletes any stale output file before the document is saved.
+            if (File.Exists((System.String)strFileName)) File.Delete((System.String)strFileName);
             this.wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing);
@@ -652,7 +660,8 @@ namespace wordop
         }
         public void quit()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             this.wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
