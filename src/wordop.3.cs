@@ -65,6 +65,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread s1 = new System.Threading.Thread(pubfun.showjinchengforprint);
             s1.Start();
+            try {
             //页面设置
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -160,6 +161,7 @@ namespace wordop
             // Progress reaches 100 first, then the display thread is stopped.
             s1.Abort();
             #endregion
+            } finally { s1.Abort(); }
         }
 
         #endregion
@@ -170,7 +172,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background);
         }
         #endregion
         #region 保存 关闭 退出
@@ -191,8 +194,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
             //关闭word文档
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
             //关闭word应用程序
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 
@@ -251,6 +255,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread s1 = new System.Threading.Thread(pubfun.showjinchengforprint);
             s1.Start();
+            try {
             //页面设置
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -340,13 +345,15 @@ namespace wordop
             // Progress reaches 100 first, then the display thread is stopped.
             s1.Abort();
             #endregion
+            } finally { s1.Abort(); }
         }
 
         #endregion
         #region 打印文档
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background);
         }
         #endregion
         #region 保存 关闭 退出
@@ -364,7 +371,8 @@ namespace wordop
         public void quit()
         {
             //关闭word文档
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object doNotSave = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref doNotSave, ref Nothing, ref Nothing);
             //关闭word应用程序
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 
