@@ -161,12 +161,7 @@ namespace wordop
         }
         public void liantoword()
         {
-            // The document is only saved in savetofile, but any existing file at this path is
-            // deleted here first, so an old file is gone even if the caller then calls quit
-            // without saving.
             strFileName = filename;
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
 
             //第1段
             //说明页面设置为边缘2.0厘米
@@ -202,9 +197,9 @@ namespace wordop
             #region
             //开始添加表格
             Word._Document docu = wordDoc;
-            // The table is laid over the "编号" paragraph's range, so 27 rows by 20 columns is the
+            // The table goes after the "编号" paragraph, and 27 rows by 20 columns is the
             // starting grid that every later Cell(row, column) merge counts against.
-            Table document_table = docu.Tables.Add(Ptitle_2.Range, 27, 20, ref Nothing, ref Nothing);
+            Table document_table = docu.Tables.Add(wordDoc.Paragraphs.Last.Range, 27, 20, ref Nothing, ref Nothing);
             //设置表格格式
             //设置边框
             document_table.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
@@ -355,7 +350,8 @@ namespace wordop
         {
             // PrintOut prints the active document of the Word instance, which here is the only
             // document opened.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
               ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -366,6 +362,8 @@ namespace wordop
         {
             // SaveAs uses strFileName, which is only set in liantoword, so liantoword has to run
             // before this.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
            ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, 
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -379,9 +377,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            // Close is passed no save choice, so Word's default behaviour for unsaved changes
-            // applies.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // Close is told not to save, so unsaved changes are discarded without a prompt.
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
@@ -528,8 +526,7 @@ namespace wordop
             // it can keep moving during the slow COM calls.
             Thread JinChengThread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             JinChengThread.Start();
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try {
 
             //第1段
             //说明页面设置为边缘2.0厘米
@@ -570,7 +567,7 @@ namespace wordop
             Word._Document docu = wordDoc;
             // The card starts from a 29 by 20 grid; each later merge counts against the grid as
             // renumbered by the merges before it.
-            Table document_table = docu.Tables.Add(Ptitle_2.Range, 29, 20, ref Nothing, ref Nothing);
+            Table document_table = docu.Tables.Add(wordDoc.Paragraphs.Last.Range, 29, 20, ref Nothing, ref Nothing);
             //设置表格格式
             //设置边框
             document_table.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
@@ -687,16 +684,18 @@ namespace wordop
             P2.Range.Select();
             P2.Alignment = WdParagraphAlignment.wdAlignParagraphRight;
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is stopped only at the end of this method, so if an exception is
-            // thrown before this point the thread keeps running.
+            // The progress thread is stopped at the end of this method, or in the finally below if
+            // an exception is thrown before this point.
             JinChengThread.Abort();
+            } finally { JinChengThread.Abort(); }
         }
         /// <summary>
         /// 打印函数
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
               ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -706,6 +705,8 @@ namespace wordop
         public void savetofile()
         {
             // This save depends on strFileName being set by an earlier call to liantoword.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
            ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, 
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -719,8 +720,9 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveChanges, ref Nothing, ref Nothing);
         }
     }
 }
