@@ -109,10 +109,7 @@ namespace wordop
             // thread with Word calls until the whole layout is finished.
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));//新建线程
             t.Start();
-            // Any earlier file at the target path is deleted before the layout starts, so it is
-            // gone even if the notice is later closed with quit instead of saved.
-            if (File.Exists((string)strFileName))//先检测文件是否存在。
-                File.Delete((string)strFileName);//再删除文件。
+            try {
             // Field order in CaseDetailsText, as the stub uses it: 0 suspected offence, 1 accused
             // or reported person, 2 how the matter came to light, 3 victim, 4 when the
             // investigators decided not to open a case, 5 body served.
@@ -143,7 +140,7 @@ namespace wordop
             // whole points (about 595 by 842).
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
-            object pagebreak = 1;
+            object pagebreak = WdBreakType.wdPageBreak;
             object p = 0;
             // Each paragraph plus break pair adds a page. Two pairs give the three pages that the
             // GoTo calls for pages 2 and 3 rely on, so removing one makes the page-three GoTo land
@@ -553,8 +550,8 @@ namespace wordop
                 // The GoTo arguments are what, which, count and name. Here they ask for the page
                 // named 2, which moves the selection to the start of page two.
                 object object1 = WdGoToItem.wdGoToPage;
-                object object2 = WdGoToDirection.wdGoToPrevious;
-                object object3 = 1;
+                object object2 = WdGoToDirection.wdGoToAbsolute;
+                object object3 = 2;
                 object object4 = 2;//物理位置B是第二页
                 // The next text boxes use the default anchor, so they depend on the selection
                 // having just moved to page two. If that move is dropped, they anchor to page one
@@ -879,9 +876,8 @@ namespace wordop
                 ss.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
                 ss.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-                // Seal path: an empty box is selected so that Selection.Range points inside it.
-                // The picture is then inserted inline there, which is what makes the image move
-                // with the box.
+                // Seal path: an empty box is added and the picture is inserted inline in its text
+                // range, which is what makes the image move with the box.
                 if (SealPath.Length != 0)
                 {
                     //添加文本框
@@ -898,10 +894,7 @@ namespace wordop
                     // in the saved file and not read again from SealPath later.
                     object mfalse = false;
                     object mtrue = true;
-                    // This relies on the Select call above still being in effect. Any Word call
-                    // placed between them that moves the selection would put the seal somewhere
-                    // else.
-                    object range = wordApp.Application.Selection.Range;
+                    object range = ss.TextFrame.TextRange;
                     // The image is placed inside a 160-square box at x 275, y 510, so it sits over
                     // the date line at y 600.
                     wordDoc.InlineShapes.AddPicture(SealPath, ref mfalse, ref mtrue, ref range);
@@ -923,8 +916,8 @@ namespace wordop
                 //第三页
 
                 object object12 = WdGoToItem.wdGoToPage;
-                object object22 = WdGoToDirection.wdGoToPrevious;
-                object object32 = 1;
+                object object22 = WdGoToDirection.wdGoToAbsolute;
+                object object32 = 3;
                 object object42 = 3;
                 object start12 = wordApp.Application.Selection.GoTo(ref object12, ref object22, ref object32, ref object42).Start;
                 wordApp.Application.ActiveDocument.Range(ref start12, ref start12);
@@ -1240,7 +1233,7 @@ namespace wordop
                     ss.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                     object mfalse1 = false;
                     object mtrue1 = true;
-                    object range1 = wordApp.Application.Selection.Range;
+                    object range1 = ss.TextFrame.TextRange;
                     wordDoc.InlineShapes.AddPicture(SealPath, ref mfalse1, ref mtrue1, ref range1);
                 }
 
@@ -1269,17 +1262,19 @@ namespace wordop
 
 
             
+            } finally { t.Abort(); }
         }
 
         /// <summary>
-        /// Prints the active document with every PrintOut option left at Word's default. It must be
+        /// Prints the active document in the foreground, other PrintOut options at Word's default. It must be
         /// called before savetofile or quit, since both close the document and end Word.
         /// </summary>
         public void printfile()
         {
-            // All nineteen arguments are passed as Missing, so the printer, range and copies come
-            // from Word's current settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            // The other eighteen arguments are passed as Missing, so the printer, range and copies
+            // come from Word's current settings.
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
       ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
       ref Nothing, ref Nothing);
         }
@@ -1290,8 +1285,10 @@ namespace wordop
         /// </summary>
         public void savetofile()//保存并关闭
         {
-            // The file at this path was deleted at the start of liantoword, so SaveAs normally
+            // Any earlier file at this path is deleted first, so SaveAs normally
             // writes a new file rather than replacing one.
+            if (File.Exists((string)strFileName))//先检测文件是否存在。
+                File.Delete((string)strFileName);//再删除文件。
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // Close runs after SaveAs, so the document has no unsaved changes and closing it needs
@@ -1303,15 +1300,16 @@ namespace wordop
         }
 
         /// <summary>
-        /// Closes the document and ends Word without calling SaveAs. SaveChanges is left at Word's
-        /// default, so what happens to changes is decided by Word rather than forced here.
+        /// Closes the document and ends Word without calling SaveAs. SaveChanges is set to discard
+        /// changes, so Word closes without asking the user.
         /// </summary>
         public void quit()//不保存，关闭
         {
+            object saveOption = WdSaveOptions.wdDoNotSaveChanges;
             // The document is closed before Word quits, so Quit does not meet an open document
             // still holding changes.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
-            wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
+            wordDoc.Close(ref saveOption, ref Nothing, ref Nothing);
+            wordApp.Quit(ref saveOption, ref Nothing, ref Nothing);
         }
     }
 }
