@@ -92,11 +92,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread mypr = new Thread(pubfun.showjinchengforprint);
             mypr.Start();
-
-            // Deletes any earlier file of the same name before building, so SaveAs writes a new
-            // one.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try
+            {
 
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -250,7 +247,11 @@ namespace wordop
 
 
                   // Ends the progress display by aborting its thread.
-                  mypr.Abort();//关闭线程
+                  }
+                  finally
+                  {
+                      mypr.Abort();//关闭线程
+                  }
             
             
 
@@ -259,12 +260,16 @@ namespace wordop
 
          public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         public void savetofile()
         {
              // Saves under the name taken in liantoword, then closes and quits Word, so this
              // instance cannot be used after this call.
+             // Any existing file at the target path is deleted just before the save.
+             if (System.IO.File.Exists((string)strFileName))
+                 System.IO.File.Delete((string)strFileName);
              wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
               wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
                wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -273,7 +278,8 @@ namespace wordop
          public void quit()
         {
           
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
               wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
