@@ -55,6 +55,8 @@ namespace wordop
             Thread threadprint = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             
             threadprint.Start();
+            try
+            {
 
 
             // Left and right margins are 2 cm each, which comes to about 56.7 pt.
@@ -176,9 +178,12 @@ namespace wordop
             para13.Format.CharacterUnitFirstLineIndent = 19;
             para13.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // Only this call stops the progress thread. If an earlier exception occurs, the
-            // progress display is left running.
-            threadprint.Abort();
+            // The progress thread is stopped here, also when an earlier call throws.
+            }
+            finally
+            {
+                threadprint.Abort();
+            }
             
         }
 
@@ -186,7 +191,8 @@ namespace wordop
 
         public void printfile() //打印
         {
-            this.wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
+            object background = false;
+            this.wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
             ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
             ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
@@ -208,7 +214,8 @@ namespace wordop
         public void quit()
         {
 
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
 
