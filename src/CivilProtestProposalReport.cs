@@ -55,6 +55,8 @@ namespace wordop
             Thread threadprint = new Thread(new ThreadStart(pubfun.showjinchengforprint));
            
             threadprint.Start();
+            try
+            {
 
 
             // Each of the two margins is 2 cm, about 56.7 pt.
@@ -175,9 +177,12 @@ namespace wordop
             para13.Format.CharacterUnitFirstLineIndent = 19;
             para13.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is stopped only at this point. If an exception is thrown
-            // earlier, the thread is left running.
-            threadprint.Abort();
+            // The progress thread is stopped here, also when an exception is thrown earlier.
+            }
+            finally
+            {
+                threadprint.Abort();
+            }
             
           
         }
@@ -186,7 +191,8 @@ namespace wordop
 
         public void printfile() //打印
         {
-            this.wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
+            object background = false;
+            this.wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
             ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
             ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
@@ -208,7 +214,8 @@ namespace wordop
         public void quit()
         {
 
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
 
