@@ -62,6 +62,8 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t1 = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             t1.Start(); 
+            try
+            {
             // Page setup is applied through the selection, which at this point is the start of the
             // empty document, so it covers section 1.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));//设置左边距为2cm;
@@ -167,7 +169,11 @@ namespace wordop
             para4.Range.InsertParagraphAfter();
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            t1.Abort();
+            }
+            finally
+            {
+                t1.Abort();
+            }
         }
 
         /// <summary>
@@ -175,8 +181,9 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
+            object background = false;
             wordApp.PrintOut(
-                ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,
+                ref background, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,
                  ref Nothing,ref Nothing, ref Nothing, ref Nothing,ref Nothing, ref Nothing,
                   ref Nothing,ref Nothing, ref Nothing, ref Nothing,ref Nothing, ref Nothing,
                    ref Nothing);
@@ -201,7 +208,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
