@@ -64,6 +64,8 @@ namespace wordop
             // The progress window runs on its own thread while this thread keeps driving Word.
             System.Threading.Thread tshowjc = new System.Threading.Thread(pubfun.showjinchengforprint);
             tshowjc.Start();
+            try
+            {
 
             // 2 cm converts to about 56.7 points. Margins, paper and orientation apply to the
             // whole single-section document.
@@ -159,7 +161,11 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
-            tshowjc.Abort();
+            }
+            finally
+            {
+                tshowjc.Abort();
+            }
         }
         /// <summary>
         /// 文档打印函数
@@ -167,7 +173,8 @@ namespace wordop
         public void printfile()
         {
             // This prints the document with Word's default printer and options.
-            wordApp.PrintOut(ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -191,7 +198,8 @@ namespace wordop
         public void quit()
         {
             // This closes and quits without calling SaveAs first.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
