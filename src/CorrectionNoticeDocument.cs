@@ -55,6 +55,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
+            try
+            {
             this.wordApp.Selection.PageSetup.LeftMargin = this.wordApp.CentimetersToPoints(Convert.ToSingle("2"));
             this.wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints(Convert.ToSingle("2"));
             this.wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -137,7 +139,11 @@ namespace wordop
             paragraph5.Format.CharacterUnitFirstLineIndent = 19f;
             paragraph5.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            thread.Abort();
+            }
+            finally
+            {
+                thread.Abort();
+            }
         }
 
         /// <summary>
@@ -146,7 +152,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            this.wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object background = false;
+            this.wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
 
         /// <summary>
@@ -160,11 +167,12 @@ namespace wordop
         }
 
         /// <summary>
-        /// Releases the document and the Word process without an explicit save choice.
+        /// Releases the document and the Word process without saving changes.
         /// </summary>
         public void Quit()
         {
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
 
