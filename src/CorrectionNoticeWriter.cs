@@ -60,6 +60,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             t.Start();
+            try
+            {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints((Single.Parse("2")));     //左 
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints((Single.Parse("2")));    //右          
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -145,16 +147,20 @@ namespace wordop
             p6.Range.InsertParagraphAfter();
             //结束
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // Abort ends the progress thread. If anything above throws, this line is never
-            // reached.
-            t.Abort();
+            // Abort ends the progress thread, also when anything above throws.
+            }
+            finally
+            {
+                t.Abort();
+            }
         }
 
 
         //打印
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -175,7 +181,8 @@ namespace wordop
         //退出
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = myword.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
