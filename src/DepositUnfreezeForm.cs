@@ -87,9 +87,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false ;
             Thread thread =new Thread (new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
-            // A file at the target path is removed before the build, so SaveAs later writes a
-            // fresh file rather than meeting an existing one.
-            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);//判断如果存在这个文件就删除
+            try
+            {
             
             pubfun.CurrentProgressForm.ProgressValue = 5;
             //以下为正式生成表格的过程，首先设置纸张大小及区域大小
@@ -273,7 +272,11 @@ namespace wordop
             
             // This ends the progress-form thread once the value reaches 100, before the completion
             // message is shown.
-            thread.Abort();
+            }
+            finally
+            {
+                thread.Abort();
+            }
             MessageBox.Show("表格已生成");
         }
         /// <summary>
@@ -281,7 +284,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing) ;        
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing) ;        
         }
         /// <summary>
         /// After saving, the document is closed and Word quits, so this object can no longer print
@@ -289,6 +293,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            // Any existing file at the target path is deleted just before the save.
+            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);//判断如果存在这个文件就删除
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
                                              ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                              ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -302,7 +308,8 @@ namespace wordop
         /// </summary>
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 
         
