@@ -103,9 +103,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread jcthread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             jcthread.Start();
-            // Any existing file at the target path is removed before the document is built.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
+            try
+            {
 
 
             // The stub reads indexes 0 to 5 of the case fields. Both copies read indexes 0 to 19
@@ -123,7 +122,7 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = Microsoft.Office.Interop.Word.WdOrientation.wdOrientPortrait;
             int pagehight = (int)wordApp.Selection.PageSetup.PageHeight;
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
-            object varTookColumns = 1;
+            object varTookColumns = WdBreakType.wdPageBreak;
             object varStorgegColumns = 0;
             // Each paragraph plus break adds a page. Two rounds give the three pages, one per
             // copy.
@@ -383,8 +382,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 40;
             //定位到指定页数
             object itemZero = WdGoToItem.wdGoToPage;
-            object whichZero = WdGoToDirection.wdGoToPrevious;         //跳转的方向
-            object allNos = 1;  //跳转的次数
+            object whichZero = WdGoToDirection.wdGoToAbsolute;         //跳转的方向
+            object allNos = 2;  //跳转的次数
             object nextP = 2;   //进行跳转的页面
             //进行跳转
             //取得跳转以后当前鼠标的位置，从页首到页首
@@ -778,8 +777,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 80;
             //定位到指定页数
             itemZero = WdGoToItem.wdGoToPage;
-            whichZero = WdGoToDirection.wdGoToPrevious;         //跳转的方向
-            allNos = 1;  //跳转的次数
+            whichZero = WdGoToDirection.wdGoToAbsolute;         //跳转的方向
+            allNos = 3;  //跳转的次数
             // Same jump as before, now landing on the third page for the copy sent to the
             // approving office.
             nextP = 3;   //进行跳转的页面
@@ -1156,7 +1155,11 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
             // The progress thread is stopped by Abort rather than ending on its own.
-            jcthread.Abort();
+            }
+            finally
+            {
+                jcthread.Abort();
+            }
             System.Windows.Forms.MessageBox.Show("文书已生成");
         }
         #endregion
@@ -1170,7 +1173,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         #endregion
 
@@ -1179,6 +1183,9 @@ namespace wordop
         {
             // Saves to the path captured in liantoword. If liantoword has not run, strFileName is
             // still unset.
+            // Any existing file at the target path is deleted just before the save.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             this.wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // Closing and quitting here releases the Word process. After this, printfile or quit
             // on the same object would use a closed instance.
@@ -1189,12 +1196,13 @@ namespace wordop
 
         #region 退出Word
         /// <summary>
-        /// Closes the document with Word's default save handling and ends Word. Use it instead of
+        /// Closes the document without saving changes and ends Word. Use it instead of
         /// savetofile, not after it.
         /// </summary>
         public void quit()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         #endregion
