@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace wordop.Tests
@@ -112,6 +113,19 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void DetentionOrderWriterWithTooFewCaseFieldsReportsItsError()
+        {
+            var doc = new DetentionOrderWriter
+            {
+                DocumentNumber = "示检刑〔2024〕11号",
+                CaseContent = "内容06|内容07",
+                SuspectContent = "内容09|内容10|内容11|内容12|内容13|内容14",
+            };
+            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
+        }
+
+        [Fact]
         public void DetentionPeriodDocumentSavesItsInputs()
         {
             var doc = new DetentionPeriodDocument
@@ -160,6 +174,19 @@ namespace wordop.Tests
             };
             string text = DocumentRunner.Save(doc);
             Inputs.AssertHeld(text, doc.CaseText, doc.SuspectText, doc.Approver, doc.Handler, doc.IssueDate, doc.Issuer, doc.DocumentNumber);
+        }
+
+        [Fact]
+        public void DetentionTransferFormWithTooFewCaseFieldsReportsItsError()
+        {
+            var doc = new DetentionTransferForm
+            {
+                CaseText = "内容01",
+                SuspectText = "内容06|女|张三|内容09|内容10|刘建国|内容12|李四|王五|内容15|内容16|内容17|内容18|内容19|内容20|内容21|内容22",
+                DocumentNumber = "示检刑〔2024〕37号",
+            };
+            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
         }
 
         [Fact]

@@ -91,6 +91,19 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void EntrustmentLetterCitesTheCriminalProcedureLaw()
+        {
+            var doc = new EntrustmentLetter
+            {
+                CaseDetails = "事项01|事项02|事项03|事项04|事项05|事项06|事项07|事项08",
+                ExamItems = "事项09|事项10|女|事项12|事项13|事项14|事项15|事项16|事项17|事项18|事项19",
+                DocumentNumber = "示检刑〔2024〕34号",
+            };
+            string text = DocumentRunner.Save(doc);
+            Assert.Contains("根据《中华人民共和国刑事诉讼法》第一百零一", text);
+        }
+
+        [Fact]
         public void kanchazhengSavesItsInputs()
         {
             var doc = new kanchazheng
