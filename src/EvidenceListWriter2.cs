@@ -79,9 +79,7 @@ namespace wordop
             
             Thread newthread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             newthread.Start();
-            // Any existing file at the target path is removed before the document is built.
-            if (System.IO.File.Exists((string)strFileName) == true)
-                System.IO.File.Delete((string)strFileName);  //先判断文件是否存在，如果存在则删除此文件，再建立新的文件
+            try {
             // A 2 cm margin converts to about 56.7 points.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -234,8 +232,8 @@ namespace wordop
             shapeWordTxt2.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             shapeWordTxt2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is stopped only here, after the document has been filled in.
-            newthread.Abort();
+            // The progress thread is stopped here, after the document has been filled in or a step threw.
+            } finally { newthread.Abort(); }
 
         }
         public void printfile()
@@ -243,7 +241,8 @@ namespace wordop
 
             // This prints the active document of this instance's Word process with default
             // settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                          ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                          ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                          ref Nothing, ref Nothing, ref Nothing);
@@ -256,6 +255,8 @@ namespace wordop
         {
             
 
+            if (System.IO.File.Exists((string)strFileName) == true)
+                System.IO.File.Delete((string)strFileName);  //先判断文件是否存在，如果存在则删除此文件，再建立新的文件
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                            ref Nothing, ref Nothing, ref Nothing, ref Nothing, 
                            ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -269,7 +270,8 @@ namespace wordop
         /// </summary>
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);//退出
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);//退出
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
