@@ -67,6 +67,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread th = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             th.Start();
+            try {
             //纸型按照A4纸的大小设定
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse(2.0.ToString()));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse(2.0.ToString()));
@@ -165,16 +166,17 @@ namespace wordop
             str8.Format.SpaceBefore = 0;//段前距
             str8.Format.CharacterUnitFirstLineIndent = -12.5f;
             str8.Range.InsertParagraphAfter();
-            // The progress thread is stopped only once the last paragraph is in place.
+            // The progress thread is stopped once the last paragraph is in place or a step threw.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            th.Abort();
+            } finally { th.Abort(); }
         }
         //直接打印文件
         public void printfile()
         {
             // This prints the active document in the hidden Word instance with default settings.
             // Word stays open, so call savetofile or quit afterwards.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -190,7 +192,8 @@ namespace wordop
         //退出word
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
