@@ -88,11 +88,8 @@ namespace wordop
             // makes the long run of COM calls.
             System.Threading.Thread th = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             th.Start();
+            try {
 
-            // Any existing file with the target name is removed first, so the later save starts
-            // with no file at that path.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
 
             stubFields = pubfun.SplitPipeFields(StubContent);
             bodyFields = pubfun.SplitPipeFields(BodyContent);
@@ -119,7 +116,7 @@ namespace wordop
             // The same three-step group runs three times. Each group types a paragraph, collapses
             // the selection, inserts the break and then jumps back to the start of the document,
             // giving four pages for the GoTo calls to reach pages 2, 3 and 4.
-            object pagebreak = 1;
+            object pagebreak = Word.WdBreakType.wdPageBreak;
             object itemp = 0;
             wordApp.Application.Selection.TypeParagraph();
             wordApp.Application.Selection.Collapse(ref itemp);
@@ -408,11 +405,11 @@ namespace wordop
 
             ///////分页符
             object pagebreak1 = Word.WdGoToItem.wdGoToPage;
-            // The variable name says next, but the direction is wdGoToPrevious. With an explicit
+            // The variable name says next, but the direction is wdGoToAbsolute. With an explicit
             // page number, the GoTo moves the selection to page 2, so the shapes added next are
             // anchored on that page.
-            object wdGoToNext = Word.WdGoToDirection.wdGoToPrevious;
-            object count1 = 1;
+            object wdGoToNext = Word.WdGoToDirection.wdGoToAbsolute;
+            object count1 = 2;
             // The page number relies on the four pages made at the start of this method.
             object pageNumber1 = 2;
 
@@ -643,8 +640,8 @@ namespace wordop
             object pagebreak2 = Word.WdGoToItem.wdGoToPage;
             // This repeats the GoTo pattern to reach page 3. count3 is the page number, not a
             // count.
-            object wdGoToNext2 = Word.WdGoToDirection.wdGoToPrevious;
-            object count2 = 1;
+            object wdGoToNext2 = Word.WdGoToDirection.wdGoToAbsolute;
+            object count2 = 3;
             object count3 = 3;
             object start2 = wordApp.Application.Selection.GoTo(ref pagebreak2,
                 ref wdGoToNext2,ref count2, ref count3). Start;
@@ -846,8 +843,8 @@ namespace wordop
             ///////分页符
             object pagebreak3 = Word.WdGoToItem.wdGoToPage;
             // This repeats the GoTo pattern to reach page 4, the return receipt.
-            object wdGoToNext3 = Word.WdGoToDirection.wdGoToPrevious;
-            object count4 = 1;
+            object wdGoToNext3 = Word.WdGoToDirection.wdGoToAbsolute;
+            object count4 = 4;
             object count5 = 4;
             object start3 = wordApp.Application.Selection.GoTo(ref pagebreak3,
                 ref wdGoToNext3, ref count4, ref count5).Start;
@@ -969,8 +966,8 @@ namespace wordop
             shape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
-            // The progress thread is stopped only after all four pages are built.
-            th.Abort();
+            // The progress thread is stopped after all four pages are built, or when a step throws.
+            } finally { th.Abort(); }
             MessageBox.Show("文书已生成");
         }
         /// <summary>
@@ -979,7 +976,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -992,6 +990,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -1007,7 +1007,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
