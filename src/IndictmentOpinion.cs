@@ -68,6 +68,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thrad = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thrad.Start();
+            try {
 
             wordApp.Selection.PageSetup.LeftMargin = this.wordApp.CentimetersToPoints(float.Parse("2"));
 
@@ -142,14 +143,14 @@ namespace wordop
             p1.Range.InsertParagraphAfter();
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is aborted rather than joined, so any exception thrown before
-            // this line leaves it running.
-            thrad.Abort();
+            // The progress thread is aborted rather than joined, also when an earlier step throws.
+            } finally { thrad.Abort(); }
         }
 
         public void printfile()
         {
-            wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
 
         public void savetofile()
@@ -163,7 +164,8 @@ namespace wordop
         public void CloseAndQuit()
         {
 
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
     }
