@@ -64,6 +64,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;//设置多线程属性,多线程实现进度条
             Thread th = new Thread(new ThreadStart(pubfun.showjinchengforprint));//创建一个新线程
             th.Start();
+            try {
             // 2 cm becomes about 56.7 points, the unit the margin properties take.
             wordApp.Selection.PageSetup.LeftMargin = this.wordApp.CentimetersToPoints((float.Parse("2")));
             wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints((float.Parse("2")));
@@ -213,13 +214,14 @@ namespace wordop
            newParagraph19.Range.InsertParagraphAfter();
            pubfun.CurrentProgressForm.ProgressValue = 100;//设置进度条
             // Aborting the progress thread closes its window once the document is complete.
-            th.Abort();//关闭线程
+            } finally { th.Abort(); }//关闭线程
         }
        //打印word文档
         public void printfile()
         {
             // Prints the active document with default settings; Word stays open afterwards.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -239,7 +241,8 @@ namespace wordop
         //关闭文件
         public void Quit()
         {
-            wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
                
