@@ -93,10 +93,7 @@ namespace wordop
             // thread is blocked in COM calls to Word.
             System.Threading.Thread TheThread = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             TheThread.Start();
-            // An existing file with the same name is removed first, so a later save never meets an
-            // older copy.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try {
 
             // Margins are 2 cm each side. CentimetersToPoints gives about 56.7 pt for each.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -246,7 +243,7 @@ namespace wordop
 
             //进度条
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            TheThread.Abort();
+            } finally { TheThread.Abort(); }
         }
 
         /// <summary>
@@ -255,7 +252,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -266,6 +264,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, 
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -279,7 +279,8 @@ namespace wordop
         /// </summary>
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
