@@ -77,10 +77,8 @@ namespace wordop
             // savetofile.
             strFileName = this.filename;
 
-            // The 2 cm left margin is applied only when a file already exists at that path, and
-            // the unconditional 2.8 cm setting below replaces it either way.
-            if (System.IO.File.Exists((string)strFileName))
-                wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
+            // The 2 cm left margin set here is replaced by the 2.8 cm setting below.
+            wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
 
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;//设置选项宽度
@@ -177,7 +175,8 @@ namespace wordop
         public void printfile()
         {
             // Prints the active document on the default printer with Word's default settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         public void savetofile()
@@ -190,13 +189,13 @@ namespace wordop
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
         /// <summary>
-        /// Closes without naming a save option, so Word's default handling of unsaved changes
-        /// applies, then ends the Word process.
+        /// Closes without saving, so unsaved changes are discarded, then ends the Word process.
         /// </summary>
         public void CloseAndQuit()
         {
 
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
  }
