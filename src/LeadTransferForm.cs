@@ -105,10 +105,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread jsThread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             jsThread.Start();
+            try {
 
-            //如果存在则删除
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
 
             //生成word文档
             pubfun.CurrentProgressForm.ProgressValue = 5;
@@ -155,7 +153,7 @@ namespace wordop
 
             // The grid is 31 rows by 25 columns at 19 points a row, about 589 points before any
             // merges. Every labelled box is a merged block of this grid.
-            Microsoft.Office.Interop.Word.Table m_table = wordDoc.Tables.Add(mPara2.Range, 31, 25, ref Nothing, ref Nothing);
+            Microsoft.Office.Interop.Word.Table m_table = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 31, 25, ref Nothing, ref Nothing);
             m_table.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
             m_table.Borders.InsideLineStyle = WdLineStyle.wdLineStyleSingle;
 
@@ -300,7 +298,7 @@ namespace wordop
 
             // The progress values only mark stages of this method.
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            jsThread.Abort();
+            } finally { jsThread.Abort(); }
             MessageBox.Show("表格已生成");
         }
 
@@ -310,7 +308,8 @@ namespace wordop
         public void printfile()
         {
             // Prints the active document of this instance's Word process.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         /// <summary>
@@ -320,6 +319,8 @@ namespace wordop
         {
             // After saving, the document is closed and Word quits, so no further calls on this
             // object can work.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
@@ -331,7 +332,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
