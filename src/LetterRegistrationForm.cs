@@ -96,13 +96,9 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread thrShowjincheng = new Thread(pubfun.showjinchengforprint);
             thrShowjincheng.Start();
+            try {
 
            
-            // Any existing file under the output name is deleted before the document is built.
-            if (File.Exists((string)strFileName))
-            {
-                File.Delete((string)strFileName);
-            }
             //首先设置边距为2cm
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse( "2"));
@@ -314,7 +310,7 @@ namespace wordop
 
             //结束打印线程
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            thrShowjincheng.Abort();
+            } finally { thrShowjincheng.Abort(); }
 
 
         }
@@ -324,7 +320,8 @@ namespace wordop
         public void printfile()
         {
 
-            wordApp.PrintOut( Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing);
+            object background = false;
+            wordApp.PrintOut( background,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing);
 
         }
 
@@ -335,6 +332,10 @@ namespace wordop
         {
 
             // strFileName is only set inside liantoword, so liantoword must run first.
+            if (File.Exists((string)strFileName))
+            {
+                File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs( strFileName,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing, 
                Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing,  Nothing, 
               Nothing);
@@ -347,7 +348,8 @@ namespace wordop
         /// </summary>
         public void CloseApplication()
         {
-            this.wordDoc.Close( Nothing,  Nothing,  Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close( saveChanges,  Nothing,  Nothing);
             this.wordApp.Quit( Nothing,  Nothing,  Nothing);
            
         }
