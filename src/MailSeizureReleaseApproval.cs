@@ -98,10 +98,8 @@ namespace wordop
             Thread thrde = new Thread(new ThreadStart(pubfun.showjinchengforprint));    //创建进度线程
             //启动线程
             thrde.Start();
+            try {
 
-            // An existing file at the target path is deleted before the document is built, so a
-            // failure later on leaves no file at that path.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
 
             pubfun.CurrentProgressForm.ProgressValue = 5;
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));            //设置左边距2厘米
@@ -152,7 +150,7 @@ namespace wordop
             // The 14 by 24 grid is a base for merging. Each merge below shifts the column numbers
             // of the cells to its right, so every index after a merge refers to the row as the
             // earlier merges left it.
-            Microsoft.Office.Interop.Word.Table newTable = wordDoc.Tables.Add(p3.Range, 14, 24, ref Nothing, ref Nothing); //创建14行24列的表格
+            Microsoft.Office.Interop.Word.Table newTable = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 14, 24, ref Nothing, ref Nothing); //创建14行24列的表格
             //设置表外边格线样式
             newTable.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
             //设置表里边格线样式
@@ -292,9 +290,9 @@ namespace wordop
 
 
             pubfun.CurrentProgressForm.ProgressValue =100;
-            // Abort is the only way the progress thread is stopped here; an exception thrown
-            // earlier in this method skips it and leaves the progress thread running.
-            thrde.Abort();  //关闭进度线程
+            // Abort is the only way the progress thread is stopped here; it also runs when an
+            // earlier step throws.
+            } finally { thrde.Abort(); }  //关闭进度线程
             MessageBox.Show("表格已生成");
         }
 
@@ -304,7 +302,8 @@ namespace wordop
         {
             // Every optional argument is passed as Missing, so Word's default printer and settings
             // are used.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
 
         //从内存中保存到文件
@@ -312,6 +311,7 @@ namespace wordop
         {
             // The document is saved in Word's default format under the path taken from filename,
             // then Word quits, so neither method can be called again afterwards.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -320,9 +320,9 @@ namespace wordop
         //退出
         public void quit()
         {
-            // The document is closed without a save option, so Word applies its default behaviour
-            // for unsaved changes.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // The document is closed without saving, so unsaved changes are discarded.
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
