@@ -61,6 +61,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t = new System.Threading.Thread(pubfun.showjinchengforprint);
             t.Start();
+            try {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -167,13 +168,14 @@ namespace wordop
             paragraph6.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is ended once the document is complete.
-            t.Abort();
+            } finally { t.Abort(); }
         }
         public void printfile()
         {
 
             // All defaults are used: the active document, one copy, on the default printer.
-            wordApp.PrintOut(ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing,
                   ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                    ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -196,7 +198,8 @@ namespace wordop
 
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);//关闭文件对象
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);//关闭文件对象
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//关闭Word应用程序实例  
         }
     }
