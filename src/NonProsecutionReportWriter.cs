@@ -76,7 +76,7 @@ namespace wordop
             if (ChiefSignImagePath.Length > 0) ChiefSignImagePath = System.Windows.Forms.Application.StartupPath + @"\" + ChiefSignImagePath;
             if (BureauChiefSignImagePath.Length > 0) BureauChiefSignImagePath = System.Windows.Forms.Application.StartupPath + @"\" + BureauChiefSignImagePath;
             if (SectionChiefSignImagePath.Length > 0) SectionChiefSignImagePath = System.Windows.Forms.Application.StartupPath + @"\" + SectionChiefSignImagePath;
-            if (System.IO.File.Exists((string)strFileName)) wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
+            wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
@@ -113,9 +113,8 @@ namespace wordop
                 // opinion blocks only while the text above keeps its length.
                 myTextBox = wordDoc.Shapes.AddTextbox(or, (float)310, (float)75, 60, 30, ref Nothing);
                 myTextBox.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
-                // Selecting the box makes the Selection range point inside it, so the picture
-                // added below lands in the box. The select must come before reading
-                // Selection.Range.
+                // The picture added below is inserted at the box's TextFrame.TextRange, so it lands
+                // in the box.
                 myTextBox.Select(ref Nothing);
                 myTextBox.TextFrame.TextRange.Text = "";  	// 设置文本内容   
                 myTextBox.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
@@ -124,7 +123,7 @@ namespace wordop
                 // the file is not needed once it is inserted.
                 object false1 = false;
                 object true1 = true;
-                object Nothing2 = wordApp.Application.Selection.Range;
+                object Nothing2 = myTextBox.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(ChiefSignImagePath, ref false1, ref true1, ref Nothing2);//插入图片
             }
             if (BureauChiefSignImagePath.Length >0)
@@ -137,7 +136,7 @@ namespace wordop
                 myTextBox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 object false1 = false;
                 object true1 = true;
-                object Nothing2 = wordApp.Application.Selection.Range;
+                object Nothing2 = myTextBox.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(BureauChiefSignImagePath, ref false1, ref true1, ref Nothing2);//插入图片
             }
             if (SectionChiefSignImagePath.Length > 0)
@@ -150,7 +149,7 @@ namespace wordop
                 myTextBox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 object false1 = false;
                 object true1 = true;
-                object Nothing2 = wordApp.Application.Selection.Range;
+                object Nothing2 = myTextBox.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SectionChiefSignImagePath, ref false1, ref true1, ref Nothing2);//插入图片
             }
             Paragraph para22 = wordDoc.Paragraphs.Add(ref Nothing);
@@ -193,7 +192,8 @@ namespace wordop
         }
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saving also closes the document and quits Word, so this object cannot be used after this
@@ -213,7 +213,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             //关闭Word程序
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
