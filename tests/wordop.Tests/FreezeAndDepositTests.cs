@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace wordop.Tests
@@ -98,6 +99,42 @@ namespace wordop.Tests
             };
             string text = DocumentRunner.Save(doc);
             Inputs.AssertHeld(text, doc.FreezeReason, doc.AccountHolderInfo, doc.Approver, doc.Handler, doc.Issuer, doc.DocumentNumber);
+        }
+
+        [Fact]
+        public void FreezeNoticeDocumentEndsWhenStubContentHasTooFewFields()
+        {
+            var doc = new FreezeNoticeDocument
+            {
+                StubContent = "内容01",
+                BodyContent = "内容05|内容06|内容07|内容08|内容09|内容10",
+                Approver = "孙玉珍",
+                Handler = "马永红",
+                IssueDate = "2024年2月23日",
+                Issuer = "胡建平",
+                DocumentNumber = "示检刑〔2024〕25号",
+            };
+            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
+            Assert.Contains("NullReferenceException", e.Message);
+        }
+
+        [Fact]
+        public void FreezeNoticeDocument2StubShowsTheIssuingBody()
+        {
+            var doc = new FreezeNoticeDocument2
+            {
+                FreezeReason = "理由01|理由02|理由03|理由04|理由05|理由06|理由07|刘建国|理由09|张三|李四|理由12|王五|赵六|理由15|理由16|理由17",
+                AccountHolderInfo = "情况18|情况19|情况20|情况21|情况22|情况23|情况24|陈志明|情况26|钱七|孙八|情况29|周九|吴十|示例县|情况33|情况34|情况35",
+                Approver = "林志刚",
+                Handler = "何丽华",
+                Issuer = "高明亮",
+                DocumentNumber = "示检刑〔2024〕49号",
+            };
+            string text = DocumentRunner.Save(doc);
+            // The issuing body shows on the stub and on parts two and three; the stub's end day once.
+            Assert.Equal(3, text.Split('\n').Count(line => line.Contains("示例县")));
+            Assert.Single(text.Split('\n').Where(line => line.Contains("赵六")));
         }
     }
 }

@@ -107,5 +107,23 @@ namespace wordop.Tests
             string text = DocumentRunner.Save(doc);
             Inputs.AssertHeld(text, doc.CaseReason, doc.MeetingText, "李明", "王芳", "2024年3月1日", "赵刚", "示检字〔2024〕11号");
         }
+
+        [Fact]
+        public void MeetingApprovalDocumentEndsWhenCaseReasonHasTooFewFields()
+        {
+            var doc = new MeetingApprovalDocument
+            {
+                CaseReason = "受贿案|张伟",
+                MeetingText = "王磊|李强|2025|01|15|10|示例县看守所会见室|2024|12|28",
+                Approver = "李明",
+                Handler = "王芳",
+                IssueTime = "2024年3月1日",
+                Issuer = "赵刚",
+                DocumentNumber = "示检字〔2024〕11号",
+            };
+            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
+            Assert.Contains("NullReferenceException", e.Message);
+        }
     }
 }
