@@ -70,6 +70,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread newthread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             newthread.Start();
+            try {
 
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -198,6 +199,9 @@ namespace wordop
             
             pubfun.CurrentProgressForm.ProgressValue = 100;
             newthread.Abort();
+            } finally {
+                newthread.Abort();
+            }
         }
 
         /// <summary>
@@ -206,7 +210,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves under the name captured in liantoword, then closes and ends Word. The instance is
@@ -220,7 +225,8 @@ namespace wordop
         }
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
