@@ -57,6 +57,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t = new System.Threading.Thread(pubfun.showjinchengforprint);
             t.Start();
+            try {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -127,11 +128,15 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is stopped after the last paragraph.
             t.Abort();
+            } finally {
+                t.Abort();
+            }
         }
         public void printfile()
         {
 
-            wordApp.PrintOut(ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing,
                   ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                    ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -155,7 +160,8 @@ namespace wordop
 
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);//关闭文件对象
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);//关闭文件对象
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//关闭Word应用程序实例  
         }
     }
