@@ -57,8 +57,7 @@ namespace wordop
             // savetofile reads strFileName, and it is assigned only here. liantoword must
             // therefore run before savetofile.
             strFileName = filename;
-            if (System.IO.File.Exists((string)strFileName))
-                wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
+            wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
 
@@ -158,7 +157,8 @@ namespace wordop
         {
             // Missing.Value for every optional argument makes Word print with its defaults to the
             // default printer.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         //用于在liantoword后将文档保存在文件中
         public void savetofile()
@@ -174,7 +174,8 @@ namespace wordop
         {
             // Closes without an explicit save option, so Word's default handling of unsaved
             // changes applies.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);//关闭新创建的文档
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);//关闭新创建的文档
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//关闭word程序         
         }
     }
