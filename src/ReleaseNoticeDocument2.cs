@@ -107,11 +107,8 @@ namespace wordop
             // through COM.
             Thread thread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
+            try {
 
-            // Any older file at the target path is removed up front, so the later SaveAs writes a
-            // new file.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
 
             jdsftzscg = pubfun.SplitPipeFields(CaseReason);
             jdsftzsfb = pubfun.SplitPipeFields(SuspectInfo);
@@ -141,7 +138,7 @@ namespace wordop
             // Each three-step group types a paragraph, collapses, inserts a break, then returns
             // the selection to offset 0. Running it three times gives the four pages that the
             // later GoTo calls address as pages 2, 3 and 4.
-            object breakType = 1;
+            object breakType = Word.WdBreakType.wdPageBreak;
             object n = 0;
             ((_Application)wordApp.Application).Selection.TypeParagraph();
             ((_Application)wordApp.Application).Selection.Collapse(ref n);
@@ -419,8 +416,8 @@ namespace wordop
           
             //首先插入表格
             object goToItem = WdGoToItem.wdGoToPage;
-            object goToDirection = WdGoToDirection.wdGoToPrevious;
-            object goToCount = 1;
+            object goToDirection = WdGoToDirection.wdGoToAbsolute;
+            object goToCount = 2;
             object goToName = 2;
             object go_start = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
             ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref go_start, ref go_start);
@@ -782,6 +779,7 @@ namespace wordop
           
             //首先插入表格
             goToName = 3;
+            goToCount = 3;
             go_start = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
             ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref go_start, ref go_start);
             vertical = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
@@ -1113,6 +1111,7 @@ namespace wordop
             //插入回执正文
             //首先插入表格
             goToName = 4;
+            goToCount = 4;
             go_start = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
             ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref go_start, ref go_start);
             vertical = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
@@ -1199,6 +1198,9 @@ namespace wordop
 
             thread.Abort();
             MessageBox.Show("文书已生成");
+            } finally {
+                thread.Abort();
+            }
         }
         /// <summary>
         /// Prints the active document through the hidden Word instance, with all defaults. It must
@@ -1206,7 +1208,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves to the path captured in liantoword, then closes the document and quits Word. The
@@ -1214,6 +1217,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             ((_Document)wordDoc).SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             ((_Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -1224,7 +1229,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            ((_Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            ((_Document)wordDoc).Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
