@@ -84,12 +84,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread myth = new Thread(pubfun.showjinchengforprint);
             myth.Start();
-            // Any existing file at the target path is removed up front, before anything is built,
-            // so the later SaveAs never meets an existing file there.
-            if (File.Exists((string)strFileName))
-            {
-                File.Delete((string)strFileName);
-            }
+            try {
             jchjsjzhcg = pubfun.SplitPipeFields(caseContent);
             jchjsjzhzw = pubfun.SplitPipeFields(suspectContent);
             pubfun.CurrentProgressForm.ProgressValue = 5;
@@ -105,7 +100,7 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = word.WdOrientation.wdOrientPortrait;
             int vOH = (int)wordApp.Selection.PageSetup.PageHeight;
             int vOW = (int)wordApp.Selection.PageSetup.PageWidth;
-            object Break_Value_As_PageBreak = 1;
+            object Break_Value_As_PageBreak = word.WdBreakType.wdPageBreak;
             object MissingValue = 0;
             // Each of the three blocks adds a paragraph and a page break, then returns the
             // selection to the document start. Three breaks give the four pages the four parts
@@ -397,12 +392,12 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 25;
 
 
-            // Moves the selection onto the next page so the following shapes are anchored there
+            // Moves the selection onto page 2 so the following shapes are anchored there
             // and not on the stub page. The page batches must stay in this order, because each
             // GoTo depends on where the previous batch left the selection.
             object What = word.WdGoToItem.wdGoToPage;
-            object Which = word.WdGoToDirection.wdGoToPrevious;
-            object Count = 1;
+            object Which = word.WdGoToDirection.wdGoToAbsolute;
+            object Count = 2;
             object Name = 2;
             object location = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
             wordApp.Application.ActiveDocument.Range(ref location, ref location);
@@ -567,8 +562,8 @@ namespace wordop
 
             // Same page move as before, this time to reach the third page for the suspect's copy.
             object What3 = word.WdGoToItem.wdGoToPage;
-            object Which3 = word.WdGoToDirection.wdGoToPrevious;
-            object Count3 = 1;
+            object Which3 = word.WdGoToDirection.wdGoToAbsolute;
+            object Count3 = 3;
             object Name3 = 3;
             object location3 = wordApp.Application.Selection.GoTo(ref What3, ref Which3, ref Count3, ref Name3).Start;
             wordApp.Application.ActiveDocument.Range(ref location3, ref location3);
@@ -711,8 +706,8 @@ namespace wordop
 
             // Moves to the fourth page for the enforcement agency's copy.
             object What4 = word.WdGoToItem.wdGoToPage;
-            object Which4 = word.WdGoToDirection.wdGoToPrevious;
-            object Count4 = 1;
+            object Which4 = word.WdGoToDirection.wdGoToAbsolute;
+            object Count4 = 4;
             object Name4 = 4;
             object location4 = wordApp.Application.Selection.GoTo(ref What4, ref Which4, ref Count4, ref Name4).Start;
             wordApp.Application.ActiveDocument.Range(ref location4, ref location4);
@@ -806,6 +801,9 @@ namespace wordop
             myth.Abort();
 
             MessageBox.Show("文书已生成");
+            } finally {
+                myth.Abort();
+            }
         }
 
         /// <summary>
@@ -815,8 +813,9 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
+            object background = false;
             wordApp.PrintOut(
-            ref Nothing,
+            ref background,
             ref Nothing,
             ref Nothing,
             ref Nothing,
@@ -844,6 +843,10 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (File.Exists((string)strFileName))
+            {
+                File.Delete((string)strFileName);
+            }
             wordDoc.SaveAs(
                 ref strFileName,
                 ref Nothing,
@@ -871,7 +874,8 @@ namespace wordop
         /// </summary>
         public void Quit() 
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
