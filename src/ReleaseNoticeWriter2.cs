@@ -122,11 +122,8 @@ namespace wordop
             // thread is blocked in long Word COM calls.
             Thread th = new Thread(new ThreadStart(pubfun.showjinchengforprint));//开始进度条进程
             th.Start();//启动报表进度条
+            try {
 
-            // Removes any earlier file at the target path so the later SaveAs does not run into an
-            // existing document.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
 
             // Case fields by index: 0 case reason, 1 suspect details, 2 assisting unit, 3 and 5
             // wider lines under the assisting unit and release reason, 4 release reason.
@@ -154,7 +151,7 @@ namespace wordop
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
 
             // Break type passed to InsertBreak by ref.
-            object nulla = 1;
+            object nulla = Word.WdBreakType.wdPageBreak;
             // 0 is wdCollapseEnd, so the cursor collapses to the end of the paragraph just typed,
             // before the break goes in.
             object nullb = 0;
@@ -471,8 +468,8 @@ namespace wordop
 
             // The GoTo moves the selection to page 2, so shapes added from here on anchor there.
             object what = Word.WdGoToItem.wdGoToPage;
-            object whichdirection = Word.WdGoToDirection.wdGoToPrevious;
-            object Count = 1;
+            object whichdirection = Word.WdGoToDirection.wdGoToAbsolute;
+            object Count = 2;
             // Page number handed to GoTo; 3 is used for the last page further down.
             object name = 2;
             // Only the start position is kept; new shapes follow the selection that GoTo has
@@ -755,8 +752,8 @@ namespace wordop
 
             // Moves to page 3 in the same way; name is 3 here.
             what = Word.WdGoToItem.wdGoToPage;
-            whichdirection = Word.WdGoToDirection.wdGoToPrevious;
-            Count = 1;
+            whichdirection = Word.WdGoToDirection.wdGoToAbsolute;
+            Count = 3;
             name = 3;
             // Shapes below anchor on page 3.
             typePage = wordApp.Application.Selection.GoTo(ref what, ref whichdirection, ref Count, ref name).Start;
@@ -1009,6 +1006,9 @@ namespace wordop
             // Reports completion only; nothing is printed or saved until printfile or savetofile
             // is called.
             System.Windows.Forms.MessageBox.Show("文书已生成");
+            } finally {
+                th.Abort();
+            }
         }
 
         //打印文件
@@ -1016,7 +1016,8 @@ namespace wordop
         {
             // Prints the document through the hidden Word instance with Word's default settings;
             // that instance must still be open.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing);
         }
@@ -1024,6 +1025,8 @@ namespace wordop
         //保存和退出文件
         public void savetofile()
         {
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             ((Word._Document)wordDoc).SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             ((Word._Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);
@@ -1035,7 +1038,8 @@ namespace wordop
         //释放和退出文件
         public void Quit()
         {
-            ((Word._Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            ((Word._Document)wordDoc).Close(ref saveChanges, ref Nothing, ref Nothing);
             // Closes without saving and ends Word; use this instead of savetofile, not after it.
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//推出应用程序
         }
