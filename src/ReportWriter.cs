@@ -488,11 +488,6 @@ namespace wordop
         {
             // strFileName is an object because SaveAs takes its path by ref as object.
             this.strFileName = this.filename;
-            // An existing file at the target path is deleted here, before anything is built. The
-            // later SaveAs then writes a new file instead of meeting an old one. If savetofile
-            // never runs, the old file is already gone.
-            if (System.IO.File.Exists((string)(strFileName)))
-                System.IO.File.Delete((string)(strFileName));
 
             // CentimetersToPoints turns 2 cm into points, about 56.7. Word page setup works in
             // points.
@@ -544,8 +539,8 @@ namespace wordop
             para2.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphDistribute;
             para2.Range.Font.Bold = 0;
             para2.Format.SpaceAfter = 0;
-            // This mark gives para2 a following paragraph. The table added next at para2.Range
-            // takes over that range, and the heading text is not pulled into the first cell.
+            // This mark gives para2 a following paragraph. The table added next at that empty
+            // last paragraph takes it over, so the heading text stays above the table.
             para2.Range.InsertParagraphAfter();
 
 
@@ -554,7 +549,7 @@ namespace wordop
             // The table has 6 rows. Rows 1 to 4 are headers, row 5 holds the monthly figures and
             // row 6 holds the year-to-date figures. The 35 columns are the raw grid before
             // merging. The merges below reduce how many cells each row has.
-            table1 = wordDoc.Tables.Add(para2.Range, 6, 35, ref Nothing, ref Nothing);
+            table1 = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 6, 35, ref Nothing, ref Nothing);
 
             table1.Borders.OutsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
             table1.Borders.InsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
@@ -703,11 +698,11 @@ namespace wordop
             table1.Cell(5, 1).Range.Text = "本月数";
             table1.Cell(6, 1).Range.Text = "累计数";
 
-            // Two paragraph marks after para2 give the next table, which is also added at
-            // para2.Range, its own paragraph. Without them, Word places it directly against table1
+            // Two paragraph marks after the last paragraph give the next table, which is added at
+            // the last paragraph, its own paragraph. Without them, Word places it directly against table1
             // and the two tables join into one.
-            para2.Range.InsertParagraphAfter();
-            para2.Range.InsertParagraphAfter();
+            wordDoc.Paragraphs.Last.Range.InsertParagraphAfter();
+            wordDoc.Paragraphs.Last.Range.InsertParagraphAfter();
 
             //填入数据（反贪）
             table1.Cell(5, 2).Range.Text = this.MonthCorruptionAccepted;
@@ -777,10 +772,10 @@ namespace wordop
 
 
             Microsoft.Office.Interop.Word.Table table2;
-            // The second table is inserted at the same para2.Range anchor. Its placement relative
-            // to table1 depends on the paragraph marks added after para2. The 37-column grid is
+            // The second table is inserted at the last paragraph. Its placement relative
+            // to table1 depends on the paragraph marks added after table1. The 37-column grid is
             // reduced by the merges below.
-            table2 = wordDoc.Tables.Add(para2.Range, 6, 37, ref Nothing, ref Nothing);
+            table2 = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 6, 37, ref Nothing, ref Nothing);
 
             table2.Borders.OutsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
             table2.Borders.InsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
@@ -790,10 +785,10 @@ namespace wordop
 
             table2.Range.Font.Name = "宋体";
             table2.Range.Font.Size = 11; //设置表格内文字字号 
-            // As with table1, these two marks give the next table added at para2.Range its own
+            // As with table1, these two marks give the next table added at the last paragraph its own
             // paragraph, so it does not run into this table.
-            para2.Range.InsertParagraphAfter();
-            para2.Range.InsertParagraphAfter();
+            wordDoc.Paragraphs.Last.Range.InsertParagraphAfter();
+            wordDoc.Paragraphs.Last.Range.InsertParagraphAfter();
             // As in table1, each index refers to the table after all earlier merges. Table 2 has
             // its own sequence because its groups have different widths: 2 to 21 and 3 to 17 in
             // row 1, instead of table1's 2 to 22 and 3 to 14.
@@ -985,7 +980,7 @@ namespace wordop
             Microsoft.Office.Interop.Word.Table table3;
             // The third table has 38 grid columns and shorter rows of 25 pt. Row 1 splits into
             // three group headings instead of two.
-            table3 = wordDoc.Tables.Add(para2.Range, 6, 38, ref Nothing, ref Nothing);
+            table3 = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 6, 38, ref Nothing, ref Nothing);
 
             table3.Borders.OutsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
             table3.Borders.InsideLineStyle = Microsoft.Office.Interop.Word.WdLineStyle.wdLineStyleSingle;
@@ -1241,7 +1236,8 @@ namespace wordop
         {
             // All 19 optional parameters of Application.PrintOut are passed Missing, so Word uses
             // its defaults for range, copies and printer.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,ref Nothing, ref Nothing, ref Nothing);
            
         }
         /// <summary>
@@ -1250,6 +1246,8 @@ namespace wordop
         public void savetofile()
         {
             //保存 
+            if (System.IO.File.Exists((string)(strFileName)))
+                System.IO.File.Delete((string)(strFileName));
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
             //关闭
@@ -1266,7 +1264,8 @@ namespace wordop
             
 
             //关闭
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             //退出word
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
