@@ -101,10 +101,7 @@ namespace wordop
             // drives Word.
             Thread t = new Thread(pubfun.showjinchengforprint);
             t.Start();
-            // An existing file at the target path is removed first. A later savetofile therefore
-            // never lands on an older copy of the decision.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
+            try {
             // Splitting replaces the arrays, so their length depends only on how many pipe fields
             // the caller supplied. Too few fields throw IndexOutOfRangeException further down.
             thfhkywpwjjdscg = pubfun.SplitPipeFields(CaseDetails);
@@ -120,9 +117,9 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
             int m_height = (int)wordApp.Selection.PageSetup.PageHeight;
             int m_width = (int)wordApp.Selection.PageSetup.PageWidth;
-            // 1 is passed to InsertBreak as the break type, despite this variable's name. 0 is the
+            // The page break type is passed to InsertBreak, despite this variable's name. 0 is the
             // collapse direction used with Collapse.
-            object WdAutoFitBehavior = 1;
+            object WdAutoFitBehavior = WdBreakType.wdPageBreak;
             object wdCollapseEnd = 0;
             // This paragraph-collapse-break sequence runs twice to create the later pages. The
             // GoTo calls for pages 2 and 3 depend on those pages existing.
@@ -354,8 +351,8 @@ namespace wordop
             // Moves the selection to page 2, so the file copy's boxes are placed while the
             // selection is on that page. The Name argument 2 gives the page number. Direction and
             // count are given alongside it.
-            object Direction = WdGoToDirection.wdGoToPrevious;
-            object Rwang1 = 1;
+            object Direction = WdGoToDirection.wdGoToAbsolute;
+            object Rwang1 = 2;
             object locat2 = 2;
             object loca = wordApp.Selection.GoTo(ref Item, ref Direction, ref Rwang1, ref locat2).Start;
             Microsoft.Office.Interop.Word.Range ran = wordApp.ActiveDocument.Range(ref loca, ref loca);
@@ -522,8 +519,8 @@ namespace wordop
             s.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = MsoTriState.msoFalse;
             Item = WdGoToItem.wdGoToPage;
-            Direction = WdGoToDirection.wdGoToPrevious;
-            Rwang1 = 1;
+            Direction = WdGoToDirection.wdGoToAbsolute;
+            Rwang1 = 3;
             // Same move as for page 2, now to page 3, so the holder's copy's boxes are placed
             // while the selection is on the third page.
             locat2 = 3;
@@ -677,6 +674,9 @@ namespace wordop
             // then tells the user the document is ready.
             t.Abort();
             MessageBox.Show("文书已生成");
+            } finally {
+                t.Abort();
+            }
         }
         //打印文件
         public void printfile()
@@ -684,7 +684,8 @@ namespace wordop
             // Prints the active document of this Word instance with every print option left at
             // Word's default. The document stays open afterwards, so save or quit can still
             // follow.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         //文件另存为
         public void savetofile()
@@ -692,6 +693,8 @@ namespace wordop
             // Saves to the path captured in liantoword. If liantoword has not run, strFileName is
             // still unset at this point. The format and all other save options are left to Word's
             // defaults.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             // The document is closed and Word quits right after saving, so this object cannot
             // print or save again.
@@ -703,7 +706,8 @@ namespace wordop
         {
             // Closes the document and quits Word without an explicit save choice. A document that
             // has not been saved by this point is not written to filename by this method.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
