@@ -77,6 +77,7 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread thr = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             thr.Start();
+            try {
             // 2 cm becomes 56.7 points; Word expects margins in points.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -167,14 +168,18 @@ namespace wordop
             para6.Range.InsertParagraphAfter();
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // Aborting the thread closes the progress display; it happens only after a full run,
-            // so an exception above leaves the thread running.
+            // Aborting the thread closes the progress display; after an exception above, the
+            // finally below does it.
             thr.Abort();
+            } finally {
+                thr.Abort();
+            }
         }
 
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                        ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                        ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                        ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -198,7 +203,8 @@ namespace wordop
         /// </summary>
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
