@@ -111,9 +111,7 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread xx = new Thread(pubfun.showjinchengforprint);
             xx.Start();
-            // Deletes any existing file at the target path so the later save writes a new file.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try {
             pubfun.CurrentProgressForm.ProgressValue = 5;
             //页边距
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(
@@ -148,8 +146,8 @@ namespace wordop
             Paragraph2.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 25;
             Word.Paragraph Paragraph3 = wordDoc.Paragraphs.Add(ref Nothing);
-            // Only the document number goes here, right-aligned. The table is anchored on this
-            // paragraph's range.
+            // Only the document number goes here, right-aligned. The table is anchored on the
+            // empty paragraph added after it.
             Paragraph3.Range.Text = DocumentNumber;
             Paragraph3.Range.Font.Size = 11;
             Paragraph3.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
@@ -158,7 +156,7 @@ namespace wordop
             Paragraph3.Range.InsertParagraphAfter();
             // 25 base columns allow the uneven column groups used per row. Rows are 20 pt high,
             // and tall boxes are built by merging several rows.
-            Word.Table table = wordDoc.Tables.Add(Paragraph3.Range, 26, 25, ref Nothing, ref Nothing);
+            Word.Table table = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 26, 25, ref Nothing, ref Nothing);
             //Borders.OutsideLineStyle=1实线，=0无边线
             table.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
             table.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
@@ -323,6 +321,9 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             xx.Abort();
             MessageBox.Show("表格已生成");
+            } finally {
+                xx.Abort();
+            }
         }
         /// <summary>
         /// Prints with Word's default options. It must run before savetofile or quit, because both
@@ -330,7 +331,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -340,6 +342,8 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -349,7 +353,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
