@@ -75,6 +75,31 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void ProcuratorCaseApprovalCardPutsResultAndRemarksBelowTheInstructionRows()
+        {
+            var doc = new ProcuratorCaseApprovalCard
+            {
+                DocumentNumber = "示检字〔2024〕11号",
+                Petitioner = "李明",
+                PetitionerAddress = "示例县城关镇建设路3号",
+                AccusedPerson = "王芳",
+                AccusedAddress = "示例县城关镇解放路12号",
+                Position = "科长",
+                CaseNature = "申诉",
+                ProsecutorInstruction = "同意立案侦查",
+                ProcessingResult = "已转相关部门办理",
+                Remarks = "无其他情况",
+            };
+            string[] lines = DocumentRunner.Save(doc).Split('\n');
+            int instruction = System.Array.FindIndex(lines, l => l.Contains("同意立案侦查"));
+            int result = System.Array.FindIndex(lines, l => l.Contains("已转相关部门办理"));
+            int remarks = System.Array.FindIndex(lines, l => l.Contains("无其他情况"));
+            // The instruction fills rows 4 to 20, the result rows 21 to 25, the remarks rows 26 to 28.
+            Assert.True(result - instruction >= 17, "result " + result + ", instruction " + instruction);
+            Assert.True(remarks - result >= 5, "remarks " + remarks + ", result " + result);
+        }
+
+        [Fact]
         public void ProcuratorialSuggestionWriterSavesItsInputs()
         {
             var doc = new ProcuratorialSuggestionWriter
@@ -85,6 +110,19 @@ namespace wordop.Tests
             };
             string text = DocumentRunner.Save(doc);
             Inputs.AssertHeld(text, "示检字〔2024〕11号", "2024年3月1日", doc.Content);
+        }
+
+        [Fact]
+        public void ProcuratorialSuggestionWriterWithoutAddresseeReportsItsError()
+        {
+            var doc = new ProcuratorialSuggestionWriter
+            {
+                DocumentNumber = "示检字〔2024〕11号",
+                Date = "2024年3月1日",
+                Content = "该单位在执法活动中存在违法情形。",
+            };
+            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
         }
 
         [Fact]

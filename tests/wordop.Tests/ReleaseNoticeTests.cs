@@ -22,6 +22,19 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void ReleaseNoticeDocumentWithTooFewFieldsReportsItsError()
+        {
+            var doc = new ReleaseNoticeDocument
+            {
+                PageOneDetails = "示例县农业银行",
+                PageTwoDetails = "示例县工商银行",
+                DocumentNumber = "示检字〔2024〕11号",
+            };
+            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
+        }
+
+        [Fact]
         public void ReleaseNoticeDocument2SavesItsInputs()
         {
             var doc = new ReleaseNoticeDocument2
