@@ -135,11 +135,10 @@ namespace wordop
             Thread thr=new Thread(pubfun.showjinchengforprint);
 
             thr.Start();
+            try
+            {
 
 
-            // Removes any earlier file at the target path before the new document is built.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
 
             // Splitting happens once, here. Every page below reads these arrays, so changing
             // CaseDetails or LegalBasis after this point has no effect until the next call.
@@ -167,7 +166,7 @@ namespace wordop
 
             // Value 0 makes Collapse move the selection to the end of its range.
             object iCount = 0;
-            object oWdPageBreak = 1;
+            object oWdPageBreak = WdBreakType.wdPageBreak;
             // Each of the four identical blocks adds a paragraph and a break, then moves the
             // cursor back to offset 0. Four breaks give the five pages that the five copies need.
             // Removing one block leaves two copies drawn on the same page.
@@ -395,8 +394,8 @@ namespace wordop
             //第二页
 
             object pWdGotoPage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object nlen = 1;
+            object direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object nlen = 2;
             object cCount2 = 2;
             // Moves the selection with Word's GoTo page call before the boxes for the second copy
             // are added. The count rises by one for each copy, 2 through 5, so each block targets
@@ -554,8 +553,8 @@ namespace wordop
             //第三页
 
             object pWdGotoPage3 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object direction3 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object nlen3 = 1;
+            object direction3 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object nlen3 = 3;
             object cCount3 = 3;
             // Same move as for page two, with count 3 for the third copy. This copy keeps the
             // page-two layout but has no "副本" line, so every row starts 30 points higher.
@@ -688,8 +687,8 @@ namespace wordop
 
 
             object pWdGotoPage4 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object direction4 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object nlen4 = 1;
+            object direction4 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object nlen4 = 4;
             object cCount4 = 4;
             // Count 4, for the copy sent to the receiving unit. Its offsets match the third page.
             object nStart4 = wordApp.Application.Selection.GoTo(ref pWdGotoPage4, ref direction4, ref nlen4, ref cCount4).Start;
@@ -823,8 +822,8 @@ namespace wordop
 
 
             object pWdGotoPage5 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object direction5 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object nlen5 = 1;
+            object direction5 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object nlen5 = 5;
             object cCount5 = 5;
             // Count 5, for the return receipt. The heading rows follow the page-two spacing, with
             // "回执" in the subtitle slot.
@@ -913,7 +912,11 @@ namespace wordop
 
             // Stops the thread that shows the progress form, once the whole document has been
             // built.
+            }
+            finally
+            {
             thr.Abort();
+            }
 
             // Shown only after all five pages are drawn. Word stays hidden and the document is not
             // saved yet.
@@ -927,7 +930,8 @@ namespace wordop
             // Prints through the application, which acts on Word's active document. Because this
             // object's Word instance holds only wordDoc, that is the document that gets printed.
             // It must be called before savetofile or CloseApplication, since both quit Word.
-            wordApp.PrintOut(ref Nothing
+            object background = false;
+            wordApp.PrintOut(ref background
                 , ref Nothing, ref Nothing, ref Nothing, ref Nothing
                 , ref Nothing, ref Nothing, ref Nothing, ref Nothing
                 , ref Nothing, ref Nothing, ref Nothing, ref Nothing
@@ -941,6 +945,8 @@ namespace wordop
             // Uses the path taken in liantoword. If liantoword never ran, strFileName is still
             // unset when it is passed here. The format and every other option are left at Word's
             // defaults.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing
                 , ref Nothing, ref Nothing, ref Nothing, ref Nothing
                 , ref Nothing, ref Nothing, ref Nothing, ref Nothing
@@ -958,7 +964,8 @@ namespace wordop
             // Passing Missing lets Word apply its own save behaviour for the unsaved document on
             // close. Word is hidden, so the user sees no prompt. Calling this after savetofile
             // would act on an instance that has already quit.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
