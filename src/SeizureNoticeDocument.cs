@@ -98,14 +98,10 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread threadshowjincheng = new System.Threading.Thread(pubfun.showjinchengforprint);
             threadshowjincheng.Start();
+            try
+            {
             #endregion
             #region 删除旧文书
-            // Any file already at the target path is removed before the document is built. Because
-            // of this, the later SaveAs never collides with an earlier output at the same name.
-            if (System.IO.File.Exists((string)strFileName))
-            {
-                System.IO.File.Delete((string)strFileName);
-            }
             #endregion
             // The stub reads indexes 0 to 3 of the first split result. The other copies read
             // indexes 0 to 9 of the second. Input with fewer pipe-separated fields than that fails
@@ -132,8 +128,8 @@ namespace wordop
             int pageWidth = (int)(wordApp.Selection.PageSetup.PageWidth);
 
             // Three rounds of paragraph, collapse and page break give the four pages the four
-            // copies are drawn on. The value 1 is passed as the break type.
-            object what = 1; //插入分页符，生成一连四页纸
+            // copies are drawn on. The page-break type is passed as the break type.
+            object what = WdBreakType.wdPageBreak; //插入分页符，生成一连四页纸
             object Count = 0;
             wordApp.Selection.TypeParagraph();
             wordApp.Selection.Collapse(ref Count);
@@ -400,8 +396,8 @@ namespace wordop
             object what1 = WdGoToItem.wdGoToPage;
             // The value of name selects the target page for GoTo. Later copies reuse this pattern
             // with 3 and 4. The Start position is then used to build a Range.
-            object which = WdGoToDirection.wdGoToPrevious;
-            object count1 = 1;
+            object which = WdGoToDirection.wdGoToAbsolute;
+            object count1 = 2;
             object name = 2;     //跳到第i页
             // The page start is read from the selection after GoTo. The Range built from it below
             // is not stored.
@@ -674,8 +670,8 @@ namespace wordop
             //第三联：送达邮电部门或者网络部门 
             object what2 = WdGoToItem.wdGoToPage;
             // This repeats the page-2 navigation with the page number set to 3.
-            object which1 = WdGoToDirection.wdGoToPrevious;
-            object count2 = 1;
+            object which1 = WdGoToDirection.wdGoToAbsolute;
+            object count2 = 3;
             object name2 = 3;     //跳到第i页
             object missing1 = //找到第i页的开头坐标
             wordApp.Selection.GoTo(ref what2, ref which1, ref count2, ref name2).Start;
@@ -928,8 +924,8 @@ namespace wordop
             //第四联：回执
             object what3 = WdGoToItem.wdGoToPage;
             // This repeats the page navigation with the page number set to 4.
-            object which2 = WdGoToDirection.wdGoToPrevious;
-            object count3 = 1;
+            object which2 = WdGoToDirection.wdGoToAbsolute;
+            object count3 = 4;
             object name3 = 4;     //跳到第i页
             object missing2 = //找到第i页的开头坐标
             wordApp.Selection.GoTo(ref what3, ref which2, ref count3, ref name3).Start;
@@ -1022,7 +1018,11 @@ namespace wordop
 
             //设置进度条
             pubfun.CurrentProgressForm.ProgressValue = 100;
+            }
+            finally
+            {
             threadshowjincheng.Abort();
+            }
             MessageBox.Show("文书已生成");
         }
 
@@ -1032,7 +1032,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -1047,6 +1048,10 @@ namespace wordop
         {
 
             // The file format argument is left as default, so Word chooses it.
+            if (System.IO.File.Exists((string)strFileName))
+            {
+                System.IO.File.Delete((string)strFileName);
+            }
             this.wordDoc.SaveAs(ref this.strFileName, ref this.Nothing, ref this.Nothing, ref this.Nothing,
             ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing,
             ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
@@ -1062,7 +1067,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             //退出应用程序
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
