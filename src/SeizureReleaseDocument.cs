@@ -76,10 +76,9 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             Thread t4 = new Thread(pubfun.showjinchengforprint);
             t4.Start();
+            try
+            {
 
-            // Any existing file at the target path is deleted before the build starts, so the
-            // later SaveAs never meets an older copy of the document.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             //从json格式转换为字符串数组
             jchkyjdshcg = pubfun.SplitPipeFields(CaseCause);
             jchkyjdshzw = pubfun.SplitPipeFields(BodyText);
@@ -96,7 +95,7 @@ namespace wordop
             var height = (int)wordApp.Selection.PageSetup.PageHeight;
             var width = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            object unit = 1;
+            object unit = WdBreakType.wdPageBreak;
             object isExtend = 0;
 
             //光标移动到末尾
@@ -419,8 +418,8 @@ namespace wordop
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
             //第二联的位置
             object what = WdGoToItem.wdGoToPage;
-            object which = WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object which = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object missing = 2;
             // The fourth GoTo argument is the page name, here 2, even though the variable is
             // called missing. Moving the selection to page 2 before adding shapes is what puts the
@@ -644,8 +643,8 @@ namespace wordop
 
             //第三联的位置
             object what2 = WdGoToItem.wdGoToPage;
-            object which2 = WdGoToDirection.wdGoToPrevious;
-            object count2 = 1;
+            object which2 = WdGoToDirection.wdGoToAbsolute;
+            object count2 = 3;
             object missing2 = 3;
             // Same as above with page 3, for the copy sent to the holder. The page-2 shapes must
             // be finished before this call, because it moves the selection.
@@ -841,15 +840,19 @@ namespace wordop
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is stopped only on this success path. An exception earlier in
-            // the method leaves t4 running.
+            // The progress thread is stopped in the finally below, also when an earlier step throws.
+            }
+            finally
+            {
             t4.Abort();
+            }
             System.Windows.Forms.MessageBox.Show("文书已生成");
         }
         //打印文书
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
     ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
@@ -859,6 +862,7 @@ namespace wordop
         public void savetofile()
         {
             // If liantoword never ran, strFileName is still null when it reaches SaveAs.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
@@ -870,7 +874,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
