@@ -59,10 +59,6 @@ namespace wordop
         {
             //删除已存在的文件 
             strFileName = filename;
-            // Any existing file at the target path is removed before the new sheet is built, so a
-            // later save does not meet an old copy.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
             //设置文档
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -95,7 +91,7 @@ namespace wordop
             // The table replaces the range of the date paragraph's successor. Its 20 starting
             // columns are narrowed by the merges below, and the later cell indexes assume that
             // merge order.
-            biao = wordDoc.Tables.Add(rq.Range, 22, 20, ref  Nothing, ref Nothing);
+            biao = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 22, 20, ref  Nothing, ref Nothing);
             biao.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
             biao.Borders.InsideLineStyle = WdLineStyle.wdLineStyleSingle;
             biao.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
@@ -248,7 +244,8 @@ namespace wordop
         {
             // PrintOut with every argument missing prints the active document with Word's default
             // settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -257,6 +254,8 @@ namespace wordop
         public void savetofile()             //保存Word文档并关闭
         {
             // strFileName is set only in liantoword, so liantoword must run before this save.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -270,7 +269,8 @@ namespace wordop
         {
             // Close is called with its save option missing, so Word's own handling of unsaved
             // changes applies.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
