@@ -59,10 +59,6 @@ namespace wordop
         {
             //删除已存在的文件 
             strFileName = filename;
-            // Any existing file at the target path is removed before the new sheet is built, so a
-            // later save does not meet an old copy.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
             //设置文档
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -94,7 +90,7 @@ namespace wordop
             Table biao;
             // This table has 23 rows, one more than the self-investigation sheet, because there
             // are nine deduction items here instead of eight.
-            biao = wordDoc.Tables.Add(rq.Range, 23, 20, ref  Nothing, ref Nothing);
+            biao = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 23, 20, ref  Nothing, ref Nothing);
             biao.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleSingle;
             biao.Borders.InsideLineStyle = WdLineStyle.wdLineStyleSingle;
             biao.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
@@ -253,7 +249,8 @@ namespace wordop
         {
             // PrintOut with every argument missing prints the active document with Word's default
             // settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -262,6 +259,8 @@ namespace wordop
         public void savetofile()             //保存Word文档并关闭
         {
             // strFileName is set only in liantoword, so liantoword must run before this save.
+            if (File.Exists((string)strFileName))
+                File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                     ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -275,7 +274,8 @@ namespace wordop
         {
             // Close is called with its save option missing, so Word's own handling of unsaved
             // changes applies.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
