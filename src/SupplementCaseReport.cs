@@ -55,8 +55,7 @@ namespace wordop
             // savetofile reads strFileName, and it is assigned only here. liantoword must
             // therefore run before savetofile.
             strFileName = filename;
-            if (System.IO.File.Exists((string)strFileName))
-                wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
+            wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = this.wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
 
@@ -153,7 +152,8 @@ namespace wordop
         public void printfile()
         {
             // Missing.Value for every optional argument makes Word print with its defaults.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         //用于在liantoword后将文档保存在文件中
         public void savetofile()
@@ -168,7 +168,8 @@ namespace wordop
         public void quit()
         {
             // Closes with Word's default handling of unsaved changes, then ends the Word process.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);//关闭新创建的文档
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);//关闭新创建的文档
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);//关闭word程序         
         }
     }
