@@ -95,10 +95,9 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             t.Start();
+            try
+            {
 
-            // Any file already at the output path is removed first, so the later SaveAs never
-            // collides with an existing file.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
 
             // The stub reads only fields 0 to 3 of CaseReason. The two later copies read fields 0
             // to 14 of InvestigationItems. If the split returns fewer fields, the indexing further
@@ -125,7 +124,7 @@ namespace wordop
             int w = (int)wordApp.Selection.PageSetup.PageWidth;
             // ba is passed as the break type and ad as the collapse direction. Both must be
             // objects because the interop calls take them by ref.
-            object ba = 1;
+            object ba = WdBreakType.wdPageBreak;
             object ad = 0;
             // Two breaks are inserted, and after each one the selection goes back to the start of
             // the document. The later GoTo page calls depend on the document having the pages
@@ -382,8 +381,8 @@ namespace wordop
             // GoTo moves the selection to a page before any shapes of the second copy are added.
             // Only the selection is kept; the Range built from its start is not stored.
             object item = WdGoToItem.wdGoToPage;
-            object dirction = WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object dirction = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             // Wh is passed as GoTo's name argument and set to 2 here. The third copy sets it to 3.
             object Wh = 2;
             object wrdRng = wordApp.Application.Selection.GoTo(ref item, ref dirction, ref count, ref Wh).Start;
@@ -671,7 +670,7 @@ namespace wordop
                 // LinkToFile false and SaveWithDocument true embed the image. The saved document
                 // then does not need the seal file to exist.
                 object SaveWithDocument = true;
-                object range = wordApp.Application.Selection.Range;
+                object range = s2.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SealImagePath, ref LinkToFile, ref SaveWithDocument, ref range);
             }
             // The attachment line and the footer stay at fixed positions of 675 and 725 whatever
@@ -696,8 +695,8 @@ namespace wordop
             // The third copy repeats the positioning step with a name argument of 3, before any of
             // its shapes are added.
             item = WdGoToItem.wdGoToPage;
-            dirction = WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            dirction = WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             Wh = 3;
             wrdRng = wordApp.Application.Selection.GoTo(ref item, ref dirction, ref count, ref Wh).Start;
             wordApp.Application.ActiveDocument.Range(ref wrdRng, ref wrdRng);
@@ -965,7 +964,7 @@ namespace wordop
                 s2.Line.Visible = MsoTriState.msoFalse;
                 object LinkToFile = false;
                 object SaveWithDocument = true;
-                object range = wordApp.Application.Selection.Range;
+                object range = s2.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SealImagePath, ref LinkToFile, ref SaveWithDocument, ref range);
             }
             s2 = wordDoc.Shapes.AddTextbox(orientation, 110, 675, 130, 30, ref Nothing);
@@ -987,7 +986,11 @@ namespace wordop
             // The progress thread is stopped once the value reaches 100, before the completion
             // message box appears.
             pubfun.CurrentProgressForm.ProgressValue = 100;
+            }
+            finally
+            {
             t.Abort();
+            }
             MessageBox.Show("文书已生成");
 
         }
@@ -997,7 +1000,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves to the path captured by liantoword. Without that call strFileName is still unset.
@@ -1006,6 +1010,7 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -1016,7 +1021,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
