@@ -104,11 +104,9 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread t=new Thread(pubfun.showjinchengforprint) ;
             t.Start();//启动新线程
+            try
+            {
 
-            // An existing file with the target name is removed before building, so savetofile
-            // later writes a fresh file.
-            if (System.IO.File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
 
 
             // The stub reads its pipe-separated values from CaseCause. The file copy and bank copy
@@ -135,7 +133,7 @@ namespace wordop
             // Each paragraph plus break adds one page. Three rounds give four pages, one per part:
             // stub, file copy, bank copy and receipt. SetRange(0,0) puts the selection back at the
             // start of the document after each break. That leaves the stub shapes on page 1.
-            object Break = 1;
+            object Break = WdBreakType.wdPageBreak;
             object collapse = WdCollapseDirection.wdCollapseEnd;
             wordApp.Selection.TypeParagraph();
             wordApp.Selection.Collapse(ref collapse);
@@ -438,8 +436,8 @@ namespace wordop
         // Name carries the page number the selection jumps to: 2 here, then 3 and 4 for the later
         // parts. The selection's position decides which page the following shapes attach to, so
         // this jump must come before each part's boxes.
-        object Item = WdGoToDirection.wdGoToPrevious;
-        object count = 1;
+        object Item = WdGoToDirection.wdGoToAbsolute;
+        object count = 2;
         object Name = 2;
         object Locat;
         Locat = wordApp.Selection.GoTo(ref Unit, ref Item, ref count, ref Name).Start;
@@ -704,8 +702,8 @@ namespace wordop
 
             
             Unit = WdGoToItem.wdGoToPage;
-            Item = WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            Item = WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             Name = 3;
             Locat = wordApp.Selection.GoTo(ref Unit, ref Item, ref count, ref Name).Start;
             wordApp.ActiveDocument.Range(ref Locat, ref Locat);
@@ -932,8 +930,8 @@ namespace wordop
 
             
             Unit = WdGoToItem.wdGoToPage;
-            Item = WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            Item = WdGoToDirection.wdGoToAbsolute;
+            count = 4;
             Name = 4;
             Locat = wordApp.Selection.GoTo(ref Unit, ref Item, ref count, ref Name).Start;
             wordApp.ActiveDocument.Range(ref Locat, ref Locat);
@@ -1036,7 +1034,11 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue =100;
             // The message box is shown only after the progress thread is stopped, so it does not
             // sit alongside a running progress form.
+            }
+            finally
+            {
             t.Abort();
+            }
             MessageBox.Show("文书已生成");
 
    
@@ -1048,7 +1050,8 @@ namespace wordop
         {
             // Prints through the application's active document. This needs the document still
             // open, so call it before savetofile or CloseAndQuit.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                             ref Nothing, ref Nothing);//打印文档
         }
 
@@ -1062,6 +1065,8 @@ namespace wordop
         {
             // Saves under the path captured in liantoword, then closes the document and quits
             // Word. After this, none of the other methods can use the document.
+            if (System.IO.File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
@@ -1074,7 +1079,8 @@ namespace wordop
         {
             // Closes the document without taking a save path, then ends the hidden Word process.
             // Use this instead of savetofile when no file is wanted.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         
         }
