@@ -93,11 +93,9 @@ namespace wordop
             showjincheng.CheckForIllegalCrossThreadCalls = false;
             Thread thread = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
+            try
+            {
 
-            // Removes any file already at the target path before the document is built, so
-            // savetofile writes a new file there.
-            if (File.Exists((string)strFileName))
-                File.Delete((string)strFileName);
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));//左边距
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));//右边距
@@ -418,7 +416,11 @@ namespace wordop
 			// Abort ends the progress thread once the document is complete. It must run after the
 			// last Word call that updates progress.
 			pubfun.CurrentProgressForm.ProgressValue = 100;
+            }
+            finally
+            {
 			thread.Abort();
+            }
 				}
 
 
@@ -434,7 +436,8 @@ namespace wordop
         /// </summary>
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing);
         }
@@ -449,6 +452,8 @@ namespace wordop
 		{
 			
 			//保存到文件
+			if (File.Exists((string)strFileName))
+			    File.Delete((string)strFileName);
 			wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing);
@@ -462,7 +467,8 @@ namespace wordop
         /// </summary>
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
