@@ -83,6 +83,8 @@ namespace wordop
             // drives Word.
             System.Threading.Thread thr = new System.Threading.Thread(pubfun.showjinchengforprint);
             thr.Start();
+            try
+            {
             //设定页面格式；
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -215,14 +217,19 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // Stops the progress thread once the value reaches 100 and the document is fully
             // built.
+            }
+            finally
+            {
             thr.Abort();
+            }
 
         }
 
         public void printfile()
         {
             // Prints with default settings. Call it before savetofile, which quits Word.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -237,7 +244,8 @@ namespace wordop
         }
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
