@@ -31,6 +31,16 @@ namespace wordop.Tests
             Inputs.AssertHeld(DocumentRunner.Save(d), "马证人", "牛证人", "男", "女", "47", "35", "汉族", "回族", "某机械厂", "某商场", d.CaseNumber, d.CaseCause, d.DefendantName, d.ProcuratorateName);
         }
 
+        [Fact]
+        public void WordDocumentBuilderPutsEachDefendantAtTheTopOfItsThreeRows()
+        {
+            var lines = DocumentRunner.Save(NewBuilder()).Split('\n').ToList();
+            int first = lines.FindIndex(l => l.StartsWith("被告0\t"));
+            Assert.True(first >= 0);
+            for (int i = 1; i < 7; i++)
+                Assert.StartsWith("被告" + i + "\t", lines[first + 3 * i]);
+        }
+
         static WordDocumentBuilder NewBuilder()
         {
             var d = new WordDocumentBuilder { CatalogNumber = "目录12", VolumeNumber = "第3卷", PageNumber = "58页", Remarks = "卷内材料齐全", CompilerName = "周立卷", CompilerDate = "9月1日", InspectorName = "吴检查", InspectorDate = "9月2日" };

@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace wordop.Tests
@@ -102,6 +103,22 @@ namespace wordop.Tests
         {
             var d = new WordDocumentBuilder2 { CaseContent = Inputs.Fit("批准案情", 11, 14, 5, 14), BodyText = Inputs.Fit("批准正文", 9, 1, 4, 2, 2, 15, 6, 26, 7, 0, 0, 0), Approver = A, Handler = Hd, Issuer = I, IssueTime = D, DocumentNumber = N, SealImagePath = Seal };
             Inputs.AssertHeld(DocumentRunner.Save(d), d.CaseContent, d.BodyText, A, Hd, I, D, N, Seal);
+        }
+
+        [Fact]
+        public void SummonsDocumentWithTooFewCaseFieldsEndsWithItsError()
+        {
+            var d = new SummonsDocument { CaseText = "传唤案由", SuspectText = Inputs.Fit("被传唤人", 13, 3, 3, 5, 2, 2, 2, 11, 0, 0, 0), Approver = A, Handler = Hd, IssueTime = D, Issuer = I, DocumentNumber = N };
+            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(d));
+            Assert.DoesNotContain("no end", e.Message);
+        }
+
+        [Fact]
+        public void WordDocumentGeneratorWithTooFewFieldsEndsWithItsError()
+        {
+            var d = new WordDocumentGenerator { accusationText = "决定常规", notificationText = Inputs.Fit("决定法表", 9, 11, 0, 0, 0, 0, 0), Approver = A, Handler = Hd, Issuer = I, IssueDate = D, DocumentNumber = N, SealImagePath = Seal };
+            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(d));
+            Assert.DoesNotContain("no end", e.Message);
         }
 
         [Fact]
