@@ -80,9 +80,7 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread _shoujc = new System.Threading.Thread(pubfun.showjinchengforprint);
             _shoujc.Start();
-            // Any existing file at the target path is deleted before building starts, so the later
-            // SaveAs never meets an earlier copy at that path.
-            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
+            try {
             // This replaces the arrays set up in the constructor, so their fixed sizes of 9 and 13
             // have no effect. The stub reads blatzshcg[0] to [3] and the two copies read
             // blatzshzw[0] to [8]. If either split returns fewer entries, indexing throws
@@ -99,7 +97,7 @@ namespace wordop
             wordApp.Selection.PageSetup.PaperSize = Microsoft.Office.Interop.Word.WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = Microsoft.Office.Interop.Word.WdOrientation.wdOrientPortrait;
             //插入分隔符
-            object i = 1;
+            object i = WdBreakType.wdPageBreak;
             object collapseEnd = 0;
             // Each TypeParagraph, Collapse and InsertBreak group adds a page break at the start of
             // the document. After both groups the document has three pages, one for each part of
@@ -370,8 +368,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 40;//显示进度
             /////////////////////////////////////////第二联 附卷//////////////////////////////////////////////////////////////
             object unit = WdGoToItem.wdGoToPage;
-            object _bin = WdGoToDirection.wdGoToPrevious;
-            object _acount = 1;
+            object _bin = WdGoToDirection.wdGoToAbsolute;
+            object _acount = 2;
             object next = 2;
             //定位文档开始
             object Start = wordApp.Application.Selection.GoTo(ref unit, ref _bin, ref _acount, ref next).Start;
@@ -596,8 +594,8 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue =60;
             //////////////////////////////////////////第三联 送达控告人///////////////////////////////////////////////////
             unit = WdGoToItem.wdGoToPage;
-            _bin = WdGoToDirection.wdGoToPrevious;
-            _acount = 1;
+            _bin = WdGoToDirection.wdGoToAbsolute;
+            _acount = 3;
             next = 3;
             //定位文档开始
             Start = wordApp.Application.Selection.GoTo(ref unit, ref _bin, ref _acount, ref next).Start;
@@ -808,16 +806,21 @@ namespace wordop
             // message is shown after that.
             _shoujc.Abort();
             MessageBox.Show("文书已生成");
+            } finally { _shoujc.Abort(); }
         }
         //打印文件
         public void printfile()
         {
             //直接打印整篇文件
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         //保存文件并退出
         public void savetofile()
         {
+            // Any existing file at the target path is deleted before saving, so SaveAs never
+            // meets an earlier copy at that path.
+            if (System.IO.File.Exists((string)strFileName)) System.IO.File.Delete((string)strFileName);
            ((Microsoft.Office.Interop.Word._Document)wordDoc).SaveAs(ref strFileName,
            ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
            ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -832,7 +835,8 @@ namespace wordop
         public void CloseAndQuit()
         { 
             //关闭此文档但不退出word应用程序  
-            ((Microsoft.Office.Interop.Word._Document)wordDoc).Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            ((Microsoft.Office.Interop.Word._Document)wordDoc).Close(ref saveChanges, ref Nothing, ref Nothing);
             //退出word应用程序  
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
