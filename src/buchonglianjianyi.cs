@@ -54,6 +54,7 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread thread1 = new System.Threading.Thread(pubfun.showjinchengforprint);
             thread1.Start();
+            try {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -95,15 +96,16 @@ namespace wordop
             Word.Paragraph para6 = wordDoc.Paragraphs.Add(ref Nothing); para6.Range.Text = "示例机关示例科"; para6.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft; para6.Range.Font.Name = "宋体"; para6.Range.Font.Size = 14;para6.Format.CharacterUnitFirstLineIndent = 20;para6.Range.InsertParagraphAfter();
             Word.Paragraph para8 = wordDoc.Paragraphs.Add(ref Nothing); para8.Range.Text = this.Summary; para8.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft; para8.Range.Font.Name = "宋体"; para8.Range.Font.Size = 14; para8.Format.CharacterUnitFirstLineIndent = 21; para8.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // Ends the progress thread; if any Word call above throws, this line is skipped and
-            // the thread keeps running.
+            // Ends the progress thread; if any Word call above throws, the finally below ends it.
             thread1.Abort();
             
+            } finally { thread1.Abort(); }
         }
 
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
      
         }
         public void savetofile()
@@ -116,7 +118,8 @@ namespace wordop
 
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
