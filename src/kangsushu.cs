@@ -59,6 +59,7 @@ namespace wordop
             // The progress thread must start before layout begins so the form is up for the long
             // COM calls.
             toshowjindu.Start();
+            try {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -175,12 +176,14 @@ namespace wordop
             // The progress thread is ended with Abort after the value reaches 100, so the form's
             // final state depends on what showjinchengforprint does when aborted.
             toshowjindu.Abort();
+            } finally { toshowjindu.Abort(); }
         }
 
         public void printfile()
         {
+            object background = false;
             wordApp.PrintOut(
-                ref Nothing,
+                ref background,
         ref Nothing,
         ref Nothing,
         ref Nothing,
@@ -221,7 +224,8 @@ namespace wordop
         }
         public void CloseDocument()
         {
-            this.wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
