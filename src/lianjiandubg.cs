@@ -73,6 +73,7 @@ namespace wordop
             // The progress window lives on its own thread while this thread builds the document.
             System.Threading.Thread tshowjc = new System.Threading.Thread(pubfun.showjinchengforprint);
             tshowjc.Start();
+            try {
 
             // 2 cm is about 56.7 points. The page is A4 portrait with those side margins.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -240,14 +241,16 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
 
             tshowjc.Abort();
+            } finally { tshowjc.Abort(); }
         }
         /// <summary>
         /// 文档打印函数
         /// </summary>
         public void printfile()
         {
-            // This prints with Word's default printer and options.
-            wordApp.PrintOut(ref Nothing,
+            // This prints in the foreground with Word's default printer and options.
+            object background = false;
+            wordApp.PrintOut(ref background,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -270,8 +273,9 @@ namespace wordop
         }
         public void quit()
         {
-            // This closes and quits without calling SaveAs.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            // This closes without saving and quits.
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
