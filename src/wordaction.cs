@@ -56,6 +56,7 @@ namespace wordop
 			System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
 			System.Threading.Thread t66 = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
 			t66.Start();
+			try {
 			//设置页边距
 			wordApp.Selection.PageSetup.LeftMargin=wordApp.CentimetersToPoints(float.Parse("2"));
 			wordApp.Selection.PageSetup.RightMargin=wordApp.CentimetersToPoints(float.Parse("2"));
@@ -162,11 +163,13 @@ namespace wordop
 			// Progress is set to 100 before the progress thread is stopped.
 			pubfun.CurrentProgressForm.ProgressValue = 100; 
 			t66.Abort();
+			} finally { t66.Abort(); }
 		}
 		//打印文件
 		public void printfile()
 		{
-			wordApp.PrintOut (ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing);
+			object background = false;
+			wordApp.PrintOut (ref background, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing);
 		}
 		//保存word文档
 		public void savetofile()
@@ -181,7 +184,8 @@ namespace wordop
 		public void CloseAndQuit()
 		{
 			// Closes without saving and ends Word. Use this when the document is not kept.
-			wordDoc.Close(ref Nothing, ref Nothing,ref Nothing);
+			object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+			wordDoc.Close(ref saveChanges, ref Nothing,ref Nothing);
 			wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);				
 		}
 	}
@@ -228,6 +232,7 @@ namespace wordop
 			System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
 			System.Threading.Thread t66 = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
 			t66.Start();
+			try {
 			//设置页边距
 			wordApp.Selection.PageSetup.LeftMargin=wordApp.CentimetersToPoints(float.Parse("2"));
 			wordApp.Selection.PageSetup.RightMargin=wordApp.CentimetersToPoints(float.Parse("2"));
@@ -321,11 +326,13 @@ namespace wordop
 			ssjp.Range.InsertParagraphAfter();
 			pubfun.CurrentProgressForm.ProgressValue = 100; 
 			t66.Abort();
+			} finally { t66.Abort(); }
 		}
 		//打印文件
 		public void printfile()
 		{
-			wordApp.PrintOut (ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing);
+			object background = false;
+			wordApp.PrintOut (ref background, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing, ref Nothing,ref Nothing);
 		}
 		//保存word文档
 		public void savetofile()
@@ -339,7 +346,8 @@ namespace wordop
 		//退出程序的代码
 		public void CloseAndQuit()
 		{
-			wordDoc.Close(ref Nothing, ref Nothing,ref Nothing);
+			object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+			wordDoc.Close(ref saveChanges, ref Nothing,ref Nothing);
 			wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);				
 		}
 	}
