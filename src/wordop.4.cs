@@ -85,13 +85,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));//通过线程调用进程
             t.Start();
+            try {
 
-
-            // Any file already at this name is deleted as soon as building starts, whether or not
-            // savetofile is called later. The default name has no folder, so it resolves against
-            // the process's current directory.
-            if (System.IO.File.Exists((String)strFileName))
-                System.IO.File.Delete((String)strFileName);
             // A margin of 2 cm is 2 / 2.54 × 72 ≈ 56.7 points.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));//页边距定义
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -230,19 +225,21 @@ namespace wordop
             // The display thread is ended once the layout is done. The document stays open in the
             // hidden Word instance for printfile or savetofile.
             t.Abort();
+            } finally { t.Abort(); }
         }
 
 
 
     
         /// <summary>
-        /// Prints the hidden instance's active document with Word's defaults for every argument. It
+        /// Prints the hidden instance's active document in the foreground, other arguments default. It
         /// has to run before savetofile or ReleaseWord, which quit Word.
         /// </summary>
         public void printfile()
         {
             //打印
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -254,6 +251,10 @@ namespace wordop
         public void savetofile()
         {
             //保存文件及退出当前文件
+            // Any file already at this name is deleted just before saving. The default name has
+            // no folder, so it resolves against the process's current directory.
+            if (System.IO.File.Exists((String)strFileName))
+                System.IO.File.Delete((String)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
@@ -272,7 +273,8 @@ namespace wordop
         public void ReleaseWord()
         {
             /// 将WORD文件关闭
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = MSWord.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             /// <summary>
             /// 关闭WOHT程序和文档
             /// </summary>
@@ -362,10 +364,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread t = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             t.Start();
+            try {
 
-
-            if (System.IO.File.Exists((String)strFileName))
-                System.IO.File.Delete((String)strFileName);
             // A margin of 2 cm is about 56.7 points, the same as the serious-violation form.
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));//页边距
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
@@ -452,12 +452,14 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
             t.Abort();
+            } finally { t.Abort(); }
         }
 
         public void printfile()
         {
             //打印
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -465,6 +467,10 @@ namespace wordop
         public void savetofile()
         {
             //保存文件及退出当前文件
+            // Any file already at this name is deleted just before saving. The default name has
+            // no folder, so it resolves against the process's current directory.
+            if (System.IO.File.Exists((String)strFileName))
+                System.IO.File.Delete((String)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
 
@@ -479,7 +485,8 @@ namespace wordop
         public void ReleaseWord()
         {
             /// 将WORD文件关闭
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = MSWord.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             /// <summary>
             /// 关闭WOHT程序和文档
             /// </summary>
