@@ -230,6 +230,23 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void jltzshWithTooFewFieldsReportsItsError()
+        {
+            var doc = new jltzsh
+            {
+                cgnr = "存根01",
+                zwnr = "正文09",
+                pzr = "王建华",
+                cbr = "李志强",
+                tfsj = "2024年11月13日",
+                tfr = "刘德明",
+                wh = "示检刑〔2024〕34号",
+            };
+            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
+        }
+
+        [Fact]
         public void juchuanzhengSavesItsInputs()
         {
             var doc = new juchuanzheng

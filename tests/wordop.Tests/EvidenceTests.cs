@@ -123,6 +123,23 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void kanchazhengWithTooFewFieldsReportsItsError()
+        {
+            var doc = new kanchazheng
+            {
+                Approver = "李志强",
+                Handler = "张丽娟",
+                Issuer = "刘德明",
+                IssueTime = "2024年5月14日",
+                DocumentNumber = "示检刑〔2024〕15号",
+                CaseReasonText = "理由06",
+                OfficialsText = "内容09",
+            };
+            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
+        }
+
+        [Fact]
         public void InspectionOpinionWriterSavesItsInputs()
         {
             var doc = new InspectionOpinionWriter

@@ -85,6 +85,13 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void IndictmentWriterWithTwoParagraphs()
+        {
+            var d = new IndictmentWriter { Content = "被告人张某，男，1990年生。\r\n某县人民法院", DocumentNumber = Num };
+            Inputs.AssertHeld(DocumentRunner.Save(d), "被告人张某，男，1990年生。", "某县人民法院", Num);
+        }
+
+        [Fact]
         public void ServiceReceiptWriter()
         {
             var d = new ServiceReceiptWriter { Recipient = "张某", CaseCause = "盗窃案", ServingUnit = "某县人民检察院", ServingAddress = "某县看守所", DocumentTitle = "起诉书|权利义务告知书|换押证|提讯证|送达回证", Remarks = "本人签收", Issuer = "陈签发", Server = "褚送达" };
