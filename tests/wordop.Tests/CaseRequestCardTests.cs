@@ -53,13 +53,14 @@ namespace wordop.Tests
         }
 
         [Fact]
-        public void QuitLeavesNoFileEvenWhereOneStood()
+        public void QuitLeavesTheFileThatStood()
         {
             string path = Path.GetTempFileName();
             var card = NewCard(path);
             DocumentRunner.WithDialogsClosed(card.liantoword);
             card.quit();
-            Assert.False(File.Exists(path));
+            Assert.True(File.Exists(path));
+            File.Delete(path);
         }
     }
 }
