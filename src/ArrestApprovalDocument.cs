@@ -113,6 +113,8 @@ namespace wordop
             // is blocked in the long run of Word calls.
             System.Threading.Thread setStart = new System.Threading.Thread(pubfun.showjinchengforprint );
             setStart.Start();  //线程开始
+            try
+            {
              
          
             
@@ -122,12 +124,6 @@ namespace wordop
             // application folder. The Length check requires a non-null value; the constructor sets
             // it to "", but a caller who assigns null here gets an exception.
             if (SealPath .Length !=0 ) SealPath = System.Windows.Forms.Application.StartupPath + "\\" + SealPath;
-            // Any existing file at the output path is removed before the build starts. The path
-            // captured on the line above is the one savetofile later writes to.
-            if (File.Exists((string)(strFileName)))
-            {
-                File.Delete((string)(strFileName));
-            }
 
             // Case fields are used by index: 0 case, 1 basic information, 2 serving authority.
             // CaseInfo must split into at least three fields and SuspectInfo into at least twelve
@@ -150,7 +146,7 @@ namespace wordop
 
 
             //插入3个分页符,分4页
-            object breakkind = 1;
+            object breakkind = WdBreakType.wdPageBreak;
             object breakposition = 0;
             wordApp.Selection.TypeParagraph();
             wordApp.Selection.Collapse(ref breakposition);
@@ -408,8 +404,8 @@ namespace wordop
 
             //第二联
             object Item = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            object count = 1;
+            object Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             object Name = 2;
             object tel = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
             // The returned Range is discarded; the GoTo on the line above has already moved the
@@ -747,9 +743,9 @@ namespace wordop
                  // the image file staying in place.
                  object LinkToFile = false;
                 object SaveWithDocument = true;
-                // The anchor is taken from the current selection, which the box.Select call above
-                // has just set.
-                object Anchor = wordApp.Selection.Range;
+                // The anchor is the text of the seal box that the box.Select call above
+                // has just selected.
+                object Anchor = box.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SealPath, ref LinkToFile, ref SaveWithDocument, ref Anchor);
             }
 
@@ -768,8 +764,8 @@ namespace wordop
 
             //第三联
             Item = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             Name = 3;
             tel = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
             wordApp.ActiveDocument.Range(ref tel, ref tel);
@@ -1083,7 +1079,7 @@ namespace wordop
 
                 object LinkToFile = false;
                 object SaveWithDocument = true;
-                object Anchor = wordApp.Selection.Range;
+                object Anchor = box.TextFrame.TextRange;
                 wordDoc.InlineShapes.AddPicture(SealPath, ref LinkToFile, ref SaveWithDocument, ref Anchor);
             }
 
@@ -1102,8 +1098,8 @@ namespace wordop
 
             //第四联
             Item = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToPrevious;
-            count = 1;
+            Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count = 4;
             Name = 4;
             tel = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
             wordApp.ActiveDocument.Range(ref tel, ref tel);
@@ -1207,10 +1203,13 @@ namespace wordop
 
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is ended here, after the value reaches 100. If an exception is
-            // thrown anywhere above, this line is not reached and the progress thread keeps
-            // running.
-            setStart.Abort();
+            // The progress thread is ended here, after the value reaches 100, or when an exception is
+            // thrown anywhere above.
+            }
+            finally
+            {
+                setStart.Abort();
+            }
             MessageBox.Show("文书已生成");
 
         }
@@ -1223,7 +1222,8 @@ namespace wordop
         public void printfile()
         {
             //调用Word打印功能
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -1236,6 +1236,10 @@ namespace wordop
         {
             // All format and option arguments are Missing, so Word chooses the file format from
             // its own defaults.
+            if (File.Exists((string)(strFileName)))
+            {
+                File.Delete((string)(strFileName));
+            }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                  ref Nothing, ref Nothing, ref Nothing);
@@ -1248,12 +1252,13 @@ namespace wordop
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Closes the document and quits Word without an explicit save. It is used instead of
+        /// Closes the document and quits Word without saving changes. It is used instead of
         /// savetofile, never after it, since both close the same document.
         /// </summary>
         public void Quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
 
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
