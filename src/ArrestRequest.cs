@@ -128,7 +128,8 @@ namespace wordop
 
         public void printfile()
         {
-            wordApp.PrintOut(ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
 
         public void savetofile()
@@ -142,8 +143,9 @@ namespace wordop
         public void CloseAndQuit()
         {
 
-            // Ends the Word session without naming a save option.
-            this.wordDoc.Close(ref this.Nothing, ref this.Nothing, ref this.Nothing);
+            // Ends the Word session without saving changes.
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            this.wordDoc.Close(ref saveChanges, ref this.Nothing, ref this.Nothing);
             this.wordApp.Quit(ref this.Nothing, ref this.Nothing, ref this.Nothing);
         }
     }
