@@ -63,6 +63,8 @@ namespace wordop   //for 提请批准逮捕
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread thr = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
             thr.Start();
+            try
+            {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -120,12 +122,17 @@ namespace wordop   //for 提请批准逮捕
                 para4.Range.InsertParagraphAfter();
             }
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // Closes the progress display; an exception above skips this step.
-            thr.Abort();
+            // Closes the progress display, also when an exception is thrown above.
+            }
+            finally
+            {
+                thr.Abort();
+            }
         }
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing,
                        ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                        ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                        ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -145,7 +152,8 @@ namespace wordop   //for 提请批准逮捕
         }
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
