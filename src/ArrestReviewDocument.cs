@@ -95,9 +95,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread tt = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             tt.Start();
-            //如果文件已经存在则删除
-            if (File.Exists((string)strFileName))
-                System.IO.File.Delete((string)strFileName);
+            try
+            {
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -329,13 +328,18 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // Thread.Abort is used to end the progress thread once filling reaches 100.
-            tt.Abort();
+            }
+            finally
+            {
+                tt.Abort();
+            }
         }
 
         public void printfile()
         {
             // This prints the active document of this Word instance with default settings.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves in Word's default format for the file extension, then closes the document and
@@ -343,13 +347,17 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            //如果文件已经存在则删除
+            if (File.Exists((string)strFileName))
+                System.IO.File.Delete((string)strFileName);
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);//将文件另存为
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         public void quit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
