@@ -59,6 +59,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread th = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             th.Start();
+            try
+            {
             //纸型按照A4纸的大小设定
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse(2.8.ToString()));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse(2.4.ToString()));
@@ -277,14 +279,19 @@ namespace wordop
             str14.Range.InsertParagraphAfter();
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is stopped only once the last paragraph is in place.
-            th.Abort();
+            }
+            finally
+            {
+                th.Abort();
+            }
         }
         //直接打印文件
         public void printfile()
         {
             // This prints the active document in the hidden Word instance with default settings.
             // Word stays open, so call savetofile or quit afterwards.
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -302,7 +309,8 @@ namespace wordop
         {
             // This closes the document and quits Word. Call it when the file is printed but not
             // saved, so the hidden Word process ends.
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
     }
