@@ -93,7 +93,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false ;
             Thread thread =new Thread (new ThreadStart(pubfun.showjinchengforprint));
             thread.Start();
-            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);//判断如果存在这个文件就删除
+            try
+            {
             
             pubfun.CurrentProgressForm.ProgressValue = 5;
             //以下为正式生成表格的过程，首先设置纸张大小及区域大小
@@ -207,12 +208,17 @@ namespace wordop
              pubfun.CurrentProgressForm.ProgressValue = 100;
             
             // This stops the progress thread before the completion message is shown.
-            thread.Abort();
+            }
+            finally
+            {
+                thread.Abort();
+            }
             MessageBox.Show("表格已生成");
         }
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing) ;        
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing) ;        
         }
         /// <summary>
         /// Saves to the path captured in liantoword, then closes the document and quits Word, so
@@ -220,6 +226,7 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (File.Exists((string)strFileName)) File.Delete((string)strFileName);//判断如果存在这个文件就删除
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing,
                                              ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
                                              ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
@@ -230,7 +237,8 @@ namespace wordop
         }
         public void CloseAndQuit()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 
         
