@@ -95,11 +95,6 @@ namespace wordop
             // The save path is captured here, so a filename set after this call is not used by
             // savetofile.
             strFileName = filename;
-            // Any existing file at the target path is deleted before the sheet is built.
-            if (System.IO.File.Exists(((String)strFileName)))
-            {
-                System.IO.File.Delete(((String)strFileName));
-            }
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
@@ -125,7 +120,7 @@ namespace wordop
             paragraph2.Format.SpaceAfter = 0f;
             paragraph2.Range.InsertParagraphAfter();
             
-            MyWord.Table t1 = wordDoc.Tables.Add(paragraph2.Range, 24, 20, ref Nothing, ref Nothing);
+            MyWord.Table t1 = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 24, 20, ref Nothing, ref Nothing);
             t1.Borders.OutsideLineStyle = MyWord.WdLineStyle.wdLineStyleSingle;
             t1.Borders.InsideLineStyle = MyWord.WdLineStyle.wdLineStyleSingle;
             t1.Range.ParagraphFormat.Alignment = MyWord.WdParagraphAlignment.wdAlignParagraphCenter;
@@ -290,7 +285,8 @@ namespace wordop
         /// </summary>
         public void printfile()//打印文件
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
         /// Saves to the path captured in liantoword, then closes the document and quits Word. The
@@ -298,17 +294,21 @@ namespace wordop
         /// </summary>
         public void savetofile()
         {
+            if (System.IO.File.Exists(((String)strFileName)))
+            {
+                System.IO.File.Delete(((String)strFileName));
+            }
             wordDoc.SaveAs(ref strFileName, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
             wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
         /// <summary>
-        /// Closes without a path. Word's default close behaviour decides whether to prompt about
-        /// unsaved changes, and Word quits afterwards.
+        /// Closes without a path, discarding unsaved changes, and Word quits afterwards.
         /// </summary>
         public void CloseWord()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = MyWord.WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
 
