@@ -60,6 +60,8 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             Thread TD = new Thread(new ThreadStart(pubfun.showjinchengforprint));
             TD.Start();
+            try
+            {
 
             wordApp.Selection.PageSetup.LeftMargin = wordApp.CentimetersToPoints(float.Parse("2"));    //将Word调出后宽度、高度，以及左右边距设置为预先批定值，       
             wordApp.Selection.PageSetup.RightMargin = wordApp.CentimetersToPoints(float.Parse("2"));    //否则直接存盘，再打开，会变化为调出后的数值
@@ -120,13 +122,17 @@ namespace wordop
                 myparagraph3.Range.InsertParagraphAfter();
             }
             pubfun.CurrentProgressForm.ProgressValue = 100;
-            // The progress thread is ended only here. If an exception occurs above, this line is
-            // never reached and the thread keeps running.
-            TD.Abort();
+            // The progress thread is ended here, also when an exception occurs above.
+            }
+            finally
+            {
+                TD.Abort();
+            }
         }
         public void printfile()
         {
-            wordApp.PrintOut(ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
+            object background = false;
+            wordApp.PrintOut(ref background, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing,
             ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing, ref Nothing);
         }
@@ -147,7 +153,8 @@ namespace wordop
         }
         public void CloseWord()
         {
-            wordDoc.Close(ref Nothing, ref Nothing, ref Nothing);
+            object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+            wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             //调用Word模块的Quit方法来关闭应用程序
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
         }
