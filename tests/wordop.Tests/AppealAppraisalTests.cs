@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace wordop.Tests
@@ -35,6 +36,19 @@ namespace wordop.Tests
             Inputs.AssertHeld(DocumentRunner.Save(doc),
                 doc.MaterialContent, doc.BodyContent, doc.Approver, doc.IssueDate, doc.Issuer,
                 doc.DocumentNumber);
+        }
+
+        [Fact]
+        public void AppraisalEntrustmentDocumentReportsTooFewMaterialFields()
+        {
+            var doc = new AppraisalEntrustmentDocument
+            {
+                MaterialContent = "赵明|钱明", BodyContent = "郑明|王明|冯明|陈明|褚明|卫明|蒋明|沈明|韩明|杨明|朱明",
+                Approver = "秦明", IssueDate = "2024年2月14日", Issuer = "许明", DocumentNumber = "京检〔2024〕105号",
+            };
+            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
+            Assert.Contains("NullReferenceException", e.Message);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace wordop.Tests
@@ -44,6 +45,20 @@ namespace wordop.Tests
             Inputs.AssertHeld(DocumentRunner.Save(doc),
                 doc.chargeText, doc.bodyText, doc.approverName, doc.handlerName, doc.issuerName,
                 doc.issueDate, doc.docNumber);
+        }
+
+        [Fact]
+        public void ArrestNoticeDocumentReportsTooFewChargeFields()
+        {
+            var doc = new ArrestNoticeDocument
+            {
+                chargeText = "赵明|钱明|孙明",
+                bodyText = "卫明|蒋明|沈明|韩明|杨明|朱明|秦明|尤明|许明|何明|吕明|施明|张明|孔明|曹明", approverName = "严明",
+                handlerName = "华明", issuerName = "金明", issueDate = "2024年1月7日", docNumber = "京检〔2024〕128号",
+            };
+            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(doc));
+            Assert.DoesNotContain("no end", e.Message);
+            Assert.Contains("NullReferenceException", e.Message);
         }
 
         [Fact]
