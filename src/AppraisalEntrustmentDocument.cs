@@ -410,10 +410,10 @@ namespace wordop
             Object WdGoToPage = WdGoToItem.wdGoToPage;
             Object goToDirection = WdGoToDirection.wdGoToAbsolute;
             Object pages = 2;
-            Object rangn = 2;
+            Object name = 2;
             // The Range call on the next line builds a collapsed range at the page start, but its
             // result is not kept. Placement follows the selection that GoTo moved.
-            Object StartPage = ((_Application)wordApp.Application).Selection.GoTo(ref WdGoToPage, ref goToDirection, ref pages, ref rangn).Start;
+            Object StartPage = ((_Application)wordApp.Application).Selection.GoTo(ref WdGoToPage, ref goToDirection, ref pages, ref name).Start;
             ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref StartPage, ref StartPage);
             jss = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The copy pages use a wider 400 x 620 border box, from x 100 to 500. It replaces the
@@ -619,8 +619,8 @@ namespace wordop
             WdGoToPage = WdGoToItem.wdGoToPage;
             goToDirection = WdGoToDirection.wdGoToAbsolute;
             pages = 3;
-            rangn = 3;
-            StartPage = ((_Application)wordApp.Application).Selection.GoTo(ref WdGoToPage, ref goToDirection, ref pages, ref rangn).Start;
+            name = 3;
+            StartPage = ((_Application)wordApp.Application).Selection.GoTo(ref WdGoToPage, ref goToDirection, ref pages, ref name).Start;
             ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref StartPage, ref StartPage);
             jss = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             sd = wordDoc.Shapes.AddTextbox(jss, 100, 100, 400, 620);
