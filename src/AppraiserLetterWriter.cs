@@ -153,20 +153,20 @@ namespace wordop
                 Microsoft.Office.Interop.Word.WdOrientation.wdOrientPortrait;
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
-            object undefined1 = Word.WdBreakType.wdPageBreak;
-            object undefined2 = 0;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             // Each TypeParagraph plus InsertBreak pair adds one more page ahead of the existing
             // text. The later GoTo calls go to these pages, so removing a pair leaves the
             // GoTo with no page to reach.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref undefined2);
-            wordApp.Application.Selection.InsertBreak(ref undefined1);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // Returning the selection to the start of the document makes the next break go in
             // front of the first, rather than after it.
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref undefined2);
-            wordApp.Application.Selection.InsertBreak(ref undefined1);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // The selection ends at the document start. This is where the first group of boxes,
             // the stub, is added.
             wordApp.Application.Selection.SetRange(0, 0);
@@ -511,16 +511,16 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 40;   //进度条
             //定位页
             location = Word.WdGoToItem.wdGoToPage;
-            // GoTo with wdGoToAbsolute goes to the page numbered by next. The 2 here and 3 for
+            // GoTo with wdGoToAbsolute goes to the page numbered by count. The 2 here and 3 for
             // the next part select the page for that part.
             object direct = Word.WdGoToDirection.wdGoToAbsolute;
-            object next = 2;
             object count = 2;
+            object name = 2;
             // Only Start of the returned range is kept. The Range built from it is discarded, so
             // the selection position after GoTo is what changes.
             object pagelocation =
                 wordApp.Application.Selection.GoTo(ref location, ref direct,
-                                  ref next, ref count).Start;
+                                  ref count, ref name).Start;
            ((Word._Document)
                 wordApp.Application.ActiveDocument).Range(ref pagelocation, ref pagelocation);
             tw = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
@@ -876,11 +876,11 @@ namespace wordop
             // The second jump reuses the boxed variables. A page number of 3 reaches one page further
             // on than the first jump.
             direct = Word.WdGoToDirection.wdGoToAbsolute;
-            next = 3;
             count = 3;
+            name = 3;
             pagelocation =
                 wordApp.Application.Selection.GoTo(ref location, ref direct,
-                                  ref next, ref count).Start;
+                                  ref count, ref name).Start;
           ((Word._Document)
                 wordApp.Application.ActiveDocument).Range(ref pagelocation, ref pagelocation);
             tw = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
