@@ -146,21 +146,21 @@ namespace wordop
 
 
             //插入3个分页符,分4页
-            object breakkind = WdBreakType.wdPageBreak;
-            object breakposition = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref breakposition);
-            wordApp.Selection.InsertBreak(ref breakkind);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             // Returning to position 0 keeps the next break at the start of the document, not after
             // the page just made.
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref breakposition);
-            wordApp.Selection.InsertBreak(ref breakkind);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref breakposition);
-            wordApp.Selection.InsertBreak(ref breakkind);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
 
 
@@ -407,10 +407,10 @@ namespace wordop
             object Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
             object count = 2;
             object Name = 2;
-            object tel = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
+            object pageStart = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
             // The returned Range is discarded; the GoTo on the line above has already moved the
             // selection.
-            wordApp.ActiveDocument.Range(ref tel, ref tel);
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             textdirection = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -767,8 +767,8 @@ namespace wordop
             Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
             count = 3;
             Name = 3;
-            tel = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
-            wordApp.ActiveDocument.Range(ref tel, ref tel);
+            pageStart = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             textdirection = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -1101,8 +1101,8 @@ namespace wordop
             Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
             count = 4;
             Name = 4;
-            tel = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
-            wordApp.ActiveDocument.Range(ref tel, ref tel);
+            pageStart = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref Name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             textdirection = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
