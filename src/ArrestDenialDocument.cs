@@ -97,27 +97,27 @@ namespace wordop {
 				int pageheight =(int)wordApp.Selection.PageSetup.PageHeight;
 				int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
 				
-				// myUnit is passed as the break type to InsertBreak. myStart is passed as the
+				// pageBreak is passed as the break type to InsertBreak. collapseEnd is passed as the
 				// collapse direction to Collapse.
-				object myUnit = Word.WdBreakType.wdPageBreak;
-				object myStart = (int)0;
+				object pageBreak = Word.WdBreakType.wdPageBreak;
+				object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
 
 				//第1页
 				wordApp.Selection.TypeParagraph();
-				wordApp.Selection.Collapse(ref myStart);
-				wordApp.Selection.InsertBreak(ref myUnit);
+				wordApp.Selection.Collapse(ref collapseEnd);
+				wordApp.Selection.InsertBreak(ref pageBreak);
 				wordApp.Selection.SetRange(0, 0);
 				
 				//第2页
 				wordApp.Selection.TypeParagraph();
-				wordApp.Selection.Collapse(ref myStart);
-				wordApp.Selection.InsertBreak(ref myUnit);
+				wordApp.Selection.Collapse(ref collapseEnd);
+				wordApp.Selection.InsertBreak(ref pageBreak);
 				wordApp.Selection.SetRange(0, 0);
 
 				//第3页
 				wordApp.Selection.TypeParagraph();
-				wordApp.Selection.Collapse(ref myStart);
-				wordApp.Selection.InsertBreak(ref myUnit);
+				wordApp.Selection.Collapse(ref collapseEnd);
+				wordApp.Selection.InsertBreak(ref pageBreak);
 				wordApp.Selection.SetRange(0, 0);
 				
 				// Every box is sent behind the text and selected as soon as it is created. A box
@@ -353,12 +353,12 @@ namespace wordop {
 				// argument, here 2. The shapes for this page are added while the selection is
 				// there. Pages three and four repeat this with 3 and 4.
 				object item = Word.WdGoToItem.wdGoToPage;
-				object whic = Word.WdGoToDirection.wdGoToAbsolute;
+				object which = Word.WdGoToDirection.wdGoToAbsolute;
 				object count = 2;
 				object name = 2;
-				object objGotoNext = wordApp.Selection.GoTo(ref item, ref whic, ref count, ref name);
-				object whe1 = ((Word.Range)objGotoNext).Start;
-				wordApp.ActiveDocument.Range(ref whe1, ref whe1);
+				object pageRange = wordApp.Selection.GoTo(ref item, ref which, ref count, ref name);
+				object pageStart = ((Word.Range)pageRange).Start;
+				wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 				dir = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 				// Pages two to four share one frame, 400 × 620 pt at (100,100). On A4 this leaves
 				// about 95 pt on each side.
@@ -657,13 +657,13 @@ namespace wordop {
 
 				pubfun.CurrentProgressForm.ProgressValue = 45;
 
-				object whe2 = Word.WdGoToItem.wdGoToPage;
-				object whe3 = Word.WdGoToDirection.wdGoToAbsolute;
-				object whe4 = (int)3;
-				object whe5 = (int)3;
-				object objGotoNext1 = wordApp.Selection.GoTo(ref whe2, ref whe3, ref whe4, ref whe5);
-				object whe6 = ((Word.Range)objGotoNext1).Start;
-				wordApp.ActiveDocument.Range(ref whe6, ref whe6);
+				object item1 = Word.WdGoToItem.wdGoToPage;
+				object which1 = Word.WdGoToDirection.wdGoToAbsolute;
+				object count1 = 3;
+				object name1 = 3;
+				object pageRange1 = wordApp.Selection.GoTo(ref item1, ref which1, ref count1, ref name1);
+				object pageStart1 = ((Word.Range)pageRange1).Start;
+				wordApp.ActiveDocument.Range(ref pageStart1, ref pageStart1);
 				dir = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 				sw = wordDoc.Shapes.AddTextbox(dir, 100, 100, 400, 620, ref Nothing);
 				sw.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -936,13 +936,13 @@ namespace wordop {
 
 				pubfun.CurrentProgressForm.ProgressValue = 75;
 
-				object whe7 = Word.WdGoToItem.wdGoToPage;
-				object whe8 = Word.WdGoToDirection.wdGoToAbsolute;
-				object whe9 = (int)4;
-				object whe10 = (int)4;
-				object objGotoNext2 = wordApp.Selection.GoTo(ref whe7, ref whe8, ref whe9, ref whe10);
-				object whe11 = ((Word.Range)objGotoNext2).Start;
-				wordApp.ActiveDocument.Range(ref whe11, ref whe11);
+				object item2 = Word.WdGoToItem.wdGoToPage;
+				object which2 = Word.WdGoToDirection.wdGoToAbsolute;
+				object count2 = 4;
+				object name2 = 4;
+				object pageRange2 = wordApp.Selection.GoTo(ref item2, ref which2, ref count2, ref name2);
+				object pageStart2 = ((Word.Range)pageRange2).Start;
+				wordApp.ActiveDocument.Range(ref pageStart2, ref pageStart2);
 				dir = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 				sw = wordDoc.Shapes.AddTextbox(dir, 100, 100, 400, 620, ref Nothing);
 				sw.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
