@@ -152,10 +152,10 @@ namespace wordop
             int height = Convert.ToInt32(wordApp.Selection.PageSetup.PageHeight);
 
             int width = Convert.ToInt32(wordApp.Selection.PageSetup.PageWidth);
-            // Passed by ref because Collapse and InsertBreak take object arguments. Only obj1 goes
-            // to InsertBreak and only obj2 to Collapse.
-            Object obj1 = WdBreakType.wdPageBreak;
-            Object obj2 = 0;
+            // Passed by ref because Collapse and InsertBreak take object arguments. Only pageBreak goes
+            // to InsertBreak and only collapseEnd to Collapse.
+            Object pageBreak = WdBreakType.wdPageBreak;
+            Object collapseEnd = WdCollapseDirection.wdCollapseEnd;
 
             {
                 // This block repeats three times. Each pass types a paragraph, collapses the
@@ -163,16 +163,16 @@ namespace wordop
                 // break goes in at the start of the document. The GoTo calls further down ask for
                 // pages 2, 3 and 4, so this block has to leave at least four pages.
                 wordApp.Selection.TypeParagraph();
-                ((_Application)wordApp.Application).Selection.Collapse(ref obj2);
-                ((_Application)wordApp.Application).Selection.InsertBreak(ref obj1);
+                ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((_Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((_Application)wordApp.Application).Selection.SetRange(0, 0);
                 ((_Application)wordApp.Application).Selection.TypeParagraph();
-                ((_Application)wordApp.Application).Selection.Collapse(ref obj2);
-                ((_Application)wordApp.Application).Selection.InsertBreak(ref obj1);
+                ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((_Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((_Application)wordApp.Application).Selection.SetRange(0, 0);
                 ((_Application)wordApp.Application).Selection.TypeParagraph();
-                ((_Application)wordApp.Application).Selection.Collapse(ref obj2);
-                ((_Application)wordApp.Application).Selection.InsertBreak(ref obj1);
+                ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((_Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((_Application)wordApp.Application).Selection.SetRange(0, 0);
             }
             // This one variable is reused for every box. Reassigning it does not remove the
@@ -627,16 +627,16 @@ namespace wordop
 
 
 
-            Object obja = WdGoToItem.wdGoToPage;
-            Object objb = WdGoToDirection.wdGoToAbsolute;
-            Object objc = 2;
-            Object objd = 2;
+            Object what = WdGoToItem.wdGoToPage;
+            Object which = WdGoToDirection.wdGoToAbsolute;
+            Object count = 2;
+            Object name = 2;
             // Moves the Selection to page 2 before the second copy's shapes are added. Its last
             // argument is 2 here, 3 and 4 in the two later calls. The pages must exist by now,
             // which is why the breaks are inserted before any shape.
-            Object abc = ((_Application)(wordApp.Application)).Selection.GoTo(ref obja, ref objb, ref objc, ref objd).Start;
+            Object pageStart = ((_Application)(wordApp.Application)).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
 
-            Range rangef = ((_Application)(wordApp.Application)).ActiveDocument.Range(ref abc, ref abc);
+            Range rangef = ((_Application)(wordApp.Application)).ActiveDocument.Range(ref pageStart, ref pageStart);
             orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The frame for a copy runs from x 100 to 500 and y 100 to 720. Content boxes start at
             // x 110 and are at most 380 wide, so they stay 10 points inside on each side.
@@ -1029,15 +1029,15 @@ namespace wordop
 
 
 
-            Object obj2a = WdGoToItem.wdGoToPage;
-            Object obj2b = WdGoToDirection.wdGoToAbsolute;
-            Object obj2c = 3;
-            Object obj2d = 3;
+            Object what1 = WdGoToItem.wdGoToPage;
+            Object which1 = WdGoToDirection.wdGoToAbsolute;
+            Object count1 = 3;
+            Object name1 = 3;
             // Same GoTo as before the second copy, with 3 as the last argument. The shapes after
             // this call, up to the next GoTo, make up the third copy.
-            Object abc2 = ((_Application)(wordApp.Application)).Selection.GoTo(ref obj2a, ref obj2b, ref obj2c, ref obj2d).Start;
+            Object pageStart1 = ((_Application)(wordApp.Application)).Selection.GoTo(ref what1, ref which1, ref count1, ref name1).Start;
 
-            Range rangef2 = ((_Application)(wordApp.Application)).ActiveDocument.Range(ref abc2, ref abc2);
+            Range rangef2 = ((_Application)(wordApp.Application)).ActiveDocument.Range(ref pageStart1, ref pageStart1);
             orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             wordShape = wordDoc.Shapes.AddTextbox(orientation, 100, 100, 400, 620, ref Nothing);
             wordShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -1375,15 +1375,15 @@ namespace wordop
             wordShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             wordShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            Object obj3a = WdGoToItem.wdGoToPage;
-            Object obj3b = WdGoToDirection.wdGoToAbsolute;
-            Object obj3c = 4;
-            Object obj3d = 4;
+            Object what2 = WdGoToItem.wdGoToPage;
+            Object which2 = WdGoToDirection.wdGoToAbsolute;
+            Object count2 = 4;
+            Object name2 = 4;
             // Same GoTo again, with 4 as the last argument. Everything after this call makes up
             // the fourth copy, ending with the footer for the family or agent.
-            Object abc3 = ((_Application)(wordApp.Application)).Selection.GoTo(ref obj3a, ref obj3b, ref obj3c, ref obj3d).Start;
+            Object pageStart2 = ((_Application)(wordApp.Application)).Selection.GoTo(ref what2, ref which2, ref count2, ref name2).Start;
 
-            Range rangef3 = ((_Application)(wordApp.Application)).ActiveDocument.Range(ref abc3, ref abc3);
+            Range rangef3 = ((_Application)(wordApp.Application)).ActiveDocument.Range(ref pageStart2, ref pageStart2);
             orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             wordShape = wordDoc.Shapes.AddTextbox(orientation, 100, 100, 400, 620, ref Nothing);
             wordShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
