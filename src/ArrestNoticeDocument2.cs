@@ -121,18 +121,18 @@ namespace wordop
             int tmpW = (int)wordApp.Selection.PageSetup.PageWidth;
             // The value passed to InsertBreak is wdPageBreak in the Word enumeration.
             object pageBreak=WdBreakType.wdPageBreak;
-            object object1 = 0;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // This types a paragraph and inserts a page break, twice, giving a three-page
             // document, one page per part. SetRange(0, 0) then puts the selection back at the
             // start, so the shapes that follow anchor on the first page.
             wordApp.Selection.TypeParagraph();
             // A value of 0 passed to Collapse is wdCollapseEnd in the Word enumeration. The break
             // therefore goes after the paragraph just typed rather than replacing it.
-            wordApp.Selection.Collapse(ref object1);
+            wordApp.Selection.Collapse(ref collapseEnd);
             wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref object1);
+            wordApp.Selection.Collapse(ref collapseEnd);
             wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             Microsoft.Office.Interop.Word.Shape oShape;            
@@ -471,15 +471,15 @@ namespace wordop
             //至诉讼卷联
 
 
-            object Unit = WdGoToItem.wdGoToPage;   
+            object what = WdGoToItem.wdGoToPage;   
             object Direction = WdGoToDirection.wdGoToAbsolute;
             object count = 2;
-            object missing = 2;
+            object name = 2;
             // This moves the selection to page 2. New shapes anchor to the selection, so that
             // is how the second part lands on a page other than the stub's. The number passed as
             // the last argument differs between the two parts: 2 here and 3 later.
-            object Start = wordApp.Selection.GoTo(ref Unit, ref Direction, ref count, ref missing).Start;
-            wordApp.ActiveDocument.Range(ref Start, ref Start);
+            object pageStart = wordApp.Selection.GoTo(ref what, ref Direction, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             tmpOrient = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;            
             //外框开始
 
@@ -771,14 +771,14 @@ namespace wordop
             //--------------------------------------------------------------------
 
 
-            Unit = WdGoToItem.wdGoToPage;
+            what = WdGoToItem.wdGoToPage;
             Direction = WdGoToDirection.wdGoToAbsolute;
             count = 3;
-            missing =3;
+            name =3;
             // The same page step is repeated for the third part. The last argument is 3 here,
             // where the second part used 2.
-            Start = wordApp.Selection.GoTo(ref Unit, ref Direction, ref count, ref missing).Start;
-            wordApp.ActiveDocument.Range(ref Start, ref Start);
+            pageStart = wordApp.Selection.GoTo(ref what, ref Direction, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             tmpOrient = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             //外框开始
 
