@@ -71,8 +71,8 @@ namespace wordop   //for 提请批准逮捕
             //计算页面大小
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;//wdOrientPortrait
-            int i = (int)wordApp.Selection.PageSetup.PageHeight;
-            int j = (int)wordApp.Selection.PageSetup.PageWidth;
+            int pageHeight = (int)wordApp.Selection.PageSetup.PageHeight;
+            int pageWidth = (int)wordApp.Selection.PageSetup.PageWidth;
             string[] arrnr;
             int ln;
             int n;
