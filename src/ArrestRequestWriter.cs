@@ -118,10 +118,10 @@ namespace wordop
                 myTextBox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 // LinkToFile is false and SaveWithDocument is true, so the image is embedded in
                 // the document.
-                object false1 = false;
-                object true1 = true;
-                object Nothing2 = myTextBox.TextFrame.TextRange;
-                wordDoc.InlineShapes.AddPicture(BureauChiefSignImagePath, ref false1, ref true1, ref Nothing2);//插入图片
+                object linkToFile = false;
+                object saveWithDocument = true;
+                object anchor = myTextBox.TextFrame.TextRange;
+                wordDoc.InlineShapes.AddPicture(BureauChiefSignImagePath, ref linkToFile, ref saveWithDocument, ref anchor);//插入图片
             }
             if (SectionChiefSignImagePath.Length > 0)
             {
@@ -131,10 +131,10 @@ namespace wordop
                 myTextBox.TextFrame.TextRange.Text = "";  	// 设置文本内容   
                 myTextBox.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 myTextBox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
-                object false1 = false;
-                object true1 = true;
-                object Nothing2 = myTextBox.TextFrame.TextRange;
-                wordDoc.InlineShapes.AddPicture(SectionChiefSignImagePath, ref false1, ref true1, ref Nothing2);//插入图片
+                object linkToFile = false;
+                object saveWithDocument = true;
+                object anchor = myTextBox.TextFrame.TextRange;
+                wordDoc.InlineShapes.AddPicture(SectionChiefSignImagePath, ref linkToFile, ref saveWithDocument, ref anchor);//插入图片
             }
             Paragraph para22 = wordDoc.Paragraphs.Add(ref Nothing);
             para22.Range.Text = "报请逮捕书";
