@@ -70,8 +70,8 @@ namespace wordop
             //设置文本排版为纵向
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
-            int aa = (int)wordApp.Selection.PageSetup.PageHeight;
-            int bb = (int)wordApp.Selection.PageSetup.PageWidth;
+            int pageHeight = (int)wordApp.Selection.PageSetup.PageHeight;
+            int pageWidth = (int)wordApp.Selection.PageSetup.PageWidth;
             // Body is split once, before any paragraph is added. The loop below reads its count
             // from pubfun.len, which this call sets.
             string[] strarray = pubfun.getpara(Body.Trim());
