@@ -139,21 +139,21 @@ namespace wordop
 
 
             //制造新页
-            object intThree = WdBreakType.wdPageBreak;
-            object UpdateTOC = (int)0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Paragraph, collapse, break, then a return to the start of the document. This is done
             // twice so the document has three pages, one for each part. The GoTo calls later look
             // up pages 2 and 3.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref UpdateTOC );
+            wordApp.Selection.Collapse(ref collapseEnd );
 
-            wordApp.Selection.InsertBreak(ref intThree);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
 
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref UpdateTOC );
+            wordApp.Selection.Collapse(ref collapseEnd );
 
-            wordApp.Selection.InsertBreak(ref intThree);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             //生成第一联
 
@@ -466,17 +466,17 @@ namespace wordop
 
 
 
-            object ArrowType=WdGoToItem.wdGoToPage;
+            object what=WdGoToItem.wdGoToPage;
             object Direction = WdGoToDirection.wdGoToAbsolute;
-            object Count = (int)2;
-            object Start = 2;
+            object count = 2;
+            object name = 2;
             // The result is kept only as the start position of the range GoTo returns.
-            object ischg = wordApp.Selection.GoTo(ref ArrowType, ref Direction, ref Count, ref Start).Start;
+            object pageStart = wordApp.Selection.GoTo(ref what, ref Direction, ref count, ref name).Start;
 
 
                 // Builds an empty range at that position. The shapes that follow are placed by
                 // coordinates and are not given this range as an anchor.
-                Range TmpRange = wordApp.Selection.ActiveDocument.Range(ref ischg, ref ischg);
+                Range TmpRange = wordApp.Selection.ActiveDocument.Range(ref pageStart, ref pageStart);
            
 
 
@@ -890,16 +890,16 @@ namespace wordop
 
             // Same page lookup as before the second part, this time with 3, before the third part
             // is drawn.
-            object ArrowType2 = WdGoToItem.wdGoToPage;
+            object what2 = WdGoToItem.wdGoToPage;
             object Direction2 = WdGoToDirection.wdGoToAbsolute;
-            object Count2 = (int)3;
-            object Start2 = 3;
-            object ischg2 = wordApp.Selection.GoTo(ref ArrowType2, ref Direction2, ref Count2, ref Start2).Start;
+            object count2 = 3;
+            object name2 = 3;
+            object pageStart2 = wordApp.Selection.GoTo(ref what2, ref Direction2, ref count2, ref name2).Start;
 
 
             // As before, the range only marks a position. The shapes that follow use absolute
             // coordinates.
-            Range TmpRange2 = wordApp.Selection.ActiveDocument.Range(ref ischg2, ref ischg2);
+            Range TmpRange2 = wordApp.Selection.ActiveDocument.Range(ref pageStart2, ref pageStart2);
 
             MyOrient = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
