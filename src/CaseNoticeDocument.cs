@@ -85,22 +85,22 @@ namespace wordop {
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
             //段落
-            object count = WdBreakType.wdPageBreak;
-            object hehe = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
 
             ((_Application)wordApp.Application).Selection.TypeParagraph();
-            ((_Application)wordApp.Application).Selection.Collapse(ref hehe);
-            ((_Application)wordApp.Application).Selection.InsertBreak(ref count);
+            ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((_Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((_Application)wordApp.Application).Selection.SetRange(0, 0);
             #region 添加两行
             //添加空行
             ((_Application)wordApp.Application).Selection.TypeParagraph();
-            ((_Application)wordApp.Application).Selection.Collapse(ref hehe);
-            ((_Application)wordApp.Application).Selection.InsertBreak(ref count);
+            ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((_Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((_Application)wordApp.Application).Selection.SetRange(0, 0);
             ((_Application)wordApp.Application).Selection.TypeParagraph();
-            ((_Application)wordApp.Application).Selection.Collapse(ref hehe);
-            ((_Application)wordApp.Application).Selection.InsertBreak(ref count);
+            ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((_Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((_Application)wordApp.Application).Selection.SetRange(0, 0);
             #endregion
             #region 新建文档
@@ -375,15 +375,15 @@ namespace wordop {
             pubfun.CurrentProgressForm.ProgressValue = 25;
 
             //新建页面
-            object zj = WdGoToItem.wdGoToPage;
-            object zjc = WdGoToDirection.wdGoToAbsolute;
-            object junE = (Int32)2;
-            object junEs = (int)2;
+            object what = WdGoToItem.wdGoToPage;
+            object which = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
             // Moves the selection to the start of page 2 before that copy's shapes are added. The
             // shape coordinates below repeat page 1's frame positions, so they only land on the
             // right copy while the selection sits on the intended page.
-            object junEJS = ((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.GoTo(ref zj, ref zjc, ref junE, ref junEs).Start;
-            ((Microsoft.Office.Interop.Word._Document)((Microsoft.Office.Interop.Word._Application)wordApp.Application).ActiveDocument).Range(ref junEJS, ref junEJS);
+            object pageStart = ((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Microsoft.Office.Interop.Word._Document)((Microsoft.Office.Interop.Word._Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             
             //添加文本
             aaa = MsoTextOrientation.msoTextOrientationHorizontal;
@@ -587,14 +587,14 @@ namespace wordop {
             pubfun.CurrentProgressForm.ProgressValue = 45;
 
             //新建页面
-            object zj1 = WdGoToItem.wdGoToPage;
-            object zjc1 = WdGoToDirection.wdGoToAbsolute;
-            object junE1 = (Int32)3;
-            object junEs1 = (int)3;
+            object what1 = WdGoToItem.wdGoToPage;
+            object which1 = WdGoToDirection.wdGoToAbsolute;
+            object count1 = 3;
+            object name1 = 3;
             // Same jump as for page 2, now targeting page 3, the copy sent to the institution. The
             // argument 3 must match the page that the break rounds created.
-            object junEJS1 = ((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.GoTo(ref zj1, ref zjc1, ref junE1, ref junEs1).Start;
-            ((Microsoft.Office.Interop.Word._Document)((Microsoft.Office.Interop.Word._Application)wordApp.Application).ActiveDocument).Range(ref junEJS1, ref junEJS1);
+            object pageStart1 = ((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.GoTo(ref what1, ref which1, ref count1, ref name1).Start;
+            ((Microsoft.Office.Interop.Word._Document)((Microsoft.Office.Interop.Word._Application)wordApp.Application).ActiveDocument).Range(ref pageStart1, ref pageStart1);
 
             //添加文本
             aaa = MsoTextOrientation.msoTextOrientationHorizontal;
@@ -782,14 +782,14 @@ namespace wordop {
             pubfun.CurrentProgressForm.ProgressValue = 75;
 
             //新建页面
-            object zjj = WdGoToItem.wdGoToPage;
-            object zjcc = WdGoToDirection.wdGoToAbsolute;
-            object junEa = (Int32)4;
-            object junEsb = (int)4;
+            object what2 = WdGoToItem.wdGoToPage;
+            object which2 = WdGoToDirection.wdGoToAbsolute;
+            object count2 = 4;
+            object name2 = 4;
             // Targets page 4, the return receipt. This needs the three breaks inserted at the top
             // of the method.
-            object junEJSd = ((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.GoTo(ref zjj, ref zjcc, ref junEa, ref junEsb).Start;
-            ((Microsoft.Office.Interop.Word._Document)((Microsoft.Office.Interop.Word._Application)wordApp.Application).ActiveDocument).Range(ref junEJSd, ref junEJSd);
+            object pageStart2 = ((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.GoTo(ref what2, ref which2, ref count2, ref name2).Start;
+            ((Microsoft.Office.Interop.Word._Document)((Microsoft.Office.Interop.Word._Application)wordApp.Application).ActiveDocument).Range(ref pageStart2, ref pageStart2);
 
             //添加文本
             aaa = MsoTextOrientation.msoTextOrientationHorizontal;
