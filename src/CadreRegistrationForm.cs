@@ -356,10 +356,10 @@ namespace wordop
 
                         // The picture is embedded rather than linked, so the saved file does not
                         // depend on the photo file staying at its path.
-                        object rl = false;  //是否联接pictures
-                        object sr = true;
-                        object erd = shp.TextFrame.TextRange;
-                        wordDoc.InlineShapes.AddPicture(PhotoPath, ref rl, ref sr, ref erd);
+                        object linkToFile = false;  //是否联接pictures
+                        object saveWithDocument = true;
+                        object anchor = shp.TextFrame.TextRange;
+                        wordDoc.InlineShapes.AddPicture(PhotoPath, ref linkToFile, ref saveWithDocument, ref anchor);
                     }
 
                     // This cell spans rows 1 to 7 on the right and is left empty so the floating
