@@ -148,9 +148,9 @@ namespace wordop
             // Row 2 is merged into one cell and then split into 12 equal cells, which gives six
             // label/value pairs with widths separate from row 1.
             t1.Cell(2, 1).Merge(t1.Cell(2,20));
-            object start1 = (int)1;
-            object end1 = (int)(12);
-            t1.Cell(2, 1).Split(ref start1, ref end1);
+            object numRows = 1;
+            object numColumns = 12;
+            t1.Cell(2, 1).Split(ref numRows, ref numColumns);
             t1.Cell(2, 1).Range.Text = "受案\n日期";
             t1.Cell(2, 2).Range.Text = AcceptDate;
             t1.Cell(2, 3).Range.Text = "退侦\n日期";
