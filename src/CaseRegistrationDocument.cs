@@ -134,228 +134,228 @@ namespace wordop
             // merged with Cell(1,3), the next original column becomes Cell(1,2). Every later index
             // depends on the merges before it, so reordering or removing one merge shifts all the
             // cells after it.
-            Word.Table para3 = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 26, 20,ref Nothing,ref Nothing);
-            para3.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
-            para3.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
-            para3.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
+            Word.Table table = wordDoc.Tables.Add(wordDoc.Paragraphs.Last.Range, 26, 20,ref Nothing,ref Nothing);
+            table.Borders.OutsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+            table.Borders.InsideLineStyle = Word.WdLineStyle.wdLineStyleSingle;
+            table.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             // Row 1 becomes five header cells. After each merge, the next cell index moves one
             // step to the right.
-            para3.Cell(1, 1).Merge(para3.Cell(1, 3));
-            para3.Cell(1, 1).Range.Font.Bold = 2;
-            para3.Cell(1, 2).Merge(para3.Cell(1, 5));
-            para3.Cell(1, 2).Range.Font.Bold = 2;
-            para3.Cell(1, 3).Merge(para3.Cell(1, 6));
-            para3.Cell(1, 3).Range.Font.Bold = 2;
-            para3.Cell(1, 4).Merge(para3.Cell(1, 9));
-            para3.Cell(1, 4).Range.Font.Bold = 2;
-            para3.Cell(1, 5).Merge(para3.Cell(1, 7));
-            para3.Cell(1, 5).Range.Font.Bold = 2;
-            para3.Cell(1, 1).Range.Text = "起诉文号";
-            para3.Cell(1, 1).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(1, 2).Range.Text = "案由";
-            para3.Cell(1, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(1, 3).Range.Text = "犯罪嫌疑人";
-            para3.Cell(1, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(1, 4).Range.Text = "办案起止时间";
-            para3.Cell(1, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(1, 5).Range.Text = "承办人";
-            para3.Cell(1, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(1, 1).Merge(table.Cell(1, 3));
+            table.Cell(1, 1).Range.Font.Bold = 2;
+            table.Cell(1, 2).Merge(table.Cell(1, 5));
+            table.Cell(1, 2).Range.Font.Bold = 2;
+            table.Cell(1, 3).Merge(table.Cell(1, 6));
+            table.Cell(1, 3).Range.Font.Bold = 2;
+            table.Cell(1, 4).Merge(table.Cell(1, 9));
+            table.Cell(1, 4).Range.Font.Bold = 2;
+            table.Cell(1, 5).Merge(table.Cell(1, 7));
+            table.Cell(1, 5).Range.Font.Bold = 2;
+            table.Cell(1, 1).Range.Text = "起诉文号";
+            table.Cell(1, 1).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(1, 2).Range.Text = "案由";
+            table.Cell(1, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(1, 3).Range.Text = "犯罪嫌疑人";
+            table.Cell(1, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(1, 4).Range.Text = "办案起止时间";
+            table.Cell(1, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(1, 5).Range.Text = "承办人";
+            table.Cell(1, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
 
             pubfun.CurrentProgressForm.ProgressValue = 35;
             // Each header column is merged down with rows 2 to 4 below it. This forms one value
             // cell under each header, and all the indices already refer to the renumbered row 1
             // layout.
-            para3.Cell(2, 1).Merge(para3.Cell(4, 3));
-            para3.Cell(2, 1).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(2, 2).Merge(para3.Cell(4, 5));
-            para3.Cell(2, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(2, 3).Merge(para3.Cell(4, 6));
-            para3.Cell(2, 4).Merge(para3.Cell(4, 9));
-            para3.Cell(2, 5).Merge(para3.Cell(4, 7));
+            table.Cell(2, 1).Merge(table.Cell(4, 3));
+            table.Cell(2, 1).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(2, 2).Merge(table.Cell(4, 5));
+            table.Cell(2, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(2, 3).Merge(table.Cell(4, 6));
+            table.Cell(2, 4).Merge(table.Cell(4, 9));
+            table.Cell(2, 5).Merge(table.Cell(4, 7));
 
-            para3.Cell(2, 1).Range.Text = IndictmentNumber;
-            para3.Cell(2, 2).Range.Text = CaseCause;
-            para3.Cell(2, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(2, 3).Range.Text = SuspectName;
-            para3.Cell(2, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(2, 4).Range.Text = CaseTimePeriod;
-            para3.Cell(2, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(2, 5).Range.Text = HandlerName;
-            para3.Cell(2, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(2, 1).Range.Text = IndictmentNumber;
+            table.Cell(2, 2).Range.Text = CaseCause;
+            table.Cell(2, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(2, 3).Range.Text = SuspectName;
+            table.Cell(2, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(2, 4).Range.Text = CaseTimePeriod;
+            table.Cell(2, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(2, 5).Range.Text = HandlerName;
+            table.Cell(2, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
 
           
             pubfun.CurrentProgressForm.ProgressValue = 55;
             // This merge spans rows 3 to 8. It creates the tall label cell on the left of the
             // outcome block, so the rows below have one fewer cell before column 2.
-            para3.Cell(3, 1).Merge(para3.Cell(8, 1));
-            para3.Cell(3, 2).Merge(para3.Cell(4, 4));
-            para3.Cell(3, 3).Merge(para3.Cell(4, 5));
-            para3.Cell(3, 4).Merge(para3.Cell(4, 6));
-            para3.Cell(3, 5).Merge(para3.Cell(4, 7));
-            para3.Cell(3, 6).Merge(para3.Cell(4, 8));
-            para3.Cell(3, 7).Merge(para3.Cell(3, 10));
-            para3.Cell(4, 7).Merge(para3.Cell(4, 10));
+            table.Cell(3, 1).Merge(table.Cell(8, 1));
+            table.Cell(3, 2).Merge(table.Cell(4, 4));
+            table.Cell(3, 3).Merge(table.Cell(4, 5));
+            table.Cell(3, 4).Merge(table.Cell(4, 6));
+            table.Cell(3, 5).Merge(table.Cell(4, 7));
+            table.Cell(3, 6).Merge(table.Cell(4, 8));
+            table.Cell(3, 7).Merge(table.Cell(3, 10));
+            table.Cell(4, 7).Merge(table.Cell(4, 10));
             // row and col stay 1 and 3. Both Split calls reuse them, so each split turns one
             // merged cell into three side-by-side cells.
             Object row = 1;
             Object col = 3;
             // The last header cell is split into three sub-columns for the three labels filled in
             // below.
-            para3.Cell(4, 7).Split(ref row, ref col);
+            table.Cell(4, 7).Split(ref row, ref col);
 
-            para3.Cell(3, 2).Range.Font.Bold = 2;
-            para3.Cell(3, 2).Range.Text = "提起公诉";
-            para3.Cell(3, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(3, 3).Range.Font.Bold = 2;
-            para3.Cell(3, 3).Range.Text = "报送市院";
-            para3.Cell(3, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(3, 4).Range.Font.Bold = 2;
-            para3.Cell(3, 4).Range.Text = "一次退侦";
-            para3.Cell(3, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(3, 5).Range.Font.Bold = 2;
-            para3.Cell(3, 5).Range.Text ="二次退侦";
-            para3.Cell(3, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(3, 6).Range.Font.Bold = 2;
-            para3.Cell(3, 6).Range.Text = "撤回起诉";
-            para3.Cell(3, 6).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(3, 7).Range.Font.Bold = 2;
-            para3.Cell(3, 7).Range.Text = "不起诉";
-            para3.Cell(4, 7).Range.Font.Bold = 2;
+            table.Cell(3, 2).Range.Font.Bold = 2;
+            table.Cell(3, 2).Range.Text = "提起公诉";
+            table.Cell(3, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(3, 3).Range.Font.Bold = 2;
+            table.Cell(3, 3).Range.Text = "报送市院";
+            table.Cell(3, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(3, 4).Range.Font.Bold = 2;
+            table.Cell(3, 4).Range.Text = "一次退侦";
+            table.Cell(3, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(3, 5).Range.Font.Bold = 2;
+            table.Cell(3, 5).Range.Text ="二次退侦";
+            table.Cell(3, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(3, 6).Range.Font.Bold = 2;
+            table.Cell(3, 6).Range.Text = "撤回起诉";
+            table.Cell(3, 6).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(3, 7).Range.Font.Bold = 2;
+            table.Cell(3, 7).Range.Text = "不起诉";
+            table.Cell(4, 7).Range.Font.Bold = 2;
             // A newline after each character stacks the label vertically, which fits a narrow
             // cell.
-            para3.Cell(4, 7).Range.Text = "绝\n对";
-            para3.Cell(4, 7).Range.Font.Size = 11;
-            para3.Cell(4, 8).Range.Font.Bold = 2;
-            para3.Cell(4, 8).Range.Text = "相\n对";
-            para3.Cell(4, 8).Range.Font.Size = 11;
-            para3.Cell(4, 9).Range.Font.Bold = 2;
-            para3.Cell(4, 9).Range.Text = "怀\n疑";
-            para3.Cell(4, 9).Range.Font.Size = 11;
-            para3.Cell(3, 1).Range.Text = "处\n理\n结\n果";
-            para3.Cell(3, 1).Range.Font.Bold = 2;
+            table.Cell(4, 7).Range.Text = "绝\n对";
+            table.Cell(4, 7).Range.Font.Size = 11;
+            table.Cell(4, 8).Range.Font.Bold = 2;
+            table.Cell(4, 8).Range.Text = "相\n对";
+            table.Cell(4, 8).Range.Font.Size = 11;
+            table.Cell(4, 9).Range.Font.Bold = 2;
+            table.Cell(4, 9).Range.Text = "怀\n疑";
+            table.Cell(4, 9).Range.Font.Size = 11;
+            table.Cell(3, 1).Range.Text = "处\n理\n结\n果";
+            table.Cell(3, 1).Range.Font.Bold = 2;
             // Vertical alignment here goes through the Selection instead of the cell object. This
             // moves the Word selection into the table.
-            para3.Cell(3, 1).Select();
+            table.Cell(3, 1).Select();
             wordApp.Selection.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter; 
 
             pubfun.CurrentProgressForm.ProgressValue = 75;
             // Row 5 holds the outcome values. These merges must follow the row 3 and 4 merges,
             // because the indices assume that layout.
-            para3.Cell(5, 2).Merge(para3.Cell(8, 4));
-            para3.Cell(5, 3).Merge(para3.Cell(8, 5));
-            para3.Cell(5, 4).Merge(para3.Cell(5, 6));
-            para3.Cell(5, 5).Merge(para3.Cell(5, 7));
-            para3.Cell(5, 6).Merge(para3.Cell(5, 8)); 
-            para3.Cell(5, 7).Merge(para3.Cell(5, 10));
-            para3.Cell(6, 4).Merge(para3.Cell(7, 6));
-            para3.Cell(6, 4).Range.Font.Bold = 2;
-            para3.Cell(6, 4).Range.Text = "一次重报";
-            para3.Cell(6, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(6, 5).Merge(para3.Cell(7, 7));
-            para3.Cell(6, 5).Range.Font.Bold = 2;
-            para3.Cell(6, 5).Range.Text = "二次重报";
-            para3.Cell(6, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(6, 6).Merge(para3.Cell(7, 8));
-            para3.Cell(6, 7).Merge(para3.Cell(7, 10));
-            para3.Cell(7, 4).Merge(para3.Cell(7, 6));
-            para3.Cell(7, 5).Merge(para3.Cell(7, 7));
-            para3.Cell(7, 4).Range.Text = FirstReReportHandler;
-            para3.Cell(7, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(7, 5).Range.Text = SecondReReportHandler;
-            para3.Cell(7, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(7, 6).Merge(para3.Cell(7, 8));
-            para3.Cell(7, 7).Merge(para3.Cell(7, 10));
+            table.Cell(5, 2).Merge(table.Cell(8, 4));
+            table.Cell(5, 3).Merge(table.Cell(8, 5));
+            table.Cell(5, 4).Merge(table.Cell(5, 6));
+            table.Cell(5, 5).Merge(table.Cell(5, 7));
+            table.Cell(5, 6).Merge(table.Cell(5, 8)); 
+            table.Cell(5, 7).Merge(table.Cell(5, 10));
+            table.Cell(6, 4).Merge(table.Cell(7, 6));
+            table.Cell(6, 4).Range.Font.Bold = 2;
+            table.Cell(6, 4).Range.Text = "一次重报";
+            table.Cell(6, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(6, 5).Merge(table.Cell(7, 7));
+            table.Cell(6, 5).Range.Font.Bold = 2;
+            table.Cell(6, 5).Range.Text = "二次重报";
+            table.Cell(6, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(6, 6).Merge(table.Cell(7, 8));
+            table.Cell(6, 7).Merge(table.Cell(7, 10));
+            table.Cell(7, 4).Merge(table.Cell(7, 6));
+            table.Cell(7, 5).Merge(table.Cell(7, 7));
+            table.Cell(7, 4).Range.Text = FirstReReportHandler;
+            table.Cell(7, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(7, 5).Range.Text = SecondReReportHandler;
+            table.Cell(7, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(7, 6).Merge(table.Cell(7, 8));
+            table.Cell(7, 7).Merge(table.Cell(7, 10));
             // These merges join the remaining cells of rows 5 to 7. The Split below then gives
             // three value cells, one under each of the three sub-columns.
-            para3.Cell(5, 7).Merge(para3.Cell(7, 7));
-            para3.Cell(5, 6).Merge(para3.Cell(7, 6));
+            table.Cell(5, 7).Merge(table.Cell(7, 7));
+            table.Cell(5, 6).Merge(table.Cell(7, 6));
             // This split uses the same 1 by 3 values set for the earlier split.
-            para3.Cell(5, 7).Split(ref row, ref col);
-            para3.Cell(5, 2).Range.Text = ProsecutionFiled;
-            para3.Cell(5, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(5, 3).Range.Text = bssy;
-            para3.Cell(5, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(5, 4).Range.Text = FirstInvestigationReturn;
-            para3.Cell(5, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(5, 5).Range.Text = SecondInvestigationReturn;
-            para3.Cell(5, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(5, 6).Range.Text = ProsecutionWithdrawn;
-            para3.Cell(5, 6).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(5, 7).Range.Text = NoProsecutionAbsolute;
-            para3.Cell(5, 7).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(5, 8).Range.Text = NoProsecutionRelative;
-            para3.Cell(5, 8).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(5, 9).Range.Text = NoProsecutionDoubt;
-            para3.Cell(5, 9).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(5, 7).Split(ref row, ref col);
+            table.Cell(5, 2).Range.Text = ProsecutionFiled;
+            table.Cell(5, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(5, 3).Range.Text = bssy;
+            table.Cell(5, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(5, 4).Range.Text = FirstInvestigationReturn;
+            table.Cell(5, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(5, 5).Range.Text = SecondInvestigationReturn;
+            table.Cell(5, 5).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(5, 6).Range.Text = ProsecutionWithdrawn;
+            table.Cell(5, 6).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(5, 7).Range.Text = NoProsecutionAbsolute;
+            table.Cell(5, 7).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(5, 8).Range.Text = NoProsecutionRelative;
+            table.Cell(5, 8).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(5, 9).Range.Text = NoProsecutionDoubt;
+            table.Cell(5, 9).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
 
             pubfun.CurrentProgressForm.ProgressValue = 85;
             // Rows 8 and 9 each become four cells: the hearing and judgment labels, then their
             // values. The last cell of each row takes the rest of the width.
-            para3.Cell(8, 1).Merge(para3.Cell(8, 3));
-            para3.Cell(8, 2).Merge(para3.Cell(8, 4));
-            para3.Cell(8, 3).Merge(para3.Cell(8, 5));
-            para3.Cell(8, 4).Merge(para3.Cell(8, 14));
+            table.Cell(8, 1).Merge(table.Cell(8, 3));
+            table.Cell(8, 2).Merge(table.Cell(8, 4));
+            table.Cell(8, 3).Merge(table.Cell(8, 5));
+            table.Cell(8, 4).Merge(table.Cell(8, 14));
            
-            para3.Cell(9, 1).Merge(para3.Cell(9, 3));
-            para3.Cell(9, 2).Merge(para3.Cell(9, 4));
-            para3.Cell(9, 3).Merge(para3.Cell(9, 5));
-            para3.Cell(9, 4).Merge(para3.Cell(9, 14));
+            table.Cell(9, 1).Merge(table.Cell(9, 3));
+            table.Cell(9, 2).Merge(table.Cell(9, 4));
+            table.Cell(9, 3).Merge(table.Cell(9, 5));
+            table.Cell(9, 4).Merge(table.Cell(9, 14));
 
-            para3.Cell(8, 1).Range.Text = "开庭时间";
-            para3.Cell(8, 1).Range.Font.Bold = 2;
-            para3.Cell(8, 1).Select();
+            table.Cell(8, 1).Range.Text = "开庭时间";
+            table.Cell(8, 1).Range.Font.Bold = 2;
+            table.Cell(8, 1).Select();
             wordApp.Selection.Cells.VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter; 
-            para3.Cell(8, 2).Range.Font.Bold = 2;
-            para3.Cell(8, 2).Range.Text = "延期审理";
-            para3.Cell(8, 3).Range.Text = "判决时间";
-            para3.Cell(8, 3).Range.Font.Bold = 2;
-            para3.Cell(8, 4).Range.Font.Bold = 2;
-            para3.Cell(8, 4).Range.Text = "判决结果";
-            para3.Cell(9, 1).Range.Text = CourtHearingTime;
-            para3.Cell(9, 2).Range.Text = HearingPostponed;
-            para3.Cell(9, 3).Range.Text = JudgmentTime;
-            para3.Cell(9, 4).Range.Text = JudgmentResult;
-            para3.Cell(9, 1).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(9, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(9, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
-            para3.Cell(9, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(8, 2).Range.Font.Bold = 2;
+            table.Cell(8, 2).Range.Text = "延期审理";
+            table.Cell(8, 3).Range.Text = "判决时间";
+            table.Cell(8, 3).Range.Font.Bold = 2;
+            table.Cell(8, 4).Range.Font.Bold = 2;
+            table.Cell(8, 4).Range.Text = "判决结果";
+            table.Cell(9, 1).Range.Text = CourtHearingTime;
+            table.Cell(9, 2).Range.Text = HearingPostponed;
+            table.Cell(9, 3).Range.Text = JudgmentTime;
+            table.Cell(9, 4).Range.Text = JudgmentResult;
+            table.Cell(9, 1).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(9, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(9, 3).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
+            table.Cell(9, 4).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
 
 
-            para3.Cell(10, 1).Merge(para3.Cell(20, 3));
-            para3.Cell(10, 2).Merge(para3.Cell(20, 18));
-            para3.Cell(10, 1).Range.Font.Bold = 2;
+            table.Cell(10, 1).Merge(table.Cell(20, 3));
+            table.Cell(10, 2).Merge(table.Cell(20, 18));
+            table.Cell(10, 1).Range.Font.Bold = 2;
             // Blank lines above and below the stacked characters push the label toward the middle
             // of the tall merged cell.
-            para3.Cell(10, 1).Range.Text = "\n\n\n简\n要\n案\n情\n\n\n";
-            para3.Cell(10, 2).Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
+            table.Cell(10, 1).Range.Text = "\n\n\n简\n要\n案\n情\n\n\n";
+            table.Cell(10, 2).Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             // pubfun.len is read straight after getpara, before the next call. The count and the
             // array must come from the same call.
             string[] jy1 = pubfun.getpara(CaseSummary);
             int l1 = pubfun.len;
             // The first part gets a four-space lead. Each later part is appended with four spaces
             // after it, by reading the cell text back and writing it again.
-            para3.Cell(10, 2).Range.Text = "    " + jy1[0];
+            table.Cell(10, 2).Range.Text = "    " + jy1[0];
             // When the count is 1 or less, only the first part is written.
             for (int i = 1; i < l1; i++)
             {
-                para3.Cell(10, 2).Range.Text = para3.Cell(10, 2).Range.Text + jy1[i] + "    ";
+                table.Cell(10, 2).Range.Text = table.Cell(10, 2).Range.Text + jy1[i] + "    ";
             }
 
 
-            para3.Cell(11, 1).Merge(para3.Cell(14, 3));
-            para3.Cell(11, 2).Merge(para3.Cell(14, 18));
-            para3.Cell(11, 1).Range.Font.Bold =2;
-            para3.Cell(11, 1).Range.Text = "\n备\n注";
+            table.Cell(11, 1).Merge(table.Cell(14, 3));
+            table.Cell(11, 2).Merge(table.Cell(14, 18));
+            table.Cell(11, 1).Range.Font.Bold =2;
+            table.Cell(11, 1).Range.Text = "\n备\n注";
             // This uses the same getpara and pubfun.len pairing as the summary above. It must be
             // read before any other call to getpara.
             string[] bz1 = pubfun.getpara(Remarks);
             int l2 = pubfun.len;
-            para3.Cell(11, 2).Range.Text = "    " + bz1[0];
+            table.Cell(11, 2).Range.Text = "    " + bz1[0];
             for (int i = 1; i < l2; i++)
             {
-                para3.Cell(11, 2).Range.Text = para3.Cell(11, 2).Range.Text + bz1[i] + "    ";
+                table.Cell(11, 2).Range.Text = table.Cell(11, 2).Range.Text + bz1[i] + "    ";
             }
-            para3.Cell(11, 2).Range.ParagraphFormat.Alignment =Word.WdParagraphAlignment.wdAlignParagraphLeft;
+            table.Cell(11, 2).Range.ParagraphFormat.Alignment =Word.WdParagraphAlignment.wdAlignParagraphLeft;
             pubfun.CurrentProgressForm.ProgressValue = 95;
 
             // The date paragraph is added after the table, at the end of the document. It uses the
