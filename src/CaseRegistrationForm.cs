@@ -154,13 +154,13 @@ namespace wordop
             // at the first null slot, so names after a gap are never printed. There are at most 12
             // slots. For example, {"A", "B", null, ...} gives "A B ". With no names the cell stays
             // empty.
-            string sss = "";
+            string appellantNames = "";
 
             for (int i = 0; i < Appellants.Length && Appellants[i] != null; i++)
             {
-                sss = sss + Appellants[i] + " ";
+                appellantNames = appellantNames + Appellants[i] + " ";
             }
-            newTable1.Cell(1, 2).Range.Text = sss;
+            newTable1.Cell(1, 2).Range.Text = appellantNames;
             newTable1.Cell(1, 2).VerticalAlignment = Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
             newTable1.Cell(2, 1).Merge(newTable1.Cell(2, 2));
             newTable1.Cell(2, 1).Range.Text = "对方当事人";
