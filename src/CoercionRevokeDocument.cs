@@ -101,22 +101,22 @@ namespace wordop
             // these values.
             int ph = (int)wordApp.Selection.PageSetup.PageHeight;
             int pW = (int)wordApp.Selection.PageSetup.PageWidth;
-            object count = WdBreakType.wdPageBreak;
-            object oEndOfDoc1 = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // This step runs three times. Each pass adds an empty paragraph, inserts a page break
-            // (count 1 is wdPageBreak) and returns the cursor to the very start. The result is
+            // (pageBreak is wdPageBreak) and returns the cursor to the very start. The result is
             // four pages, with the cursor left at the top of page one for the counterfoil.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref oEndOfDoc1);
-            wordApp.Selection.InsertBreak(ref count);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref oEndOfDoc1);
-            wordApp.Selection.InsertBreak(ref count);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref oEndOfDoc1);
-            wordApp.Selection.InsertBreak(ref count);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             Word.Shape shp1;
             MsoTextOrientation or1 = 0;
@@ -375,15 +375,15 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 25;
             object gotoType = WdGoToItem.wdGoToPage;
             object direction = WdGoToDirection.wdGoToAbsolute;
-            object selectionStart = 2;
-            object selectionEnd = 2;
+            object count = 2;
+            object name = 2;
             // GoTo with wdGoToAbsolute and a count of 2 moves the selection to page 2, wherever
             // the last shape's anchor left it. The next block of shapes lands on that page. The
             // Range call that follows creates a collapsed range at that position, but its result
             // is not stored or used.
-            object objRange = wordApp.Selection.GoTo(ref gotoType, ref
-            direction, ref selectionStart, ref selectionEnd).Start;
-            wordApp.ActiveDocument.Range(ref objRange, ref objRange);
+            object pageStart = wordApp.Selection.GoTo(ref gotoType, ref
+            direction, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             or1 = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The file-copy page uses a frame 400 wide at x 100, with inner boxes 380 wide at x
             // 110. That leaves a 10-point inset inside the frame on each side.
@@ -528,14 +528,14 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 45;
             object gotoType1 = WdGoToItem.wdGoToPage;
             object direction1 = WdGoToDirection.wdGoToAbsolute;
-            object selectionStart1 = 3;
-            object selectionEnd1 = 3;
+            object count1 = 3;
+            object name1 = 3;
             // This GoTo matches the previous block but passes 3 where the earlier call passed 2.
             // It is the call that moves the cursor so that the suspect's copy lands on the next
             // page.
-            object objRange1 = wordApp.Selection.GoTo(ref gotoType1, ref
-            direction1, ref selectionStart1, ref selectionEnd1).Start;
-            wordApp.ActiveDocument.Range(ref objRange1, ref objRange1);
+            object pageStart1 = wordApp.Selection.GoTo(ref gotoType1, ref
+            direction1, ref count1, ref name1).Start;
+            wordApp.ActiveDocument.Range(ref pageStart1, ref pageStart1);
             or1 = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             shp1 = wordDoc.Shapes.AddTextbox(or1,
               100, 100, 400, 620, ref Nothing);
@@ -662,13 +662,13 @@ namespace wordop
             shp1.Line.Visible = MsoTriState.msoFalse;
             object gotoType2 = WdGoToItem.wdGoToPage;
             object direction2 = WdGoToDirection.wdGoToAbsolute;
-            object selectionStart2 = 4;
-            object selectionEnd2 = 4;
+            object count2 = 4;
+            object name2 = 4;
             // This GoTo passes 4 where the earlier calls passed 2 and 3. It positions the cursor
             // so that the enforcement-agency notice goes on the fourth page.
-            object objRange2 = wordApp.Selection.GoTo(ref gotoType2, ref
-            direction2, ref selectionStart2, ref selectionEnd2).Start;
-            wordApp.ActiveDocument.Range(ref objRange2, ref objRange2);
+            object pageStart2 = wordApp.Selection.GoTo(ref gotoType2, ref
+            direction2, ref count2, ref name2).Start;
+            wordApp.ActiveDocument.Range(ref pageStart2, ref pageStart2);
             or1 = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             shp1 = wordDoc.Shapes.AddTextbox(or1,
               100, 100, 400, 620, ref Nothing);
