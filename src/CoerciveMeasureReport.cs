@@ -160,19 +160,19 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = Microsoft.Office.Interop.Word.WdOrientation.wdOrientPortrait;
             int cjgd = (int)wordApp.Selection.PageSetup.PageHeight;//纸张高度
             int cjxk = (int)wordApp.Selection.PageSetup.PageWidth;//纸张宽度
-            // crg1 and crg2 are passed by ref to InsertBreak and Collapse below. The two rounds of
+            // pageBreak and collapseEnd are passed by ref to InsertBreak and Collapse below. The two rounds of
             // paragraph, collapse, break and return to position 0 give the document three pages,
             // one per part. The GoTo calls for page 2 and page 3 later rely on those pages
             // existing.
-            Object crg1 = Word.WdBreakType.wdPageBreak;
-            Object crg2 = 0;
+            Object pageBreak = Word.WdBreakType.wdPageBreak;
+            Object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             ((Word._Application)this.wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)this.wordApp.Application).Selection.Collapse(ref crg2);
-            ((Word._Application)this.wordApp.Application).Selection.InsertBreak(ref crg1);
+            ((Word._Application)this.wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)this.wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((Word._Application)this.wordApp.Application).Selection.SetRange(0, 0); //范围没有变换！！
             ((Word._Application)this.wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)this.wordApp.Application).Selection.Collapse(ref crg2);
-            ((Word._Application)this.wordApp.Application).Selection.InsertBreak(ref crg1);
+            ((Word._Application)this.wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)this.wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((Word._Application)this.wordApp.Application).Selection.SetRange(0, 0); //范围没有变换！！
             // All boxes use horizontal text. The variable is set again before parts two and three
             // with the same value.
@@ -550,10 +550,10 @@ namespace wordop
             Object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;//第几个
             Object count = 2; //前几个
             Object name = 2;    //页码
-            // The start position of the page is kept in a variable named missing and used to build
+            // The start position of the page is kept in a variable named pageStart and used to build
             // a Range. That Range is not kept.
-            Object missing = ((Word._Application)this.wordApp.Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
-            ((Word._Document)((Word._Application)this.wordApp.Application).ActiveDocument).Range(ref missing, ref missing);
+            Object pageStart = ((Word._Application)this.wordApp.Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Word._Document)((Word._Application)this.wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             textorientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // Frame of part two: 400 by 620 pt at (100, 100). Text boxes inside span x 110 to 490.
             newshape = wordDoc.Shapes.AddTextbox(textorientation, 100, 100, 400, 620, ref Nothing);
@@ -795,8 +795,8 @@ namespace wordop
             // Page 3 is the third part. It exists only because of the two breaks inserted at the
             // start of this method.
             name =3;    //页码
-            missing = ((Word._Application)this.wordApp.Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
-            ((Word._Document)((Word._Application)this.wordApp.Application).ActiveDocument).Range(ref missing, ref missing);
+            pageStart = ((Word._Application)this.wordApp.Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Word._Document)((Word._Application)this.wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             textorientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             newshape = wordDoc.Shapes.AddTextbox(textorientation, 100, 100, 400, 620, ref Nothing);
             newshape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);   //衬于文字下方
