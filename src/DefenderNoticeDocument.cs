@@ -25,7 +25,7 @@ namespace wordop
         private Microsoft.Office.Interop.Word.Document wordDoc;
         private Microsoft.Office.Interop.Word.Selection MySelection;
         private Microsoft.Office.Interop.Word. Range MyRange;
-        private object location;
+        private object what;
         /// <summary>
         /// Missing.Value is passed by ref to every optional interop parameter, so Word uses its own
         /// default for each.
@@ -132,22 +132,22 @@ namespace wordop
             int height, width;
             height = (int)wordApp.Selection.PageSetup.PageHeight;
             width = (int)wordApp.Selection.PageSetup.PageWidth;
-            object unit;
-            object extend;
-            unit = WdBreakType.wdPageBreak;
-            extend = 0;
+            object pageBreak;
+            object collapseEnd;
+            pageBreak = WdBreakType.wdPageBreak;
+            collapseEnd = WdCollapseDirection.wdCollapseEnd;
             //生成文档空格
             wordApp.Selection.TypeParagraph();
-            // extend is 0, so the selection collapses to its end and the break goes after the new
+            // collapseEnd is 0, so the selection collapses to its end and the break goes after the new
             // paragraph mark.
-            wordApp.Selection.Collapse(ref extend);
+            wordApp.Selection.Collapse(ref collapseEnd);
             // The GoTo calls below count pages back from the cursor. Dropping or adding one of
             // these breaks moves the second and third copies onto the wrong page.
-            wordApp.Selection.InsertBreak(ref unit);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref extend);
-            wordApp.Selection.InsertBreak(ref unit);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             //第一联
             //生成文本框
@@ -372,14 +372,14 @@ namespace wordop
             // Moves the cursor back two pages from the stub page so the next boxes anchor on the
             // page for the second copy. The count here, 2, and the later 3 both depend on the page
             // order the breaks above produced.
-            location = WdGoToItem.wdGoToPage;
-            object Direction = WdGoToDirection.wdGoToAbsolute;
-            object wdn = 2;
-            object Count = 2;
+            what = WdGoToItem.wdGoToPage;
+            object which = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
             // Only the start position of the reached page is kept. The Range call on the next line
             // does not move the selection; GoTo has already moved it.
-            object wdRangen = wordApp.Selection.GoTo(ref location, ref Direction, ref wdn, ref Count).Start;
-            wordApp.Application.ActiveDocument.Range(ref wdRangen, ref wdRangen);
+            object pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
           
             toward = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The second and third copies use a wider frame, 400 points from x = 100, because they
@@ -572,12 +572,12 @@ namespace wordop
             wordshape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             //第三联
-            location = WdGoToItem.wdGoToPage;
-            object Direction1 = WdGoToDirection.wdGoToAbsolute;
-            object wdn1 = 3;
-            object Count1 = 3;
-            object wdRangen1 = wordApp.Selection.GoTo(ref location, ref Direction1, ref wdn1, ref Count1).Start;
-            wordApp.Application.ActiveDocument.Range(ref wdRangen1, ref wdRangen1);
+            what = WdGoToItem.wdGoToPage;
+            object which1 = WdGoToDirection.wdGoToAbsolute;
+            object count1 = 3;
+            object name1 = 3;
+            object pageStart1 = wordApp.Selection.GoTo(ref what, ref which1, ref count1, ref name1).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart1, ref pageStart1);
 
             //生成文本框
             toward = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
