@@ -114,22 +114,22 @@ namespace wordop
             Int32 pageheight = (Int32)wordApp.Selection.PageSetup.PageHeight;
             Int32 pagewidth = (Int32)wordApp.Selection.PageSetup.PageWidth;
             //分页设置
-            object unit;
-            object extend;
-            unit = (Int32)Word.WdBreakType.wdPageBreak;
-            extend = Word.WdCollapseDirection.wdCollapseEnd;
+            object pageBreak;
+            object collapseEnd;
+            pageBreak = Word.WdBreakType.wdPageBreak;
+            collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             // A paragraph mark and a break are typed, then the cursor returns to the start. Doing
             // this twice gives the document three pages, one for each of the three parts.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref extend);
-            wordApp.Application.Selection.InsertBreak(ref unit);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // The cursor goes back to the start of the document so that the shapes added next
             // anchor on the first page, which holds the stub.
             wordApp.Application.Selection.SetRange(0, 0);
             //添加文本框
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref extend);
-            wordApp.Application.Selection.InsertBreak(ref unit);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             Word.Shape myShape;
             Microsoft.Office.Core.MsoTextOrientation msoTextOrientationVertical;
@@ -462,10 +462,10 @@ namespace wordop
             object Which = Word.WdGoToDirection.wdGoToAbsolute;
             object Count = 2;
             object Name = 2;
-            object RangeEnd = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
+            object pageStart = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
             // The Range built here is not stored or selected. The shapes that follow anchor
             // wherever the GoTo left the selection.
-            wordApp.Application.ActiveDocument.Range(ref RangeEnd, ref RangeEnd);
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             msoTextOrientationVertical = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The file copy and the applicant copy share one frame of 400 × 620 points at (100,
@@ -617,8 +617,8 @@ namespace wordop
             // A Count of 3 aims the selection at page 3 for the applicant copy, the same way page 2
             // was reached for the file copy.
             Name = 3;
-            RangeEnd = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
-            wordApp.Application.ActiveDocument.Range(ref RangeEnd, ref RangeEnd);
+            pageStart = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             msoTextOrientationVertical = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             myShape = wordDoc.Shapes.AddTextbox(msoTextOrientationVertical, 100, 100, 400, 620, ref Nothing);
