@@ -123,24 +123,24 @@ namespace wordop
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
 
             // 分隔符
-            object type = Word.WdBreakType.wdPageBreak;
-            object colType = 0;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             // This paragraph-and-break sequence runs three times. Each round types a paragraph,
             // inserts a break and then returns the selection to the start. The document then holds
             // the extra pages that the later GoTo calls, with counts 2, 3 and 4, jump to.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref colType);
-            wordApp.Selection.InsertBreak(ref type);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             // Moving the selection back to position 0 means each new break goes in at the top of
             // the document, not after the last one.
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref colType);
-            wordApp.Selection.InsertBreak(ref type);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref colType);
-            wordApp.Selection.InsertBreak(ref type);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
 
             // 现在开始进行各个文本框的生成
@@ -471,15 +471,15 @@ namespace wordop
             //转入第二页
             pubfun.CurrentProgressForm.ProgressValue = 25;
 
-            object first = Word.WdGoToItem.wdGoToPage;
-            object next = Word.WdGoToDirection.wdGoToAbsolute;
-            object start = 2;
+            object what = Word.WdGoToItem.wdGoToPage;
+            object which = Word.WdGoToDirection.wdGoToAbsolute;
             object count = 2;
+            object name = 2;
             // GoTo with wdGoToPage and a count of 2 moves the selection to the start of page 2,
             // and Start holds that character position. The shapes for the second part are then
             // added while the selection sits on that page.
-            object arg1 = wordApp.Application.Selection.GoTo(ref first, ref next, ref start, ref count).Start;
-            ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).Range(ref arg1, ref arg1);
+            object pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).Range(ref pageStart, ref pageStart);
 
             vertical = Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -794,14 +794,14 @@ namespace wordop
             newShape.Line.Visible = Core.MsoTriState.msoFalse;
 
             //页面转入到第三页 
-            first = Word.WdGoToItem.wdGoToPage;
-            next = Word.WdGoToDirection.wdGoToAbsolute;
-            start = 3;
+            what = Word.WdGoToItem.wdGoToPage;
+            which = Word.WdGoToDirection.wdGoToAbsolute;
             count = 3;
+            name = 3;
             // A count of 3 moves the selection to the start of page 3 before the bank copy is
             // drawn.
-            arg1 = wordApp.Application.Selection.GoTo(ref first, ref next, ref start, ref count).Start;
-            ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).Range(ref arg1, ref arg1);
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).Range(ref pageStart, ref pageStart);
 
             //第三联的开始
 
@@ -1099,14 +1099,14 @@ namespace wordop
             newShape.Line.Visible = Core.MsoTriState.msoFalse;
 
             //页面转入到第四页 第四联
-            first = Word.WdGoToItem.wdGoToPage;
-            next = Word.WdGoToDirection.wdGoToAbsolute;
-            start = 4;
+            what = Word.WdGoToItem.wdGoToPage;
+            which = Word.WdGoToDirection.wdGoToAbsolute;
             count = 4;
+            name = 4;
             // A count of 4 moves the selection to the start of page 4 before the return receipt is
             // drawn.
-            arg1 = wordApp.Application.Selection.GoTo(ref first, ref next, ref start, ref count).Start;
-            ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).Range(ref arg1, ref arg1);
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).Range(ref pageStart, ref pageStart);
 
             vertical = Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
