@@ -111,19 +111,19 @@ namespace wordop
             int k = (int)wordApp.Selection.PageSetup.PageHeight;
             int w = (int)wordApp.Selection.PageSetup.PageWidth;
             //将起始页设置为目标页
-            object myCount1 = Word.WdBreakType.wdPageBreak;
-            object myCount2 = 0;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)wordApp.Application).Selection.Collapse(ref myCount2);
-            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref myCount1);
+            ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)wordApp.Application).Selection.Collapse(ref myCount2);
-            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref myCount1);
+            ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)wordApp.Application).Selection.Collapse(ref myCount2);
-            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref myCount1);
+            ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
             // All boxes are placed with absolute point coordinates (left, top, width, height)
             // measured from the page. Setting the margins earlier does not move them. Each one is
