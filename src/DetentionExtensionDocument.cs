@@ -138,23 +138,23 @@ namespace wordop {
             //加入分页符
 
             ///定义word中那个每一条为项,以下语句在文档中新建四个作为项
-            object Count = WdBreakType.wdPageBreak;
+            object pageBreak = WdBreakType.wdPageBreak;
             // 0 makes Collapse move the insertion point to the end of the selection before each
             // break.
-            object Unit = 0;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref Unit);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             // Each break is typed at the start of the document, and SetRange(0, 0) then returns to
             // the start, so the breaks stack up at the top and leave four pages in total.
-            wordApp.Application.Selection.InsertBreak(ref Count);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref Unit);
-            wordApp.Application.Selection.InsertBreak(ref Count);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref Unit);
-            wordApp.Application.Selection.InsertBreak(ref Count);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // The selection is left at the start, which is on page 1, so the stub's shapes below
             // anchor on the first page.
             wordApp.Application.Selection.SetRange(0, 0);
@@ -464,23 +464,23 @@ namespace wordop {
 
             //******2nd page******
             pubfun.CurrentProgressForm.ProgressValue = 25;
-            // GoTo arguments: jump to a page by absolute number. which is the page number, here 2,
+            // GoTo arguments: jump to a page by absolute number. name is the page number, here 2,
             // so the following shapes anchor on the second page.
             object what = WdGoToItem.wdGoToPage;
-            object wdGoToDirection = WdGoToDirection.wdGoToAbsolute;
-            object directionalCount = 2;
+            object which = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
             // Page number of the file-copy part. The third and fourth parts reuse these variables
             // with 3 and 4.
-            object which = 2;
+            object name = 2;
 
 
             // Moving the selection is what matters here. Shapes added without an explicit anchor
             // attach near the selection, so without this step they would stay on page 1.
-            object start = wordApp.Application.Selection.GoTo(ref what,
-            ref wdGoToDirection, ref directionalCount, ref which).Start;
+            object pageStart = wordApp.Application.Selection.GoTo(ref what,
+            ref which, ref count, ref name).Start;
             // start_end is built but not read afterwards. The page placement comes from the
             // selection moved by GoTo.
-            object start_end = ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).Range(ref start, ref start);  
+            object start_end = ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).Range(ref pageStart, ref pageStart);  
             t = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
             //1.新建横放的文本框
@@ -978,19 +978,19 @@ namespace wordop {
             //******3rd page******
             pubfun.CurrentProgressForm.ProgressValue = 45;
             what = WdGoToItem.wdGoToPage;
-            wdGoToDirection = WdGoToDirection.wdGoToAbsolute;
-            directionalCount = 3;
+            which = WdGoToDirection.wdGoToAbsolute;
+            count = 3;
             // Third part, the copy read to the suspect. Its body starts 40 points higher, at 285
             // instead of 325, because there is no "（副  本）" line.
-            which = 3;
+            name = 3;
 
 
             // The selection must move to page 3 before any shape of this part is added, for the
             // same anchoring reason as on page 2.
-            start =wordApp.Application.Selection.GoTo(ref what,
-            ref wdGoToDirection, ref directionalCount, ref which).Start;
+            pageStart =wordApp.Application.Selection.GoTo(ref what,
+            ref which, ref count, ref name).Start;
             start_end = ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).
-           Range(ref start, ref start);
+           Range(ref pageStart, ref pageStart);
 
 
             t = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
@@ -1463,15 +1463,15 @@ namespace wordop {
 
             //******4th page******
             what = WdGoToItem.wdGoToPage;
-            wdGoToDirection = WdGoToDirection.wdGoToAbsolute;
-            directionalCount = 4;
+            which = WdGoToDirection.wdGoToAbsolute;
+            count = 4;
             // Fourth part, the notice for the detention house, on page 4. It uses the same body
             // layout as part 3.
-            which = 4;
-            start = wordApp.Application.Selection.GoTo(ref what,
-            ref wdGoToDirection, ref directionalCount, ref which).Start;
+            name = 4;
+            pageStart = wordApp.Application.Selection.GoTo(ref what,
+            ref which, ref count, ref name).Start;
             start_end = ((Microsoft.Office.Interop.Word._Document)wordApp.Application.ActiveDocument).
-           Range(ref start, ref start);
+           Range(ref pageStart, ref pageStart);
             t = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
             //1.新建横放的文本框
