@@ -122,19 +122,19 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = Microsoft.Office.Interop.Word.WdOrientation.wdOrientPortrait;
             int pagehight = (int)wordApp.Selection.PageSetup.PageHeight;
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
-            object varTookColumns = WdBreakType.wdPageBreak;
-            object varStorgegColumns = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Each paragraph plus break adds a page. Two rounds give the three pages, one per
             // copy.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref varStorgegColumns);
-            wordApp.Selection.InsertBreak(ref varTookColumns);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             // Returning the cursor to the document start puts the second break at the top as well.
             // The selection therefore begins on the first page when the stub shapes are added.
             wordApp.Selection.SetRange(0,0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref varStorgegColumns);
-            wordApp.Selection.InsertBreak(ref varTookColumns);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             Microsoft.Office.Interop.Word.Shape shape, shape2;
             MsoTextOrientation forigently;
@@ -381,16 +381,16 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 40;
             //定位到指定页数
-            object itemZero = WdGoToItem.wdGoToPage;
-            object whichZero = WdGoToDirection.wdGoToAbsolute;         //跳转的方向
-            object allNos = 2;  //跳转的次数
-            object nextP = 2;   //进行跳转的页面
+            object what = WdGoToItem.wdGoToPage;
+            object which = WdGoToDirection.wdGoToAbsolute;         //跳转的方向
+            object count = 2;  //跳转的次数
+            object name = 2;   //进行跳转的页面
             //进行跳转
             //取得跳转以后当前鼠标的位置，从页首到页首
-            object beidgZero = wordApp.Selection.GoTo(ref itemZero, ref whichZero, ref allNos, ref nextP).Start;
-            object endZero = beidgZero;
+            object pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            object rangeEnd = pageStart;
             //再设置鼠标的位置从页首到页首
-            Microsoft.Office.Interop.Word.Range rangeZero = wordApp.ActiveDocument.Range(ref beidgZero, ref endZero);
+            Microsoft.Office.Interop.Word.Range rangeZero = wordApp.ActiveDocument.Range(ref pageStart, ref rangeEnd);
 
 
             #region 副本
@@ -776,18 +776,18 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 80;
             //定位到指定页数
-            itemZero = WdGoToItem.wdGoToPage;
-            whichZero = WdGoToDirection.wdGoToAbsolute;         //跳转的方向
-            allNos = 3;  //跳转的次数
+            what = WdGoToItem.wdGoToPage;
+            which = WdGoToDirection.wdGoToAbsolute;         //跳转的方向
+            count = 3;  //跳转的次数
             // Same jump as before, now landing on the third page for the copy sent to the
             // approving office.
-            nextP = 3;   //进行跳转的页面
+            name = 3;   //进行跳转的页面
             //进行跳转
             //取得跳转以后当前鼠标的位置，从页首到页首
-            beidgZero = wordApp.Selection.GoTo(ref itemZero, ref whichZero, ref allNos, ref nextP).Start;
-            endZero = beidgZero;
+            pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            rangeEnd = pageStart;
             //再设置鼠标的位置从页首到页首
-            rangeZero = wordApp.ActiveDocument.Range(ref beidgZero, ref endZero);
+            rangeZero = wordApp.ActiveDocument.Range(ref pageStart, ref rangeEnd);
 
             #region 第三联
             forigently = MsoTextOrientation.msoTextOrientationHorizontal;
