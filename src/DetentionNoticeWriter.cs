@@ -122,13 +122,13 @@ namespace wordop
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
             // Collapse and InsertBreak take these by reference, so they have to be object
             // variables and not literals.
-            object wdLine = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
-            object wdPage = 0;
+            object pageBreak = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Microsoft.Office.Interop.Word.WdCollapseDirection.wdCollapseEnd;
 
             wordApp.Application.Selection.TypeParagraph();
             // As a collapse direction, 0 means collapse to the end of the selection.
-            wordApp.Application.Selection.Collapse(ref wdPage);
-            wordApp.Application.Selection.InsertBreak(ref wdLine);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // SetRange(0, 0) puts the insertion point back at the very start of the document. Each
             // of the three blocks therefore inserts its paragraph and break ahead of the earlier
             // ones, not after them. The text is the same either way, but the cursor always ends at
@@ -136,13 +136,13 @@ namespace wordop
             wordApp.Application.Selection.SetRange(0, 0);
 
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref wdPage);
-            wordApp.Application.Selection.InsertBreak(ref wdLine);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
 
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref wdPage);
-            wordApp.Application.Selection.InsertBreak(ref wdLine);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
 
             // textbox is used for the stub and mytextbox for the three copies. Each AddTextbox
