@@ -173,13 +173,13 @@ namespace wordop
 
 
             //在文档中添加分页
-            object iPageNum = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
-            object iLenth = 0;
+            object pageBreak = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Microsoft.Office.Interop.Word.WdCollapseDirection.wdCollapseEnd;
             this.wordApp.Selection.TypeParagraph();
 
-            this.wordApp.Selection.Collapse(ref iLenth);        //从指定的起始字符处开始插入新的文本
+            this.wordApp.Selection.Collapse(ref collapseEnd);        //从指定的起始字符处开始插入新的文本
 
-            this.wordApp.Selection.InsertBreak(ref iPageNum);
+            this.wordApp.Selection.InsertBreak(ref pageBreak);
 
 
             // Moving the selection back to position 0 makes the next break go in at the start.
@@ -187,17 +187,17 @@ namespace wordop
             // to the selection, so this is why the stub shapes that follow land on page 1.
             this.wordApp.Selection.SetRange(0, 0);
             this.wordApp.Selection.TypeParagraph();
-            this.wordApp.Selection.Collapse(ref iLenth);
+            this.wordApp.Selection.Collapse(ref collapseEnd);
 
-            this.wordApp.Selection.InsertBreak(ref iPageNum);
+            this.wordApp.Selection.InsertBreak(ref pageBreak);
 
             this.wordApp.Selection.SetRange(0, 0);
 
 
             this.wordApp.Selection.TypeParagraph();
-            this.wordApp.Selection.Collapse(ref iLenth);
+            this.wordApp.Selection.Collapse(ref collapseEnd);
 
-            this.wordApp.Selection.InsertBreak(ref iPageNum);
+            this.wordApp.Selection.InsertBreak(ref pageBreak);
 
             this.wordApp.Selection.SetRange(0, 0);
             ////*************//////
@@ -428,8 +428,8 @@ namespace wordop
             object count = 2;
 
             object name = 2;
-            object str = this.wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
-            System.Object obj = ((Microsoft.Office.Interop.Word.Document)wordApp.ActiveDocument).Range(ref str, ref str);
+            object pageStart = this.wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            System.Object obj = ((Microsoft.Office.Interop.Word.Document)wordApp.ActiveDocument).Range(ref pageStart, ref pageStart);
             Orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // This is the outer frame for a full-width page: 400 by 620 points at (100, 100). The
             // copy, delivery and receipt pages all reuse this same frame.
@@ -613,8 +613,8 @@ namespace wordop
             // Name 3 sends the selection to page 3 for the delivery copy. The layout repeats the
             // copy page minus the (副 本) line, with rows moved up 30 points.
             object name1 = 3;
-            object str1 = this.wordApp.Selection.GoTo(ref what1, ref which1, ref count1, ref name1).Start;
-            System.Object obj1 = ((Microsoft.Office.Interop.Word.Document)wordApp.ActiveDocument).Range(ref str1, ref str1);
+            object pageStart1 = this.wordApp.Selection.GoTo(ref what1, ref which1, ref count1, ref name1).Start;
+            System.Object obj1 = ((Microsoft.Office.Interop.Word.Document)wordApp.ActiveDocument).Range(ref pageStart1, ref pageStart1);
             Orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             oShape = wordDoc.Shapes.AddTextbox(Orientation, 100, 100, 400, 620, ref Nothing);
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
@@ -775,8 +775,8 @@ namespace wordop
             // Name 4 sends the selection to page 4, the receipt. Only the fixed header and the
             // blank template are filled in, because the receipt is completed by hand.
             object name2 = 4;
-            object str2 = this.wordApp.Selection.GoTo(ref what2, ref which2, ref count2, ref name2).Start;
-            System.Object obj2 = ((Microsoft.Office.Interop.Word.Document)wordApp.ActiveDocument).Range(ref str2, ref str2);
+            object pageStart2 = this.wordApp.Selection.GoTo(ref what2, ref which2, ref count2, ref name2).Start;
+            System.Object obj2 = ((Microsoft.Office.Interop.Word.Document)wordApp.ActiveDocument).Range(ref pageStart2, ref pageStart2);
             Orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             oShape = wordDoc.Shapes.AddTextbox(Orientation, 100, 100, 400, 620, ref Nothing);
             oShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
