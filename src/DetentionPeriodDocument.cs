@@ -140,13 +140,13 @@ namespace wordop
             
             // The existing comment marks this as the page-break argument to InsertBreak.
             object pagefg = Word.WdBreakType.wdPageBreak;//换页
-            object collapstart = 0;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             
             // Each of the three blocks adds a paragraph and a break, then returns the selection to
             // the start of the document. Three breaks give the four pages that the GoTo calls
             // below target, one per part.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref collapstart);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             wordApp.Application.Selection.InsertBreak(ref pagefg);
             // Going back to position 0 means every break is inserted from the top, so the page
             // count grows by one with each block.
@@ -154,12 +154,12 @@ namespace wordop
             
             
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref collapstart);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             wordApp.Application.Selection.InsertBreak(ref pagefg);
             wordApp.Application.Selection.SetRange(0, 0);
             
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref collapstart);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             wordApp.Application.Selection.InsertBreak(ref pagefg);
             wordApp.Application.Selection.SetRange(0, 0);
             #endregion
@@ -470,15 +470,15 @@ namespace wordop
             // The layout of the second part begins here.
             pubfun.CurrentProgressForm.ProgressValue = 25;
             // GoTo with wdGoToPage and wdGoToAbsolute moves the selection to the page given in
-            // name2, here page 2. The text boxes added after it are placed from that selection.
+            // name, here page 2. The text boxes added after it are placed from that selection.
             object Item = Word.WdGoToItem.wdGoToPage;
-            object Count =  Word.WdGoToDirection.wdGoToAbsolute;
-            object name1 = 1;
-            object name2=2;
-            object startM= wordApp.Application.Selection.GoTo(ref Item, ref Count, ref name1, ref name2).Start;
+            object which =  Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 1;
+            object name=2;
+            object pageStart= wordApp.Application.Selection.GoTo(ref Item, ref which, ref count, ref name).Start;
             // The returned Range is not kept. The page used comes from the GoTo moving the
             // selection.
-            wordApp.ActiveDocument.Range(ref startM, ref startM);
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             
             textvert = Core.MsoTextOrientation.msoTextOrientationUpward;
             // Pages two to four share a wider 400 x 620 frame from 100 to 500, and their boxes use
@@ -812,11 +812,11 @@ namespace wordop
             // adds a declaration block for signatures.
             pubfun.CurrentProgressForm.ProgressValue = 45;
             Item = Word.WdGoToItem.wdGoToPage;
-            Count = Word.WdGoToDirection.wdGoToAbsolute;
-            name1 = 1;
-            name2 = 3;
-            startM = wordApp.Application.Selection.GoTo(ref Item, ref Count, ref name1, ref name2).Start;
-            wordApp.ActiveDocument.Range(ref startM, ref startM);
+            which = Word.WdGoToDirection.wdGoToAbsolute;
+            count = 1;
+            name = 3;
+            pageStart = wordApp.Application.Selection.GoTo(ref Item, ref which, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             textvert = Core.MsoTextOrientation.msoTextOrientationUpward;
             wbk = wordDoc.Shapes.AddTextbox(textvert, 100, 100, 400, 620, ref Nothing);//添加文本框
@@ -1136,11 +1136,11 @@ namespace wordop
             // and three, because there is no 副本 line.
             pubfun.CurrentProgressForm.ProgressValue = 75;
             Item = Word.WdGoToItem.wdGoToPage;
-            Count = Word.WdGoToDirection.wdGoToAbsolute;
-            name1 = 1;
-            name2 = 4;
-            startM = wordApp.Application.Selection.GoTo(ref Item, ref Count, ref name1, ref name2).Start;
-            wordApp.ActiveDocument.Range(ref startM, ref startM);
+            which = Word.WdGoToDirection.wdGoToAbsolute;
+            count = 1;
+            name = 4;
+            pageStart = wordApp.Application.Selection.GoTo(ref Item, ref which, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             textvert = Core.MsoTextOrientation.msoTextOrientationUpward;
             wbk = wordDoc.Shapes.AddTextbox(textvert, 100, 100, 400, 620, ref Nothing);//添加文本框
