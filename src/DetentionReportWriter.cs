@@ -116,19 +116,19 @@ namespace wordop
 			int x = (int)wordApp.Selection.PageSetup.PageWidth;
 
             //插入a4分页符
-			object useiPageBreak = WdBreakType.wdPageBreak; object ocollapseEnd = 0;
+			object pageBreak = WdBreakType.wdPageBreak; object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // An empty paragraph plus a page break, done twice, turns the document into three
             // pages: one for each part. The selection is reset to the start between the two breaks
             // so that both breaks land in front of the original empty text.
             wordApp.Application.Selection.TypeParagraph();
-			wordApp.Application.Selection.Collapse(ref ocollapseEnd); 
-			wordApp.Application.Selection.InsertBreak(ref useiPageBreak); 
+			wordApp.Application.Selection.Collapse(ref collapseEnd); 
+			wordApp.Application.Selection.InsertBreak(ref pageBreak); 
             // Returning to the document start before the second break keeps the three pages in
             // order, with the first page as the place where the stub is drawn.
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref ocollapseEnd);
-            wordApp.Application.Selection.InsertBreak(ref useiPageBreak);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
            
             // The stub shapes are added while the selection is at the start of the document, which
             // is the first page.
@@ -490,14 +490,14 @@ namespace wordop
             // GoTo with the page item and the name 2 moves the selection to page 2 before the
             // case-file copy is drawn. The shape coordinates repeat on each part, so this move is
             // what keeps the parts on separate pages.
-            object unit = WdGoToItem.wdGoToPage;
+            object what = WdGoToItem.wdGoToPage;
 			object direction=WdGoToDirection.wdGoToAbsolute;
 			object count = 2;
-			object lastpageno = 2;
-            object start1 = wordApp.Application.Selection.GoTo(ref unit, ref direction, ref count, ref lastpageno).Start;
+			object name = 2;
+            object pageStart = wordApp.Application.Selection.GoTo(ref what, ref direction, ref count, ref name).Start;
             // Makes a collapsed range at the start of the target page. Its return value is not
             // kept; only the selection move above changes where the next shapes go.
-            wordApp.Application.ActiveDocument.Range(ref start1, ref start1);
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             //绘制表格外框
             orien = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
@@ -659,14 +659,14 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 80;
             // The same GoTo with the name 3 moves the selection to the third page, where the
             // congress copy is drawn.
-            unit = WdGoToItem.wdGoToPage;
+            what = WdGoToItem.wdGoToPage;
             direction = WdGoToDirection.wdGoToAbsolute;
             count = 3;
             // Page names 2 and 3 depend on the two page breaks inserted at the start. Changing the
             // number of breaks changes which page each part is drawn on.
-            lastpageno = 3;
-            start1 = wordApp.Application.Selection.GoTo(ref unit, ref direction, ref count, ref lastpageno).Start;
-            wordApp.Application.ActiveDocument.Range(ref start1, ref start1);
+            name = 3;
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref direction, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             //绘制表格外框
             orien = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
