@@ -118,19 +118,19 @@ namespace wordop
             // Each group of paragraph, collapse and break adds one more page after the first. The
             // two groups together give the three pages that the GoTo calls below move to.
             // SetRange(0,0) puts the cursor back at the start of the document after each group.
-            object unite = Word.WdBreakType.wdPageBreak;
-            object breaks = 0;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             wordApp.Application.Selection.TypeParagraph();
             // The value 0 collapses the selection to its end, so the break goes after the new
             // paragraph rather than replacing it.
-            wordApp.Application.Selection.Collapse(ref breaks);
-            wordApp.Application.Selection.InsertBreak(ref unite);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
 
 
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref breaks);
-            wordApp.Application.Selection.InsertBreak(ref unite);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
 
             Word.Shape wordshape;
@@ -417,10 +417,10 @@ namespace wordop
             //将光标移动至第二联
             Object paramItem = Word.WdGoToItem.wdGoToPage; 
             Object paramDirection = Word.WdGoToDirection.wdGoToAbsolute; 
-            Object Param1 = 2;
-            Object Param2 = 2;  
-            Object Param3 = wordApp.Application.Selection.GoTo(ref paramItem, ref paramDirection, ref Param1, ref Param2).Start; 
-            wordApp.Application.ActiveDocument.Range(ref Param3, ref Param3);
+            Object paramCount = 2;
+            Object paramName = 2;  
+            Object pageStart = wordApp.Application.Selection.GoTo(ref paramItem, ref paramDirection, ref paramCount, ref paramName).Start; 
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
 
             // The same horizontal orientation is set again before the page 2 shapes. Pages 2 and 3
@@ -823,10 +823,10 @@ namespace wordop
             //将光标移动至第三联
              paramItem = Word.WdGoToItem.wdGoToPage;
              paramDirection = Word.WdGoToDirection.wdGoToAbsolute;
-             Param1 = 3;
-            Param2 = 3;
-             Param3 = wordApp.Application.Selection.GoTo(ref paramItem, ref paramDirection, ref Param1, ref Param2).Start;
-            wordApp.Application.ActiveDocument.Range(ref Param3, ref Param3);
+             paramCount = 3;
+            paramName = 3;
+             pageStart = wordApp.Application.Selection.GoTo(ref paramItem, ref paramDirection, ref paramCount, ref paramName).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
                 MsoTextOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
