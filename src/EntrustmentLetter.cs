@@ -138,23 +138,23 @@ namespace wordop
 			int sHeight=(int)wordApp.Selection.PageSetup.PageHeight;
 			int sWidth=(int)wordApp.Selection.PageSetup.PageWidth;
 			// Arguments for InsertBreak and Collapse are passed as boxed objects because the
-			// interop methods take ref object. pCount is the page-break type and objfalse
-			// collapses the selection to its start.
-			object pCount = Word.WdBreakType.wdPageBreak  ;
-			object objfalse = 0;
+			// interop methods take ref object. pageBreak is the page-break type and collapseEnd
+			// collapses the selection to its end.
+			object pageBreak = Word.WdBreakType.wdPageBreak  ;
+			object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
 			// Each paragraph-plus-break pair adds one page. Two pairs turn the single starting
 			// page into three, one for each part of the letter.
 			wordApp.Selection.TypeParagraph();  
-			wordApp.Selection.Collapse(ref objfalse);
-			wordApp.Selection.InsertBreak(ref pCount);
+			wordApp.Selection.Collapse(ref collapseEnd);
+			wordApp.Selection.InsertBreak(ref pageBreak);
 			// Moves the cursor back to the start of the document, so the next break is inserted
 			// before the earlier one and the stub shapes are added while the selection is on the
 			// first page.
 			wordApp.Selection.SetRange(0,0);
 			//分页
 			wordApp.Selection.TypeParagraph();  
-			wordApp.Selection.Collapse(ref objfalse);
-			wordApp.Selection.InsertBreak(ref pCount);
+			wordApp.Selection.Collapse(ref collapseEnd);
+			wordApp.Selection.InsertBreak(ref pageBreak);
 			wordApp.Selection.SetRange(0,0);
 			
 			Microsoft.Office.Interop.Word.Shape sph;
