@@ -74,13 +74,13 @@ namespace wordop
             // through Selection.Sections[1].
             this.wordApp.ActiveWindow.ActivePane.View.SeekView = Microsoft.Office.Interop.Word.WdSeekView.wdSeekCurrentPageFooter;
 
-            object pa = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
-            object obj_iTrue = true;
-            pa = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
+            object alignment = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
+            object firstPage = true;
+            alignment = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
 
             // Centred page numbers, shown on the first page too. The dash style makes them appear
             // as "- 1 -".
-            wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref pa, ref obj_iTrue);
+            wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref alignment, ref firstPage);
             wordApp.Selection.Sections[1].Footers[Microsoft.Office.Interop.Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.NumberStyle = Word.WdPageNumberStyle.wdPageNumberStyleNumberInDash1;
 
             int pageHeight = (int)this.wordApp.Selection.PageSetup.PageHeight;
