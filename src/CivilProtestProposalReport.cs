@@ -75,13 +75,13 @@ namespace wordop
             // page-number settings below rely on that.
             this.wordApp.ActiveWindow.ActivePane.View.SeekView = Microsoft.Office.Interop.Word.WdSeekView.wdSeekCurrentPageFooter;
 
-            object pa = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
-            object obj_iTrue = true;
-            pa = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
+            object alignment = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
+            object firstPage = true;
+            alignment = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
 
             // Page numbers are centred and appear from the first page. The style that follows
             // shows them as "- 1 -".
-            wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref pa, ref obj_iTrue);
+            wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref alignment, ref firstPage);
             wordApp.Selection.Sections[1].Footers[Microsoft.Office.Interop.Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.NumberStyle = Word.WdPageNumberStyle.wdPageNumberStyleNumberInDash1;
             int pageHeight = (int)this.wordApp.Selection.PageSetup.PageHeight;
             int pageWidth = (int)this.wordApp.Selection.PageSetup.PageWidth;
