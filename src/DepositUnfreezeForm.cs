@@ -166,13 +166,13 @@ namespace wordop
             tab.Cell(2, 3).Merge(tab.Cell(2, 5));
             tab.Cell(2, 4).Merge(tab.Cell(2, 13));
             //分割第2行的第二个合并格到2个平均的格子中　 
-            object PAT1 = 1;
-            object count1 = 2;
-            tab.Cell(2, 2).Split(ref PAT1, ref count1);
+            object rows1 = 1;
+            object columns1 = 2;
+            tab.Cell(2, 2).Split(ref rows1, ref columns1);
             //分割第2行的第五个合并格到4个平均的格子中　　
-            object PAT2 = 1;
-            object count2 = 4;
-            tab.Cell(2, 5).Split(ref PAT2, ref count2);
+            object rows2 = 1;
+            object columns2 = 4;
+            tab.Cell(2, 5).Split(ref rows2, ref columns2);
 
             //进行第2行的各个单元格赋值　
 
