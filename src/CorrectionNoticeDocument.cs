@@ -72,8 +72,8 @@ namespace wordop
             // Page numbers are centred in the primary footer, with the first page numbered too.
             this.wordApp.Selection.Sections[1].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref alignment, ref firstPage);
             this.wordApp.Selection.Sections[1].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.NumberStyle = WdPageNumberStyle.wdPageNumberStyleArabicFullWidth;
-            int num = (int)this.wordApp.Selection.PageSetup.PageHeight;
-            int num2 = (int)this.wordApp.Selection.PageSetup.PageWidth;
+            int pageHeight = (int)this.wordApp.Selection.PageSetup.PageHeight;
+            int pageWidth = (int)this.wordApp.Selection.PageSetup.PageWidth;
             pubfun.CurrentProgressForm.ProgressValue = 10;
             Paragraph paragraph = this.wordDoc.Paragraphs.Add(ref this.Nothing);
             paragraph.Range.Text = this.UnitName;
@@ -103,15 +103,15 @@ namespace wordop
             paragraph3.Format.SpaceAfter = 0f;
             paragraph3.Range.InsertParagraphAfter();
 
-            // The iteration count is pubfun.len, not array.Length. getpara must leave the two
+            // The iteration count is pubfun.len, not paras.Length. getpara must leave the two
             // equal, or indexing fails.
-            string[] array = pubfun.getpara(this.Content.Trim());
-            int num3 = pubfun.len;
-            int num4 = pubfun.len;
-            for (int i = 0; i < num4; i++)
+            string[] paras = pubfun.getpara(this.Content.Trim());
+            int len = pubfun.len;
+            int len1 = pubfun.len;
+            for (int i = 0; i < len1; i++)
             {
                 Paragraph paragraph4 = this.wordDoc.Paragraphs.Add(ref this.Nothing);
-                paragraph4.Range.Text = array[i].Trim();
+                paragraph4.Range.Text = paras[i].Trim();
                 paragraph4.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
                 paragraph4.Range.Font.Size = 14f;
                 paragraph4.Range.Font.Name = "仿宋_GB2312";
