@@ -88,19 +88,19 @@ namespace wordop
             
             wordApp.Selection.PageSetup.PaperSize = Word.WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = Word.WdOrientation.wdOrientPortrait;
-            Object oDocType = Word.WdBreakType.wdPageBreak;
-            Object oRange = Word.WdCollapseDirection.wdCollapseEnd;
+            Object pageBreak = Word.WdBreakType.wdPageBreak;
+            Object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)wordApp.Application).Selection.Collapse(ref oRange);
-            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref oDocType);
+            ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)wordApp.Application).Selection.Collapse(ref oRange);
-            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref oDocType);
+            ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)wordApp.Application).Selection.Collapse(ref oRange);
-            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref oDocType);
+            ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
             ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
             Word.Shape dt;
             MsoTextOrientation orientation = new MsoTextOrientation();
@@ -359,15 +359,15 @@ namespace wordop
             dt.Line.Visible = MsoTriState.msoFalse;
 
             pubfun.CurrentProgressForm.ProgressValue = 25;
-            Object sec = Word.WdGoToItem.wdGoToPage;
+            Object what = Word.WdGoToItem.wdGoToPage;
             Object direction = Word.WdGoToDirection.wdGoToAbsolute;
-            Object pag = 2;
-            Object target = 2;
+            Object count = 2;
+            Object name = 2;
             // The selection is moved to page 2 before the copy's boxes are added, so they land on
             // that page and not on page 1. The page number must match the order of the breaks made
             // above.
-            Object tong = ((Word._Application)wordApp.Application).Selection.GoTo(ref sec, ref direction, ref pag, ref target).Start;
-            ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref tong, ref tong);
+            Object pageStart = ((Word._Application)wordApp.Application).Selection.GoTo(ref what, ref direction, ref count, ref name).Start;
+            ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             orientation = MsoTextOrientation.msoTextOrientationVerticalFarEast;
             dt = wordDoc.Shapes.AddTextbox(orientation, 100, 100, 400, 620, ref Nothing);
             dt.ZOrder(MsoZOrderCmd.msoBringInFrontOfText);
@@ -585,13 +585,13 @@ namespace wordop
             dt.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             dt.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 45;
-            sec = Word.WdGoToItem.wdGoToPage;
+            what = Word.WdGoToItem.wdGoToPage;
             direction = Word.WdGoToDirection.wdGoToAbsolute;
-            pag = 3;
-            target = 3;
+            count = 3;
+            name = 3;
             // Moves to page 3 for the holder's copy.
-            tong = ((Word._Application)wordApp.Application).Selection.GoTo(ref sec, ref direction, ref pag, ref target).Start;
-            ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref tong, ref tong);
+            pageStart = ((Word._Application)wordApp.Application).Selection.GoTo(ref what, ref direction, ref count, ref name).Start;
+            ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             orientation = MsoTextOrientation.msoTextOrientationVerticalFarEast;
             dt = wordDoc.Shapes.AddTextbox(orientation, 100, 100, 400, 620, ref Nothing);
             dt.ZOrder(MsoZOrderCmd.msoBringInFrontOfText);
@@ -791,14 +791,14 @@ namespace wordop
             dt.Line.Visible = MsoTriState.msoFalse;
 
 
-            sec = Word.WdGoToItem.wdGoToPage;
+            what = Word.WdGoToItem.wdGoToPage;
             direction = Word.WdGoToDirection.wdGoToAbsolute;
-            pag = 4;
-            target = 4;
+            count = 4;
+            name = 4;
             // Moves to page 4 for the return receipt. The receipt is a fixed blank form, so
             // nothing in it depends on field lengths.
-            tong = ((Word._Application)wordApp.Application).Selection.GoTo(ref sec, ref direction, ref pag, ref target).Start;
-            ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref tong, ref tong);
+            pageStart = ((Word._Application)wordApp.Application).Selection.GoTo(ref what, ref direction, ref count, ref name).Start;
+            ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             orientation = MsoTextOrientation.msoTextOrientationVerticalFarEast;
             dt = wordDoc.Shapes.AddTextbox(orientation, 100, 100, 400, 620, ref Nothing);
             dt.ZOrder(MsoZOrderCmd.msoBringInFrontOfText);
