@@ -117,19 +117,19 @@ namespace wordop
             // the selection, inserts the break and then jumps back to the start of the document,
             // giving four pages for the GoTo calls to reach pages 2, 3 and 4.
             object pagebreak = Word.WdBreakType.wdPageBreak;
-            object itemp = 0;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref itemp);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             wordApp.Application.Selection.InsertBreak(ref pagebreak);    //添加分页符
             // Going back to position 0 keeps the selection on the first page, so the stub shapes
             // added next are anchored there.
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref itemp);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             wordApp.Application.Selection.InsertBreak(ref pagebreak);    //添加分页符
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref itemp);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             wordApp.Application.Selection.InsertBreak(ref pagebreak);    //添加分页符
             wordApp.Application.Selection.SetRange(0, 0);
 
@@ -404,19 +404,19 @@ namespace wordop
 
 
             ///////分页符
-            object pagebreak1 = Word.WdGoToItem.wdGoToPage;
-            // The variable name says next, but the direction is wdGoToAbsolute. With an explicit
+            object what1 = Word.WdGoToItem.wdGoToPage;
+            // The direction is wdGoToAbsolute. With an explicit
             // page number, the GoTo moves the selection to page 2, so the shapes added next are
             // anchored on that page.
-            object wdGoToNext = Word.WdGoToDirection.wdGoToAbsolute;
+            object which1 = Word.WdGoToDirection.wdGoToAbsolute;
             object count1 = 2;
             // The page number relies on the four pages made at the start of this method.
-            object pageNumber1 = 2;
+            object name1 = 2;
 
-            object start = wordApp.Application.Selection.GoTo(ref pagebreak1, ref wdGoToNext,
-            ref count1, ref pageNumber1).Start;
+            object pageStart1 = wordApp.Application.Selection.GoTo(ref what1, ref which1,
+            ref count1, ref name1).Start;
 
-            wordApp.Application.ActiveDocument.Range(ref start, ref start);
+            wordApp.Application.ActiveDocument.Range(ref pageStart1, ref pageStart1);
 
 
 
@@ -637,16 +637,15 @@ namespace wordop
 
              ///////分页符
 
-            object pagebreak2 = Word.WdGoToItem.wdGoToPage;
-            // This repeats the GoTo pattern to reach page 3. count3 is the page number, not a
-            // count.
-            object wdGoToNext2 = Word.WdGoToDirection.wdGoToAbsolute;
+            object what2 = Word.WdGoToItem.wdGoToPage;
+            // This repeats the GoTo pattern to reach page 3. name2 is the page number.
+            object which2 = Word.WdGoToDirection.wdGoToAbsolute;
             object count2 = 3;
-            object count3 = 3;
-            object start2 = wordApp.Application.Selection.GoTo(ref pagebreak2,
-                ref wdGoToNext2,ref count2, ref count3). Start;
+            object name2 = 3;
+            object pageStart2 = wordApp.Application.Selection.GoTo(ref what2,
+                ref which2,ref count2, ref name2). Start;
 
-            wordApp.Application.ActiveDocument.Range(ref start2, ref start2);
+            wordApp.Application.ActiveDocument.Range(ref pageStart2, ref pageStart2);
 
 
             xiaokaishu = MsoTextOrientation.msoTextOrientationHorizontal;
@@ -841,15 +840,15 @@ namespace wordop
 
 
             ///////分页符
-            object pagebreak3 = Word.WdGoToItem.wdGoToPage;
+            object what3 = Word.WdGoToItem.wdGoToPage;
             // This repeats the GoTo pattern to reach page 4, the return receipt.
-            object wdGoToNext3 = Word.WdGoToDirection.wdGoToAbsolute;
-            object count4 = 4;
-            object count5 = 4;
-            object start3 = wordApp.Application.Selection.GoTo(ref pagebreak3,
-                ref wdGoToNext3, ref count4, ref count5).Start;
+            object which3 = Word.WdGoToDirection.wdGoToAbsolute;
+            object count3 = 4;
+            object name3 = 4;
+            object pageStart3 = wordApp.Application.Selection.GoTo(ref what3,
+                ref which3, ref count3, ref name3).Start;
 
-            wordApp.Application.ActiveDocument.Range(ref start3, ref start3);
+            wordApp.Application.ActiveDocument.Range(ref pageStart3, ref pageStart3);
 
 
 
