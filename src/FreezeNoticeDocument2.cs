@@ -136,25 +136,25 @@ namespace wordop
 			int PageWidth=(int)wordApp.Selection.PageSetup.PageWidth;
 
 			 // Break type and collapse direction for the three page-adding cycles that follow.
-			 object what =Word.WdBreakType.wdPageBreak;
-            object which=0;
+			 object pageBreak =Word.WdBreakType.wdPageBreak;
+            object collapseEnd=Word.WdCollapseDirection.wdCollapseEnd;
 			((Word._Application)wordApp.Application).Selection.TypeParagraph();
                 //插入顺序空白页
 
-                ((Word._Application)wordApp.Application).Selection.Collapse(ref which);
-                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref what);
+                ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
 				((Word._Application)wordApp.Application).Selection.TypeParagraph();
                 //插入顺序空白页
 
-                ((Word._Application)wordApp.Application).Selection.Collapse(ref which);
-                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref what);
+                ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
 				((Word._Application)wordApp.Application).Selection.TypeParagraph();
                 //插入顺序空白页
 
-                ((Word._Application)wordApp.Application).Selection.Collapse(ref which);
-                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref what);
+                ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
 
 		   // Reused for every box. Each AddTextbox call replaces the reference, and all formatting
@@ -682,11 +682,11 @@ namespace wordop
 			  // Moves the selection by page, using GoTo with the last argument set to 2, before
 			  // part two is built. The boxes below are still placed by absolute coordinates.
 			  location = Word.WdGoToItem.wdGoToPage; 
-			object wc=Word.WdGoToDirection.wdGoToAbsolute;
-			object a=2;
-			object b=2;
-		    object end = wordApp.Selection.GoTo(ref location, ref wc,ref a,ref b).Start;
-            ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref end, ref end);
+			object which=Word.WdGoToDirection.wdGoToAbsolute;
+			object count=2;
+			object name=2;
+		    object pageStart = wordApp.Selection.GoTo(ref location, ref which,ref count,ref name).Start;
+            ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref pageStart, ref pageStart);
 			vert = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal; 
 
 			// Parts two to four share this frame: a 400 × 620 pt bordered box at (100, 100), wider
@@ -1111,11 +1111,11 @@ namespace wordop
 
 			 // Repeats the page move with 3 before part three is built.
 			 location = Word.WdGoToItem.wdGoToPage; 
-			wc=Word.WdGoToDirection.wdGoToAbsolute;
-			a=3;
-			b=3;
-		     end = wordApp.Selection.GoTo(ref location, ref wc,ref a,ref b).Start;
-            ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref end, ref end);
+			which=Word.WdGoToDirection.wdGoToAbsolute;
+			count=3;
+			name=3;
+		     pageStart = wordApp.Selection.GoTo(ref location, ref which,ref count,ref name).Start;
+            ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref pageStart, ref pageStart);
 			vert = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal; 
 
 			// Part three repeats part two's content at the same x positions. It has no "（副  本）"
@@ -1528,11 +1528,11 @@ namespace wordop
 
 			 // Repeats the page move with 4 before the fourth part is built.
 			 location = Word.WdGoToItem.wdGoToPage; 
-			wc=Word.WdGoToDirection.wdGoToAbsolute;
-			a=4;
-			b=4;
-		     end = wordApp.Selection.GoTo(ref location, ref wc,ref a,ref b).Start;
-            ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref end, ref end);
+			which=Word.WdGoToDirection.wdGoToAbsolute;
+			count=4;
+			name=4;
+		     pageStart = wordApp.Selection.GoTo(ref location, ref which,ref count,ref name).Start;
+            ((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref pageStart, ref pageStart);
 			vert = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal; 
 
 			// The fourth part is the receipt the bank fills in. Apart from DocumentNumber, it uses
