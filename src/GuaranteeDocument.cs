@@ -124,19 +124,19 @@ namespace wordop
             // Break type and collapse direction are passed as boxed objects because the interop
             // methods take them by ref. A collapse value of 0 collapses to the end.
             object pagebreak = WdBreakType.wdPageBreak;
-            object collapse = 0;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Each of the three repeats adds a paragraph and a break, then returns the cursor to
             // the document start. Three breaks give the four pages the four parts need.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref collapse);
+            wordApp.Selection.Collapse(ref collapseEnd);
             wordApp.Selection.InsertBreak(ref pagebreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref collapse);
+            wordApp.Selection.Collapse(ref collapseEnd);
             wordApp.Selection.InsertBreak(ref pagebreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref collapse);
+            wordApp.Selection.Collapse(ref collapseEnd);
             wordApp.Selection.InsertBreak(ref pagebreak);
             wordApp.Selection.SetRange(0, 0);
      // The stub is drawn first. myTextbox11 and myTextbox12 are reused for every shape, so only
