@@ -78,7 +78,7 @@ namespace wordop
           wordApp.Selection.PageSetup.Orientation = Word.WdOrientation.wdOrientPortrait;//纸张方向为纵向
           wordApp.Selection.ParagraphFormat.LineSpacing = float.Parse("11");//行距
           object line = 1;
-          object collapseEnd = 0;
+          object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
           wordApp.Application.Selection.TypeParagraph();
           wordApp.Application.Selection.Collapse(ref collapseEnd);
           wordApp.Application.Selection.InsertBreak(ref line);       
