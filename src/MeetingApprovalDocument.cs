@@ -113,23 +113,23 @@ namespace wordop
             int high = (int)wordApp.Selection.PageSetup.PageHeight;
             int weight = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            object one = word::WdBreakType.wdPageBreak;
-            object zero = 0;
+            object pageBreak = word::WdBreakType.wdPageBreak;
+            object collapseEnd = word::WdCollapseDirection.wdCollapseEnd;
             // These are three identical passes: type a paragraph, collapse, insert a break, then
             // go back to position 0. Going back to the start puts each new break ahead of the
             // previous ones. The GoTo calls below name pages 2, 3 and 4, so the later parts depend
             // on these passes having produced four pages.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref zero);
-            wordApp.Selection.InsertBreak(ref one);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref zero);
-            wordApp.Selection.InsertBreak(ref one);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0,0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref zero);
-            wordApp.Selection.InsertBreak(ref one);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
 
             word::Shape MyShape;
@@ -494,10 +494,10 @@ namespace wordop
             // at all.
             object what = word::WdGoToItem.wdGoToPage;
             object which = word::WdGoToDirection.wdGoToAbsolute;
-            object skip = 2;
+            object count = 2;
             object name = 2;
-            object myWhere = wordApp.Selection.GoTo(ref what, ref which, ref skip, ref name).Start;
-            wordApp.ActiveDocument.Range(ref myWhere, ref myWhere);
+            object pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             orientation = MsoTextOrientation.msoTextOrientationHorizontal;
             // This is the frame for parts two to four. It runs 100..500 across, leaving 100 points
             // on the left and about 95 on the right of the 595-point page, and 100..720 down, the
@@ -739,10 +739,10 @@ namespace wordop
 
             what = word::WdGoToItem.wdGoToPage;
             which = word::WdGoToDirection.wdGoToAbsolute;
-            skip = 3;
+            count = 3;
             name = 3;
-            myWhere = wordApp.Selection.GoTo(ref what, ref which, ref skip, ref name).Start;
-            wordApp.ActiveDocument.Range(ref myWhere, ref myWhere);
+            pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             orientation = MsoTextOrientation.msoTextOrientationHorizontal;
             // This frame matches part two's. Part three lacks the bracketed copy line, so its rows
             // start 30 points higher.
@@ -959,10 +959,10 @@ namespace wordop
 
             what = word::WdGoToItem.wdGoToPage;
             which = word::WdGoToDirection.wdGoToAbsolute;
-            skip = 4;
+            count = 4;
             name = 4;
-            myWhere = wordApp.Selection.GoTo(ref what, ref which, ref skip, ref name).Start;
-            wordApp.ActiveDocument.Range(ref myWhere, ref myWhere);
+            pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             orientation = MsoTextOrientation.msoTextOrientationHorizontal;
             MyShape = wordDoc.Shapes.AddTextbox(orientation, 100, 100, 400, 620, ref Nothing);
             MyShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
