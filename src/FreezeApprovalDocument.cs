@@ -172,16 +172,16 @@ namespace wordop
             table.Cell(2, 3).Merge(table.Cell(2, 5));
             table.Cell(2, 4).Merge(table.Cell(2, 13));
             pubfun.CurrentProgressForm.ProgressValue = 45;
-            object j1 = 1;
-            object j2 = 2;
+            object rows = 1;
+            object columns = 2;
             // Splits the 5-column name cell into 2 cells. That gives cell 3 for the gender label,
             // so the row now has 5 cells.
-            table.Cell(2, 2).Split(ref j1, ref j2);
-            object v1 = 1;
-            object v2 = 4;
+            table.Cell(2, 2).Split(ref rows, ref columns);
+            object rows1 = 1;
+            object columns1 = 4;
             // Splits the 10-column cell, now at index 5, into 4 cells. The row ends with exactly 8
             // cells, one for each of the four label/value pairs written below.
-            table.Cell(2, 5).Split(ref v1, ref v2);
+            table.Cell(2, 5).Split(ref rows1, ref columns1);
 
             table.Cell(2, 1).Range.Text = "犯罪嫌疑人";
             table.Cell(2, 2).Range.Text = this.SuspectName;
