@@ -121,10 +121,10 @@ namespace wordop
                 myTextBox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 // LinkToFile is false and SaveWithDocument is true, so the image is embedded and
                 // the file is not needed once it is inserted.
-                object false1 = false;
-                object true1 = true;
-                object Nothing2 = myTextBox.TextFrame.TextRange;
-                wordDoc.InlineShapes.AddPicture(ChiefSignImagePath, ref false1, ref true1, ref Nothing2);//插入图片
+                object linkToFile = false;
+                object saveWithDocument = true;
+                object pictureRange = myTextBox.TextFrame.TextRange;
+                wordDoc.InlineShapes.AddPicture(ChiefSignImagePath, ref linkToFile, ref saveWithDocument, ref pictureRange);//插入图片
             }
             if (BureauChiefSignImagePath.Length >0)
             {
@@ -134,10 +134,10 @@ namespace wordop
                 myTextBox.TextFrame.TextRange.Text = "";  	// 设置文本内容   
                 myTextBox.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 myTextBox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
-                object false1 = false;
-                object true1 = true;
-                object Nothing2 = myTextBox.TextFrame.TextRange;
-                wordDoc.InlineShapes.AddPicture(BureauChiefSignImagePath, ref false1, ref true1, ref Nothing2);//插入图片
+                object linkToFile = false;
+                object saveWithDocument = true;
+                object pictureRange = myTextBox.TextFrame.TextRange;
+                wordDoc.InlineShapes.AddPicture(BureauChiefSignImagePath, ref linkToFile, ref saveWithDocument, ref pictureRange);//插入图片
             }
             if (SectionChiefSignImagePath.Length > 0)
             {
@@ -147,10 +147,10 @@ namespace wordop
                 myTextBox.TextFrame.TextRange.Text = "";  	// 设置文本内容   
                 myTextBox.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 myTextBox.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
-                object false1 = false;
-                object true1 = true;
-                object Nothing2 = myTextBox.TextFrame.TextRange;
-                wordDoc.InlineShapes.AddPicture(SectionChiefSignImagePath, ref false1, ref true1, ref Nothing2);//插入图片
+                object linkToFile = false;
+                object saveWithDocument = true;
+                object pictureRange = myTextBox.TextFrame.TextRange;
+                wordDoc.InlineShapes.AddPicture(SectionChiefSignImagePath, ref linkToFile, ref saveWithDocument, ref pictureRange);//插入图片
             }
             Paragraph para22 = wordDoc.Paragraphs.Add(ref Nothing);
             para22.Range.Text = "                提请不予立案报告";
