@@ -123,8 +123,8 @@ namespace wordop
             // The loop bound comes from pubfun.len, not mystr.Length. pubfun.len must not exceed
             // the array length, or mystr[n] throws.
             mystr = pubfun.getpara(this.Content);
-            int i = pubfun.len;
-            for (int n = 0; n < i; n++)
+            int len = pubfun.len;
+            for (int n = 0; n < len; n++)
             {
                 Word.Paragraph oPara4;
                 oPara4 = wordDoc.Paragraphs.Add(ref Nothing);
