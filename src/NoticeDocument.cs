@@ -128,15 +128,15 @@ namespace wordop
                 // literal sized for A4 portrait.
                 int pageh = (int)wordApp.Selection.PageSetup.PageHeight;
                 int pagew = (int)wordApp.Selection.PageSetup.PageWidth;
-                object unit = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
-                object extend = 0;
+                object pageBreak = Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak;
+                object collapseEnd = Microsoft.Office.Interop.Word.WdCollapseDirection.wdCollapseEnd;
                 // Adds a paragraph and then a break so that the document has a second page. The
                 // selection is then put back at position 0, so the stub shapes that follow are
                 // anchored at the start of the document.
                 wordDoc.Application.Selection.TypeParagraph();
-                wordDoc.Application.Selection.Collapse(ref extend);
+                wordDoc.Application.Selection.Collapse(ref collapseEnd);
 
-                wordDoc.Application.Selection.InsertBreak(ref unit);
+                wordDoc.Application.Selection.InsertBreak(ref pageBreak);
                 wordDoc.Application.Selection.SetRange(0,0);
                 Microsoft.Office.Interop.Word.Shape textbox;
                 Microsoft.Office.Core.MsoTextOrientation textorientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
