@@ -114,24 +114,24 @@ namespace wordop
             int PageHeight1 = (int)wordApp.Selection.PageSetup.PageHeight;
             int PageWidth1 = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            // unit is passed to InsertBreak as a page break, and count 0 is passed to Collapse
+            // pageBreak is passed to InsertBreak as a page break, and collapseEnd is passed to Collapse
             // as the collapse direction.
-            object unit = WdBreakType.wdPageBreak;
-            object count = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
 
             // Each paragraph-plus-page-break pair adds one page, and the two pairs give the three
             // pages of the notice. SetRange(0, 0) returns the cursor to the start of the document,
             // so the selection sits on the first page when the stub's shapes are added.
             wordApp.Selection.TypeParagraph();//插入段落
 
-            wordApp.Selection.Collapse(ref count);
-            wordApp.Selection.InsertBreak(ref unit);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
 
             wordApp.Selection.TypeParagraph();//插入段落
 
-            wordApp.Selection.Collapse(ref count);
-            wordApp.Selection.InsertBreak(ref unit);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
 
             //外方框
@@ -473,15 +473,15 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 40;
 
             // Moves the selection to page 2 before the file copy's shapes are added, because
-            // AddTextbox anchors new shapes at the current selection. hhh is the count and nnn the
+            // AddTextbox anchors new shapes at the current selection. count is the count and name the
             // page number passed to GoTo. The same sequence with page 3 precedes the third part.
             object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
             object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            object hhh = 2;
-            object nnn = 2;
-            object objRange = wordApp.Selection.GoTo(ref what, ref which, ref hhh, ref nnn).Start;
+            object count = 2;
+            object name = 2;
+            object pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
 
-            wordApp.ActiveDocument.Range(ref objRange, ref objRange);
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             o = MsoTextOrientation.msoTextOrientationHorizontal;
             // The file copy and the person's copy share one frame: 400 points wide from x 100,
@@ -733,10 +733,10 @@ namespace wordop
             //跳转到第三页
             what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
             which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            hhh = 3;
-            nnn = 3;
-            objRange = wordApp.Selection.GoTo(ref what, ref which, ref hhh, ref nnn).Start;
-            wordApp.ActiveDocument.Range(ref objRange, ref objRange);
+            count = 3;
+            name = 3;
+            pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             o = MsoTextOrientation.msoTextOrientationHorizontal;
             // The third part repeats the file copy's layout with no 副本 line and no 被询问人 signature
