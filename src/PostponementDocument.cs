@@ -116,23 +116,23 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
             int pageH = (int)wordApp.Selection.PageSetup.PageHeight;
             int pageW = (int)wordApp.Selection.PageSetup.PageWidth;
-            object constObj = WdBreakType.wdPageBreak, refrishObj = 0;
+            object pageBreak = WdBreakType.wdPageBreak, collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Typing a paragraph mark before the break keeps the inserted mark shown as a
             // paragraph break rather than a section break. The two TypeParagraph/InsertBreak
             // rounds leave the document with three pages, one for each copy.
             wordApp.Selection.TypeParagraph();  //插入分段符，若去掉此语句则插入符会显示为分节符
-            // refrishObj is 0 and is passed as the collapse direction. The selection is collapsed
+            // collapseEnd is passed as the collapse direction. The selection is collapsed
             // so the break is inserted at a point instead of replacing a selected span.
-            wordApp.Selection.Collapse(ref refrishObj);  //将插入点的选区设为折叠状态到指定方向下  
-            // constObj is the page break type passed to InsertBreak. One page is added per
+            wordApp.Selection.Collapse(ref collapseEnd);  //将插入点的选区设为折叠状态到指定方向下  
+            // pageBreak is the page break type passed to InsertBreak. One page is added per
             // call, and the later GoTo calls for pages 2 and 3 depend on those pages existing.
-            wordApp.Selection.InsertBreak(ref constObj);  //插入分段符
+            wordApp.Selection.InsertBreak(ref pageBreak);  //插入分段符
             // SetRange(0, 0) puts the selection back at the document start. The second break is
             // then inserted there too, before the first page's content.
             wordApp.Selection.SetRange(0, 0);  //将插入点内置节点设为空  
             wordApp.Selection.TypeParagraph();  //插入分段符，若去掉此语句则插入符会显示为分节符   
-            wordApp.Selection.Collapse(ref refrishObj);
-            wordApp.Selection.InsertBreak(ref constObj);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             // The selection is left at the start of the document, so the stub shapes added next
             // are anchored on page 1.
             wordApp.Selection.SetRange(0, 0);  
@@ -445,15 +445,15 @@ namespace wordop
             // This GoTo targets page 2 (pageName = 2). Its Start position is used to make a range
             // there, so the duplicate-copy shapes that follow belong with the second page.
             object gotoPage = WdGoToItem.wdGoToPage;
-            object point = WdGoToDirection.wdGoToAbsolute;
+            object which = WdGoToDirection.wdGoToAbsolute;
             object count = 2;
             object pageName = 2;//转到第2页
-            // genum holds the start position of page 2. It is boxed as object because Range takes
+            // pageStart holds the start position of page 2. It is boxed as object because Range takes
             // its arguments by reference.
-            object genum = wordApp.Selection.GoTo(ref gotoPage, ref point, ref count, ref pageName).Start;
+            object pageStart = wordApp.Selection.GoTo(ref gotoPage, ref which, ref count, ref pageName).Start;
             // The Range result is not stored; this call only builds a collapsed range at the page
             // start.
-            wordApp.Application.ActiveDocument.Range(ref genum, ref genum);
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             //*******第一页翻页
             //画一个矩形框
@@ -730,12 +730,12 @@ namespace wordop
 
             //开始第二页的添加
             gotoPage = WdGoToItem.wdGoToPage;
-            point = WdGoToDirection.wdGoToAbsolute;
+            which = WdGoToDirection.wdGoToAbsolute;
             count = 3;
             pageName = 3;//转到第3页
-            // genum is overwritten with the start of page 3.
-            genum = wordApp.Selection.GoTo(ref gotoPage, ref point, ref count, ref pageName).Start;
-            wordApp.Application.ActiveDocument.Range(ref genum, ref genum);
+            // pageStart is overwritten with the start of page 3.
+            pageStart = wordApp.Selection.GoTo(ref gotoPage, ref which, ref count, ref pageName).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
             //*******第2页翻页
             //画一个矩形框
             to = MsoTextOrientation.msoTextOrientationHorizontal;//方向
