@@ -93,17 +93,17 @@ namespace wordop
             // A paper size other than A4 would need those coordinates changed as well.
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
-            object Unit = WdBreakType.wdPageBreak, Extend = 0;
+            object pageBreak = WdBreakType.wdPageBreak, collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // The two breaks inserted here, each followed by a jump back to position 0, give the
             // three parts of the form their own pages. Each later GoTo relies on those pages
             // already existing.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref Extend);
-            wordApp.Selection.InsertBreak(ref Unit);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref Extend);
-            wordApp.Selection.InsertBreak(ref Unit);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             
         // Each text box follows the same order: create it, send it behind text, select it, set
@@ -345,12 +345,12 @@ namespace wordop
 
         object What = WdGoToItem.wdGoToPage;
         object Which = WdGoToDirection.wdGoToAbsolute;
-        object padesum = 2, Count = 2;
+        object count = 2, name = 2;
         // The selection moves to page 2 before the copy for the applicant is drawn, so the shapes
         // that follow are laid out on that page. The same top coordinates as the stub are reused,
         // and the target page decides where they appear.
-        object moveend = wordApp.Selection.GoTo(ref What, ref Which, ref padesum, ref Count).Start;
-        wordApp.ActiveDocument.Range(ref moveend, ref moveend);
+        object pageStart = wordApp.Selection.GoTo(ref What, ref Which, ref count, ref name).Start;
+        wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
         NN=Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -522,12 +522,12 @@ namespace wordop
         pubfun.CurrentProgressForm.ProgressValue = 80;
         What = WdGoToItem.wdGoToPage;
         Which = WdGoToDirection.wdGoToAbsolute;
-        padesum = 3;
-        Count = 3;
+        count = 3;
+        name = 3;
         // The selection moves to page 3 for the copy for the recused person. This uses the same
-        // GoTo pattern as for page 2, with only Count changed.
-        moveend = wordApp.Selection.GoTo(ref What, ref Which, ref padesum, ref Count).Start;
-        wordApp.ActiveDocument.Range(ref moveend, ref moveend);
+        // GoTo pattern as for page 2, with only count and name changed.
+        pageStart = wordApp.Selection.GoTo(ref What, ref Which, ref count, ref name).Start;
+        wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
         NN=Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
         // The third part repeats the frame and header of the second without the copy heading or
         // the signature block. Its date row moves up from 520 to 480.
