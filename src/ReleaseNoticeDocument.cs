@@ -144,20 +144,20 @@ namespace wordop
                 int height = (int)wordApp.Selection.PageSetup.PageHeight;
                 int width = (int)wordApp.Selection.PageSetup.PageWidth;
                 // Break type passed to InsertBreak below.
-                object unit = Word.WdBreakType.wdPageBreak;
+                object pageBreak = Word.WdBreakType.wdPageBreak;
                 // Collapse direction 0 is wdCollapseEnd.
-                object other = 0;
+                object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
                 ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-                ((Word._Application)wordApp.Application).Selection.Collapse(ref other);
-                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref unit);
+                ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((Word._Application)wordApp.Application).Selection.SetRange((int)0, (int)0);
                 ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-                ((Word._Application)wordApp.Application).Selection.Collapse(ref other);
-                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref unit);
+                ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((Word._Application)wordApp.Application).Selection.SetRange((int)0, (int)0);
                 ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-                ((Word._Application)wordApp.Application).Selection.Collapse(ref other);
-                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref unit);
+                ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+                ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
                 ((Word._Application)wordApp.Application).Selection.SetRange((int)0, (int)0);
                 // The stub page uses shape1. The other three pages reuse shape2. Each variable
                 // only ever holds the box most recently added.
@@ -519,8 +519,8 @@ namespace wordop
             // Only the start position of the GoTo result is used. The Range call below builds a
             // collapsed range whose result is not kept, so the selection from GoTo is what decides
             // placement.
-            object newRange = (wordApp.Application as Word._Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
-            (wordApp.Application as Word._Application).ActiveDocument.Range(ref newRange, ref newRange);
+            object pageStart = (wordApp.Application as Word._Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            (wordApp.Application as Word._Application).ActiveDocument.Range(ref pageStart, ref pageStart);
             
                 vert = Office.MsoTextOrientation.msoTextOrientationHorizontal;
                 // The copy pages use a wider frame, x 100 to 500 and y 100 to 720. All their
@@ -795,8 +795,8 @@ namespace wordop
              which = Word.WdGoToDirection.wdGoToAbsolute;
              count = 3;
              name = 3;
-             newRange = (wordApp.Application as Word._Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
-            (wordApp.Application as Word._Application).ActiveDocument.Range(ref newRange, ref newRange);
+             pageStart = (wordApp.Application as Word._Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            (wordApp.Application as Word._Application).ActiveDocument.Range(ref pageStart, ref pageStart);
 
                 vert = Office.MsoTextOrientation.msoTextOrientationHorizontal;
                 // The bank copy repeats the file copy's frame and body. This section has no "（副
@@ -1051,8 +1051,8 @@ namespace wordop
                 which = Word.WdGoToDirection.wdGoToAbsolute;
                 count = 4;
                 name = 4;
-                newRange = (wordApp.Application as Word._Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
-                (wordApp.Application as Word._Application).ActiveDocument.Range(ref newRange, ref newRange);
+                pageStart = (wordApp.Application as Word._Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+                (wordApp.Application as Word._Application).ActiveDocument.Range(ref pageStart, ref pageStart);
 
                 vert = Office.MsoTextOrientation.msoTextOrientationHorizontal;
                 shape2 = wordDoc.Shapes.AddTextbox(vert, Convert.ToSingle("100"), Convert.ToSingle("100"), 400, 620, ref Nothing);
