@@ -139,17 +139,17 @@ namespace wordop
             // the selection to offset 0. Running it three times gives the four pages that the
             // later GoTo calls address as pages 2, 3 and 4.
             object breakType = Word.WdBreakType.wdPageBreak;
-            object n = 0;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             ((_Application)wordApp.Application).Selection.TypeParagraph();
-            ((_Application)wordApp.Application).Selection.Collapse(ref n);
+            ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
             ((_Application)wordApp.Application).Selection.InsertBreak(ref breakType);
             ((_Application)wordApp.Application).Selection.SetRange(0, 0);
             ((_Application)wordApp.Application).Selection.TypeParagraph();
-            ((_Application)wordApp.Application).Selection.Collapse(ref n);
+            ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
             ((_Application)wordApp.Application).Selection.InsertBreak(ref breakType);
             ((_Application)wordApp.Application).Selection.SetRange(0, 0);
             ((_Application)wordApp.Application).Selection.TypeParagraph();
-            ((_Application)wordApp.Application).Selection.Collapse(ref n);
+            ((_Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
             ((_Application)wordApp.Application).Selection.InsertBreak(ref breakType);
             ((_Application)wordApp.Application).Selection.SetRange(0, 0);
 
@@ -419,8 +419,8 @@ namespace wordop
             object goToDirection = WdGoToDirection.wdGoToAbsolute;
             object goToCount = 2;
             object goToName = 2;
-            object go_start = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
-            ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref go_start, ref go_start);
+            object pageStart = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
+            ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             vertical = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The frame is 400 by 620 pt starting at (100, 100). Every part after the stub uses
             // this same frame.
@@ -780,8 +780,8 @@ namespace wordop
             //首先插入表格
             goToName = 3;
             goToCount = 3;
-            go_start = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
-            ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref go_start, ref go_start);
+            pageStart = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
+            ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             vertical = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             textboxshape = wordDoc.Shapes.AddTextbox(vertical, (float)(5 * 20), (float)(5 * 20), (float)(20 * 20), (float)(31 * 20), ref Nothing);
             textboxshape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -1112,8 +1112,8 @@ namespace wordop
             //首先插入表格
             goToName = 4;
             goToCount = 4;
-            go_start = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
-            ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref go_start, ref go_start);
+            pageStart = ((_Application)wordApp.Application).Selection.GoTo(ref goToItem, ref goToDirection, ref goToCount, ref goToName).Start;
+            ((_Document)((_Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             vertical = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             textboxshape = wordDoc.Shapes.AddTextbox(vertical, (float)(5 * 20), (float)(5 * 20), (float)(20 * 20), (float)(31 * 20), ref Nothing);
             textboxshape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
