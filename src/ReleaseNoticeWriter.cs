@@ -98,28 +98,28 @@ namespace wordop
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
             wordApp.Selection.PageSetup.PaperSize = word.WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = word.WdOrientation.wdOrientPortrait;
-            int vOH = (int)wordApp.Selection.PageSetup.PageHeight;
-            int vOW = (int)wordApp.Selection.PageSetup.PageWidth;
-            object Break_Value_As_PageBreak = word.WdBreakType.wdPageBreak;
-            object MissingValue = 0;
+            int pageHeight = (int)wordApp.Selection.PageSetup.PageHeight;
+            int pageWidth = (int)wordApp.Selection.PageSetup.PageWidth;
+            object pageBreak = word.WdBreakType.wdPageBreak;
+            object collapseEnd = word.WdCollapseDirection.wdCollapseEnd;
             // Each of the three blocks adds a paragraph and a page break, then returns the
             // selection to the document start. Three breaks give the four pages the four parts
             // need. Removing a block leaves a later part with no page of its own.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref MissingValue);
-            wordApp.Application.Selection.InsertBreak(ref Break_Value_As_PageBreak);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // The selection goes back to position 0 so the first batch of shapes is anchored on
             // page one.
             wordApp.Application.Selection.SetRange(0, 0);
 
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref MissingValue);
-            wordApp.Application.Selection.InsertBreak(ref Break_Value_As_PageBreak);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref MissingValue);
-            wordApp.Application.Selection.InsertBreak(ref Break_Value_As_PageBreak);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
 
             Microsoft.Office.Interop.Word.Shape aShape;
@@ -399,8 +399,8 @@ namespace wordop
             object Which = word.WdGoToDirection.wdGoToAbsolute;
             object Count = 2;
             object Name = 2;
-            object location = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
-            wordApp.Application.ActiveDocument.Range(ref location, ref location);
+            object pageStart = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
 
             mvobj = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
@@ -565,8 +565,8 @@ namespace wordop
             object Which3 = word.WdGoToDirection.wdGoToAbsolute;
             object Count3 = 3;
             object Name3 = 3;
-            object location3 = wordApp.Application.Selection.GoTo(ref What3, ref Which3, ref Count3, ref Name3).Start;
-            wordApp.Application.ActiveDocument.Range(ref location3, ref location3);
+            object pageStart3 = wordApp.Application.Selection.GoTo(ref What3, ref Which3, ref Count3, ref Name3).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart3, ref pageStart3);
 
             mvobj = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             aShape = wordDoc.Shapes.AddTextbox(mvobj, 100, 100, 400, 620, ref Nothing);
@@ -709,8 +709,8 @@ namespace wordop
             object Which4 = word.WdGoToDirection.wdGoToAbsolute;
             object Count4 = 4;
             object Name4 = 4;
-            object location4 = wordApp.Application.Selection.GoTo(ref What4, ref Which4, ref Count4, ref Name4).Start;
-            wordApp.Application.ActiveDocument.Range(ref location4, ref location4);
+            object pageStart4 = wordApp.Application.Selection.GoTo(ref What4, ref Which4, ref Count4, ref Name4).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart4, ref pageStart4);
 
             mvobj = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             aShape = wordDoc.Shapes.AddTextbox(mvobj, 100, 100, 400, 620, ref Nothing);
