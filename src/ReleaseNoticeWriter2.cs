@@ -151,17 +151,17 @@ namespace wordop
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
 
             // Break type passed to InsertBreak by ref.
-            object nulla = Word.WdBreakType.wdPageBreak;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
             // 0 is wdCollapseEnd, so the cursor collapses to the end of the paragraph just typed,
             // before the break goes in.
-            object nullb = 0;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             //分页
             wordApp.Application.Selection.TypeParagraph();
             // Collapsing keeps the break from replacing a selection and puts it after the new
             // paragraph.
-            wordApp.Application.Selection.Collapse(ref nullb);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             // One break per block; two blocks give the three pages the three copies need.
-            wordApp.Application.Selection.InsertBreak(ref nulla);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // Returns the cursor to the start of the document, so the second break is inserted at
             // the top as well and shapes drawn right after this land on page 1.
             wordApp.Application.Selection.SetRange(0, 0);
@@ -169,8 +169,8 @@ namespace wordop
             //分页
             wordApp.Application.Selection.TypeParagraph();
             // Repeats the same steps to add the second break.
-            wordApp.Application.Selection.Collapse(ref nullb);
-            wordApp.Application.Selection.InsertBreak(ref nulla);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // The cursor is left at position 0, which is the anchor used for the stub shapes that
             // follow.
             wordApp.Application.Selection.SetRange(0, 0);
@@ -474,8 +474,8 @@ namespace wordop
             object name = 2;
             // Only the start position is kept; new shapes follow the selection that GoTo has
             // already moved.
-            object typePage = wordApp.Application.Selection.GoTo(ref what, ref whichdirection, ref Count, ref name).Start;
-            ((Word._Document)wordApp.Application.ActiveDocument).Range(ref typePage, ref typePage);
+            object pageStart = wordApp.Application.Selection.GoTo(ref what, ref whichdirection, ref Count, ref name).Start;
+            ((Word._Document)wordApp.Application.ActiveDocument).Range(ref pageStart, ref pageStart);
                         
             // Pages 2 and 3 use one wider layout with a fixed height: a 400 by 620 frame at x 100
             // and inner boxes from 110 to 490. None of their rows shift with the input.
@@ -756,8 +756,8 @@ namespace wordop
             Count = 3;
             name = 3;
             // Shapes below anchor on page 3.
-            typePage = wordApp.Application.Selection.GoTo(ref what, ref whichdirection, ref Count, ref name).Start;
-            ((Word._Document)wordApp.Application.ActiveDocument).Range(ref typePage, ref typePage);
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref whichdirection, ref Count, ref name).Start;
+            ((Word._Document)wordApp.Application.ActiveDocument).Range(ref pageStart, ref pageStart);
 
             direH = MsoTextOrientation.msoTextOrientationHorizontal;//漂浮方向
             // Page 3 frame, the same size and position as page 2.
