@@ -117,21 +117,21 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
             int m_height = (int)wordApp.Selection.PageSetup.PageHeight;
             int m_width = (int)wordApp.Selection.PageSetup.PageWidth;
-            // The page break type is passed to InsertBreak, despite this variable's name. 0 is the
+            // pageBreak is the page break type passed to InsertBreak. collapseEnd is the
             // collapse direction used with Collapse.
-            object WdAutoFitBehavior = WdBreakType.wdPageBreak;
-            object wdCollapseEnd = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // This paragraph-collapse-break sequence runs twice to create the later pages. The
             // GoTo calls for pages 2 and 3 depend on those pages existing.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref wdCollapseEnd);
-            wordApp.Selection.InsertBreak(ref WdAutoFitBehavior);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             // The caret goes back to the document start, so the page 1 boxes are added while the
             // selection sits on the first page.
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref wdCollapseEnd);
-            wordApp.Selection.InsertBreak(ref WdAutoFitBehavior);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             Microsoft.Office.Interop.Word.Shape s;
             Microsoft.Office.Core.MsoTextOrientation MyMsoTextOrientation = new Microsoft.Office.Core.MsoTextOrientation();
@@ -352,10 +352,10 @@ namespace wordop
             // selection is on that page. The Name argument 2 gives the page number. Direction and
             // count are given alongside it.
             object Direction = WdGoToDirection.wdGoToAbsolute;
-            object Rwang1 = 2;
-            object locat2 = 2;
-            object loca = wordApp.Selection.GoTo(ref Item, ref Direction, ref Rwang1, ref locat2).Start;
-            Microsoft.Office.Interop.Word.Range ran = wordApp.ActiveDocument.Range(ref loca, ref loca);
+            object count = 2;
+            object name = 2;
+            object pageStart = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref name).Start;
+            Microsoft.Office.Interop.Word.Range ran = wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             MyMsoTextOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // Frame of the file copy: x 100 to 500, y 100 to 720. That leaves 10 points of padding
@@ -520,12 +520,12 @@ namespace wordop
             s.Line.Visible = MsoTriState.msoFalse;
             Item = WdGoToItem.wdGoToPage;
             Direction = WdGoToDirection.wdGoToAbsolute;
-            Rwang1 = 3;
+            count = 3;
             // Same move as for page 2, now to page 3, so the holder's copy's boxes are placed
             // while the selection is on the third page.
-            locat2 = 3;
-            loca = wordApp.Selection.GoTo(ref Item, ref Direction, ref Rwang1, ref locat2).Start;
-            ran = wordApp.ActiveDocument.Range(ref loca, ref loca);
+            name = 3;
+            pageStart = wordApp.Selection.GoTo(ref Item, ref Direction, ref count, ref name).Start;
+            ran = wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             MyMsoTextOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             s = wordDoc.Shapes.AddTextbox(MyMsoTextOrientation, (float)100, (float)100, (float)400, 620);
