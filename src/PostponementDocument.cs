@@ -710,13 +710,13 @@ namespace wordop
 
                 // The two flags are passed to AddPicture as LinkToFile = false and
                 // SaveWithDocument = true, so the image is embedded rather than linked.
-                object false1 = false;
-                object true1 = true;
+                object linkToFile = false;
+                object saveWithDocument = true;
                 // The picture is placed in the text frame of the box just drawn above.
                 object rng = shp.TextFrame.TextRange;
                 // SealPath must name an existing image file under the application folder by this
                 // point, or AddPicture fails and the remaining pages are not built.
-                wordDoc.InlineShapes.AddPicture(SealPath, ref false1, ref true1, ref rng);
+                wordDoc.InlineShapes.AddPicture(SealPath, ref linkToFile, ref saveWithDocument, ref rng);
             }
             //页尾
             shp = wordDoc.Shapes.AddTextbox(to, float.Parse(Convert.ToString(200)), float.Parse(Convert.ToString(725)), float.Parse(Convert.ToString(190)), float.Parse(Convert.ToString(20)), ref Nothing);//确定文本框的宽和角度
@@ -965,10 +965,10 @@ namespace wordop
                 shp.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
                 shp.Line.Visible = MsoTriState.msoFalse;
 
-                object false1 = false;
-                object true1 = true;
+                object linkToFile = false;
+                object saveWithDocument = true;
                 object rng = shp.TextFrame.TextRange;
-                wordDoc.InlineShapes.AddPicture(SealPath, ref false1, ref true1, ref rng);
+                wordDoc.InlineShapes.AddPicture(SealPath, ref linkToFile, ref saveWithDocument, ref rng);
             }
             //页尾
             shp = wordDoc.Shapes.AddTextbox(to, float.Parse(Convert.ToString(220)), float.Parse(Convert.ToString(725)), float.Parse(Convert.ToString(150)), float.Parse(Convert.ToString(20)), ref Nothing);//确定文本框的宽和角度
