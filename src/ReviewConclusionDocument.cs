@@ -85,10 +85,10 @@ namespace wordop
             //计算页面大小
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;//wdOrientPortrait
-            // Page size in points, about 841 by 595 for A4 portrait; i and j are read here and not
+            // Page size in points, about 841 by 595 for A4 portrait; pageHeight and pageWidth are read here and not
             // used again.
-            int i = (int)wordApp.Selection.PageSetup.PageHeight;
-            int j = (int)wordApp.Selection.PageSetup.PageWidth;
+            int pageHeight = (int)wordApp.Selection.PageSetup.PageHeight;
+            int pageWidth = (int)wordApp.Selection.PageSetup.PageWidth;
 
             Paragraph para = wordDoc.Paragraphs.Add(ref Nothing);
             para.Range.Text = "样本市检务中心";
