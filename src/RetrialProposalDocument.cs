@@ -73,8 +73,8 @@ namespace wordop
             // digits.
             this.wordApp.Selection.Sections[1].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref alignment, ref firstPage);
             this.wordApp.Selection.Sections[1].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.NumberStyle = WdPageNumberStyle.wdPageNumberStyleArabicFullWidth;
-            int num = (int)this.wordApp.Selection.PageSetup.PageHeight;
-            int num2 = (int)this.wordApp.Selection.PageSetup.PageWidth;
+            int pageHeight = (int)this.wordApp.Selection.PageSetup.PageHeight;
+            int pageWidth = (int)this.wordApp.Selection.PageSetup.PageWidth;
             pubfun.CurrentProgressForm.ProgressValue = 10;
             Paragraph paragraph = this.wordDoc.Paragraphs.Add(ref this.Nothing);
             paragraph.Range.Text = this.UnitName;
