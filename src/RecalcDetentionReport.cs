@@ -78,8 +78,8 @@ namespace wordop
             wordApp.Selection.PageSetup.PaperSize = Microsoft.Office.Interop.Word.WdPaperSize.wdPaper16K;//wdPaper16K号纸
 			wordApp.Selection.PageSetup.Orientation = Microsoft.Office.Interop.Word.WdOrientation.wdOrientPortrait;//wdOrientPortrait纵向wdOrientLandscape横向
             // Page height and width are read as whole points but are not used afterwards.
-            int xx = (int)(wordApp.Selection.PageSetup.PageHeight);
-            int ww = (int)this.wordApp.Selection.PageSetup.PageWidth;
+            int pageHeight = (int)(wordApp.Selection.PageSetup.PageHeight);
+            int pageWidth = (int)this.wordApp.Selection.PageSetup.PageWidth;
                    
             // getpara splits Content into body paragraphs, and the loop below relies on pubfun.len
             // for the count, so getpara has to run first.
