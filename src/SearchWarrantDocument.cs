@@ -93,16 +93,16 @@ namespace wordop
             int height = (int)wordApp.Selection.PageSetup.PageHeight;    //取得可打印的高度
             int wight = (int)wordApp.Selection.PageSetup.PageWidth;   //取得可打印的宽度
 
-            // The unit value passed to InsertBreak is a page break, and extend 0 collapses the
+            // The pageBreak value passed to InsertBreak is a page break, and collapseEnd collapses the
             // selection first. Together they create a second page for the main copy, and the
             // selection is then moved back to the start of the document.
-            object unit;
-            object extend;
-            unit = Word.WdBreakType.wdPageBreak;
-            extend = 0;
+            object pageBreak;
+            object collapseEnd;
+            pageBreak = Word.WdBreakType.wdPageBreak;
+            collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             ((Word._Application)wordApp.Application).Selection.TypeParagraph();
-            ((Word._Application)wordApp.Application).Selection.Collapse(ref extend);
-            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref unit);
+            ((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+            ((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
 
             ((Word._Application)wordApp.Application).Selection.SetRange(0, 0);           
 
@@ -351,12 +351,12 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 55;
 
             //定位到第二页
-            object wdGoToPage = Word.WdGoToItem.wdGoToPage;
-            object wdGoToPrevious = Word.WdGoToDirection.wdGoToAbsolute;
-            object wdGoToNext = 2;
-            object page = 2;
-            object bookMarkName = ((Word._Application)wordApp.Application).Selection.GoTo(ref wdGoToPage, ref wdGoToPrevious, ref wdGoToNext, ref page).Start;
-            ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref bookMarkName, ref bookMarkName);
+            object what = Word.WdGoToItem.wdGoToPage;
+            object which = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
+            object pageStart = ((Word._Application)wordApp.Application).Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Word._Document)((Word._Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
 
             //外框
             up = MsoTextOrientation.msoTextOrientationHorizontal;
