@@ -165,28 +165,28 @@ namespace wordop
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
 
             // Value 0 makes Collapse move the selection to the end of its range.
-            object iCount = 0;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             object oWdPageBreak = WdBreakType.wdPageBreak;
             // Each of the four identical blocks adds a paragraph and a break, then moves the
             // cursor back to offset 0. Four breaks give the five pages that the five copies need.
             // Removing one block leaves two copies drawn on the same page.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref iCount); //文档在结束位置
+            wordApp.Selection.Collapse(ref collapseEnd); //文档在结束位置
             wordApp.Selection.InsertBreak(ref oWdPageBreak);
             // Returns the cursor to the start of the document so the next block puts its break
             // before the existing content.
             wordApp.Selection.SetRange(0, 0);
 
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref iCount); //文档在结束位置
+            wordApp.Selection.Collapse(ref collapseEnd); //文档在结束位置
             wordApp.Selection.InsertBreak(ref oWdPageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref iCount); //文档在结束位置
+            wordApp.Selection.Collapse(ref collapseEnd); //文档在结束位置
             wordApp.Selection.InsertBreak(ref oWdPageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref iCount); //文档在结束位置
+            wordApp.Selection.Collapse(ref collapseEnd); //文档在结束位置
             wordApp.Selection.InsertBreak(ref oWdPageBreak);
             wordApp.Selection.SetRange(0, 0);
 
@@ -393,14 +393,14 @@ namespace wordop
 
             //第二页
 
-            object pWdGotoPage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
             object direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            object nlen = 2;
-            object cCount2 = 2;
+            object count = 2;
+            object name = 2;
             // Moves the selection with Word's GoTo page call before the boxes for the second copy
             // are added. The count rises by one for each copy, 2 through 5, so each block targets
             // its own page.
-            object nStart = wordApp.Application.Selection.GoTo(ref pWdGotoPage, ref direction, ref nlen, ref cCount2).Start;
+            object nStart = wordApp.Application.Selection.GoTo(ref what, ref direction, ref count, ref name).Start;
             object newStart = ((Document)wordApp.Application.ActiveDocument).Range(ref nStart, ref nStart);
             
            
@@ -552,13 +552,13 @@ namespace wordop
 
             //第三页
 
-            object pWdGotoPage3 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            object what3 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
             object direction3 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            object nlen3 = 3;
-            object cCount3 = 3;
+            object count3 = 3;
+            object name3 = 3;
             // Same move as for page two, with count 3 for the third copy. This copy keeps the
             // page-two layout but has no "副本" line, so every row starts 30 points higher.
-            object nStart3 = wordApp.Application.Selection.GoTo(ref pWdGotoPage3, ref direction3, ref nlen3, ref cCount3).Start;
+            object nStart3 = wordApp.Application.Selection.GoTo(ref what3, ref direction3, ref count3, ref name3).Start;
             object newStart3 = ((Document)wordApp.Application.ActiveDocument).Range(ref nStart3, ref nStart3);
             
            
@@ -686,12 +686,12 @@ namespace wordop
             //第四页
 
 
-            object pWdGotoPage4 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            object what4 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
             object direction4 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            object nlen4 = 4;
-            object cCount4 = 4;
+            object count4 = 4;
+            object name4 = 4;
             // Count 4, for the copy sent to the receiving unit. Its offsets match the third page.
-            object nStart4 = wordApp.Application.Selection.GoTo(ref pWdGotoPage4, ref direction4, ref nlen4, ref cCount4).Start;
+            object nStart4 = wordApp.Application.Selection.GoTo(ref what4, ref direction4, ref count4, ref name4).Start;
             object newStart4 = ((Document)wordApp.Application.ActiveDocument).Range(ref nStart4, ref nStart4);
             
            
@@ -821,13 +821,13 @@ namespace wordop
             //第五页
 
 
-            object pWdGotoPage5 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            object what5 = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
             object direction5 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            object nlen5 = 5;
-            object cCount5 = 5;
+            object count5 = 5;
+            object name5 = 5;
             // Count 5, for the return receipt. The heading rows follow the page-two spacing, with
             // "回执" in the subtitle slot.
-            object nStart5 = wordApp.Application.Selection.GoTo(ref pWdGotoPage5, ref direction5, ref nlen5, ref cCount5).Start;
+            object nStart5 = wordApp.Application.Selection.GoTo(ref what5, ref direction5, ref count5, ref name5).Start;
             object newStart5 = ((Document)wordApp.Application.ActiveDocument).Range(ref nStart5, ref nStart5);
             
             vertical = MsoTextOrientation.msoTextOrientationHorizontal;
