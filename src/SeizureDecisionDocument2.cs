@@ -123,17 +123,17 @@ namespace  wordop
             Pagewidth = (int)(wordApp.Selection.PageSetup.PageWidth);
             //分联
 
-            object ii= Word.WdBreakType.wdPageBreak;
-            object ii2=0;
+            object pageBreak= Word.WdBreakType.wdPageBreak;
+            object collapseEnd=Word.WdCollapseDirection.wdCollapseEnd;
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref ii2);
-            wordApp.Application.Selection.InsertBreak(ref ii);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // Without the jump back to the start, the second break and the first copy's shapes
             // would be placed after the first break, not at the top.
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref ii2);
-            wordApp.Application.Selection.InsertBreak(ref ii);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             Microsoft.Office.Interop.Word.Shape mytextbox;
             Microsoft.Office.Core.MsoTextOrientation setdirect=Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
