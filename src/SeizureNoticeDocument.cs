@@ -129,22 +129,22 @@ namespace wordop
 
             // Three rounds of paragraph, collapse and page break give the four pages the four
             // copies are drawn on. The page-break type is passed as the break type.
-            object what = WdBreakType.wdPageBreak; //插入分页符，生成一连四页纸
-            object Count = 0;
+            object pageBreak = WdBreakType.wdPageBreak; //插入分页符，生成一连四页纸
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref Count);
-            wordApp.Selection.InsertBreak(ref what);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             // Returning the selection to the start of the document before each break means every
             // break is inserted at the same place. The document therefore grows to four pages
             // regardless of where the previous break left the cursor.
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref Count);
-            wordApp.Selection.InsertBreak(ref what);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref Count);
-            wordApp.Selection.InsertBreak(ref what);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
 
             Microsoft.Office.Interop.Word.Shape dddd;
@@ -401,10 +401,10 @@ namespace wordop
             object name = 2;     //跳到第i页
             // The page start is read from the selection after GoTo. The Range built from it below
             // is not stored.
-            object missing = //找到第i页的开头坐标
+            object pageStart = //找到第i页的开头坐标
             wordApp.Selection.GoTo(ref what1, ref which, ref count1, ref name).Start;
             //定位光标
-            wordApp.ActiveDocument.Range(ref missing, ref missing);
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             ss = MsoTextOrientation.msoTextOrientationHorizontal;
             
@@ -673,10 +673,10 @@ namespace wordop
             object which1 = WdGoToDirection.wdGoToAbsolute;
             object count2 = 3;
             object name2 = 3;     //跳到第i页
-            object missing1 = //找到第i页的开头坐标
+            object pageStart1 = //找到第i页的开头坐标
             wordApp.Selection.GoTo(ref what2, ref which1, ref count2, ref name2).Start;
             //定位光标
-            wordApp.ActiveDocument.Range(ref missing1, ref missing1);
+            wordApp.ActiveDocument.Range(ref pageStart1, ref pageStart1);
 
             ss = MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -927,10 +927,10 @@ namespace wordop
             object which2 = WdGoToDirection.wdGoToAbsolute;
             object count3 = 4;
             object name3 = 4;     //跳到第i页
-            object missing2 = //找到第i页的开头坐标
+            object pageStart2 = //找到第i页的开头坐标
             wordApp.Selection.GoTo(ref what3, ref which2, ref count3, ref name3).Start;
             //定位光标
-            wordApp.ActiveDocument.Range(ref missing2, ref missing2);
+            wordApp.ActiveDocument.Range(ref pageStart2, ref pageStart2);
 
             ss = MsoTextOrientation.msoTextOrientationHorizontal;
 
