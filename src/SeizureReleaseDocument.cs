@@ -62,7 +62,7 @@ namespace wordop
         public void liantoword()
         {
             Microsoft.Office.Interop.Word.Shape MyShape, MyShape2;
-            Microsoft.Office.Core.MsoTextOrientation MyText;
+            Microsoft.Office.Core.MsoTextOrientation orientation;
             // SaveAs takes the name by ref object, so the name is copied here. A change to
             // filename after this method runs does not affect savetofile.
             strFileName = filename;
@@ -95,30 +95,30 @@ namespace wordop
             var height = (int)wordApp.Selection.PageSetup.PageHeight;
             var width = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            object unit = WdBreakType.wdPageBreak;
-            object isExtend = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
 
             //光标移动到末尾
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref isExtend);
-            wordApp.Application.Selection.InsertBreak(ref unit);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref isExtend);
-            wordApp.Application.Selection.InsertBreak(ref unit);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             //开始填写存根数据
-            MyText = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The first box on each page is an empty bordered frame that the other boxes sit
             // inside. Here it spans x 160–380 and y 100–720.
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 160, 100, 220, 620, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 160, 100, 220, 620, ref Nothing);
             // Sending each box behind text keeps the paragraph marks and breaks typed above from
             // pushing the boxes aside.
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;
             MyShape.Line.Style = Microsoft.Office.Core.MsoLineStyle.msoLineSingle;
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 180, 120, 190, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 180, 120, 190, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "山阴县人民检察院";
@@ -129,7 +129,7 @@ namespace wordop
             // Only the outer frame keeps its border. Every field box hides its line so the page
             // shows only the text.
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 180, 150, 190, 35, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 180, 150, 190, 35, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "解除扣押决定书";
@@ -138,7 +138,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Bold = 1;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 180, 185, 190, 20, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 180, 185, 190, 20, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "（存 根）";
@@ -146,7 +146,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 12;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 165, 210, 200, 20, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 165, 210, 200, 20, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "--------------------------------------";
@@ -154,7 +154,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 12;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 180, 230, 190, 20, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 180, 230, 190, 20, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             // The document number is written as given, with no underline padding.
@@ -163,7 +163,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 12;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 260, 50, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 260, 50, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "案由";
@@ -175,7 +175,7 @@ namespace wordop
             // for field 0 at width 11. Every stub row below is pushed down by 33 * (chunks - 1).
             // For example, 3 chunks give a box 99 points high, and the holder label moves from 290
             // to 356.
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 215, 260, 160, (33 * pubfun.CountChunks(jchkyjdshcg[0], 11)), ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 215, 260, 160, (33 * pubfun.CountChunks(jchkyjdshcg[0], 11)), ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             // Filled fields go through pubfun.underline with a width and are then underlined, so
@@ -188,7 +188,7 @@ namespace wordop
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
             // This and every later stub row up to the issue date carry the same 33 * (chunks - 1)
             // offset. A new row must add it too, or it will overlap a long case cause.
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 290 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 200, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 290 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 200, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "被扣押物品、文件持有人";
@@ -196,7 +196,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 320 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 200, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 320 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 200, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshcg[1], 14);
@@ -205,7 +205,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 350 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 50, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 350 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 50, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "性 别";
@@ -213,7 +213,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 215, 350 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 30, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 215, 350 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 30, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             // The sex field uses width 1 and the age field uses width 3. Their boxes are only 30
@@ -224,7 +224,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 240, 350 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 50, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 240, 350 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 50, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "年 龄";
@@ -232,7 +232,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 285, 350 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 60, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 285, 350 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 60, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshcg[3], 3);
@@ -241,7 +241,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 380 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 85, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 380 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 85, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "工作单位";
@@ -249,7 +249,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 235, 380 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 235, 380 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshcg[4], 9);
@@ -258,7 +258,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 410 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 50, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 410 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 50, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "住 址";
@@ -266,7 +266,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 215, 410 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 160, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 215, 410 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 160, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshcg[5], 11);
@@ -275,7 +275,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 440 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 85, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 440 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 85, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "被扣押人";
@@ -283,7 +283,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 235, 440 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 235, 440 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshcg[6], 9);
@@ -292,7 +292,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 470 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 470 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "解除扣押的物品、文件";
@@ -300,7 +300,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 300, 470 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 70, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 300, 470 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 70, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshcg[7], 3);
@@ -309,7 +309,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 500 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 200, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 500 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 200, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshcg[8], 14);
@@ -318,7 +318,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 530 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 85, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 530 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 85, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "解除原因";
@@ -326,7 +326,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 235, 530 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 235, 530 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshcg[9], 9);
@@ -336,7 +336,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
             pubfun.CurrentProgressForm.ProgressValue = 20;
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 560 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 70, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 560 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 70, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "批准人";
@@ -344,7 +344,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 225, 560 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 140, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 225, 560 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 140, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             // The approver, handler and issuer come from the public fields, not from the split
@@ -355,7 +355,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 590 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 70, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 590 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 70, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "承办人";
@@ -363,7 +363,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 225, 590 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 140, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 225, 590 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 140, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(Handler, 10);
@@ -372,7 +372,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 620 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 70, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 620 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 70, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "填发人";
@@ -380,7 +380,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 225, 620 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 140, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 225, 620 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 140, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(Issuer, 10);
@@ -389,7 +389,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 170, 650 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 85, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 170, 650 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 85, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "填发时间";
@@ -397,7 +397,7 @@ namespace wordop
             MyShape.TextFrame.TextRange.Font.Size = 14;
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 235, 650 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 235, 650 + 33 * (pubfun.CountChunks(jchkyjdshcg[0], 11) - 1), 135, 30, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = pubfun.underline(IssueDate, 11);
@@ -408,7 +408,7 @@ namespace wordop
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
             // The footer uses a fixed top of 725 and does not take the case-cause offset. The rows
             // above only stay clear of it while the offset is small.
-            MyShape = wordDoc.Shapes.AddTextbox(MyText, 230, 725, 100, 20, ref Nothing);
+            MyShape = wordDoc.Shapes.AddTextbox(orientation, 230, 725, 100, 20, ref Nothing);
             MyShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
             MyShape.TextFrame.TextRange.Text = "第一联统一保存";
@@ -420,22 +420,22 @@ namespace wordop
             object what = WdGoToItem.wdGoToPage;
             object which = WdGoToDirection.wdGoToAbsolute;
             object count = 2;
-            object missing = 2;
-            // The fourth GoTo argument is the page name, here 2, even though the variable is
-            // called missing. Moving the selection to page 2 before adding shapes is what puts the
+            object name = 2;
+            // The fourth GoTo argument is the page name, here 2, held in the variable
+            // name. Moving the selection to page 2 before adding shapes is what puts the
             // copy for the file on that page. The Range call result is not used.
-            object a1 = this.wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref missing).Start;
-            wordApp.Application.ActiveDocument.Range(ref a1, ref a1);
+            object pageStart = this.wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
             //开始填写副本数据
-            MyText = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The file copy uses a wider frame (x 100–500) than the stub, and its boxes start at x
             // 110.
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 100, 100, 400, 620, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 100, 100, 400, 620, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;
             MyShape2.Line.Style = Microsoft.Office.Core.MsoLineStyle.msoLineSingle;
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 120, 380, 35, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 120, 380, 35, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "山阴县人民检察院";
@@ -444,7 +444,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Bold = 1;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 155, 380, 40, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 155, 380, 40, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "解 除 扣 押 决 定 书";
@@ -453,7 +453,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Bold = 1;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 200, 380, 35, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 200, 380, 35, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "（副  本）";
@@ -462,7 +462,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Bold = 1;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 235, 380, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 235, 380, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "————————————————————————";
@@ -471,7 +471,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
             pubfun.CurrentProgressForm.ProgressValue = 40;
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 265, 380, 25, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 265, 380, 25, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = DocumentNumber;
@@ -479,7 +479,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 12;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 325, 140, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 325, 140, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             // The holder name is underlined to width 9, and the colon is added after the padding
@@ -490,7 +490,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 355, 380, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 355, 380, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             // The legal sentence is split across two boxes. This line ends mid-word, and the next
@@ -500,7 +500,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 385, 90, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 385, 90, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "定，我院对";
@@ -508,7 +508,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 195, 385, 45, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 195, 385, 45, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[1], 4);
@@ -517,7 +517,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 235, 385, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 235, 385, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "年";
@@ -525,7 +525,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 260, 385, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 260, 385, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[2], 2);
@@ -534,7 +534,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 285, 385, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 285, 385, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "月";
@@ -542,7 +542,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 310, 385, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 310, 385, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[3], 2);
@@ -551,7 +551,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 335, 385, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 335, 385, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "日";
@@ -561,7 +561,7 @@ namespace wordop
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
             // This box sits 10 points lower than the rest of its row and uses size 11, so a value
             // up to 14 wide fits in 130 points.
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 360, 395, 130, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 360, 395, 130, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[4], 14);
@@ -570,7 +570,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 415, 210, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 415, 210, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "号扣押物品、文件清单载明的第";
@@ -578,7 +578,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 315, 415, 110, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 315, 415, 110, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[5], 7);
@@ -587,7 +587,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 420, 415, 70, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 420, 415, 70, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "项物品，";
@@ -595,7 +595,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 445, 380, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 445, 380, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "经查明与案件无关，决定解除扣押。";
@@ -603,7 +603,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 475, 180, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 475, 180, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "   特此通知。";
@@ -611,7 +611,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 260, 560, 200, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 260, 560, 200, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             // The signing date is joined from fields 6, 7 and 8 without underline, so empty fields
@@ -622,7 +622,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment= WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
             pubfun.CurrentProgressForm.ProgressValue = 60;
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 670, 380, 35, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 670, 380, 35, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             // Only page 2 has the signature line for the original holder. Page 3 has no such box.
@@ -631,7 +631,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 220, 725, 150, 20, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 220, 725, 150, 20, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "第二联附卷";
@@ -645,15 +645,15 @@ namespace wordop
             object what2 = WdGoToItem.wdGoToPage;
             object which2 = WdGoToDirection.wdGoToAbsolute;
             object count2 = 3;
-            object missing2 = 3;
+            object name2 = 3;
             // Same as above with page 3, for the copy sent to the holder. The page-2 shapes must
             // be finished before this call, because it moves the selection.
-            object a3 = this.wordApp.Application.Selection.GoTo(ref what2, ref which2, ref count2, ref missing2).Start;
-            wordApp.Application.ActiveDocument.Range(ref a3, ref a3);
+            object pageStart2 = this.wordApp.Application.Selection.GoTo(ref what2, ref which2, ref count2, ref name2).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart2, ref pageStart2);
 
             //开始填写副本数据
-            MyText = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 100, 100, 400, 620, ref Nothing);
+            orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 100, 100, 400, 620, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;
@@ -661,7 +661,7 @@ namespace wordop
             // Page 3 repeats page 2 with the copy-type line left out, so the rows from the rule
             // down sit 30 points higher. For example, the body text starts at 325 here, against
             // 355 on page 2.
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 120, 380, 35, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 120, 380, 35, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "山阴县人民检察院";
@@ -670,7 +670,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Bold = 1;            
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线       
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 155, 380, 40, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 155, 380, 40, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "解 除 扣 押 决 定 书";
@@ -679,7 +679,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Bold = 1;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 200, 380, 35, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 200, 380, 35, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "————————————————————————";
@@ -687,7 +687,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 18;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 230, 380, 25, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 230, 380, 25, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = DocumentNumber;
@@ -696,7 +696,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
             pubfun.CurrentProgressForm.ProgressValue = 80;
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 295, 140, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 295, 140, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[0], 9) + "：";
@@ -705,7 +705,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 325, 380, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 325, 380, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "   根据《中华人民共和国刑事诉讼法》第一百一十八条的规";
@@ -713,7 +713,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 355, 90, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 355, 90, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "定，我院对";
@@ -721,7 +721,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 195, 355, 45, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 195, 355, 45, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[1], 4);
@@ -730,7 +730,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 235, 355, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 235, 355, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "年";
@@ -738,7 +738,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 260, 355, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 260, 355, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[2], 2);
@@ -747,7 +747,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 285, 355, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 285, 355, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "月";
@@ -755,7 +755,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 310, 355, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 310, 355, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[3], 2);
@@ -764,7 +764,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 335, 355, 30, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 335, 355, 30, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "日";
@@ -772,7 +772,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 360, 365, 130, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 360, 365, 130, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[4], 14);
@@ -781,7 +781,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 385, 210, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 385, 210, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "号扣押物品、文件清单载明的第";
@@ -789,7 +789,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 315, 385, 110, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 315, 385, 110, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = pubfun.underline(jchkyjdshzw[5], 7);
@@ -798,7 +798,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 420, 385, 70, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 420, 385, 70, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "项物品，";
@@ -806,7 +806,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 415, 380, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 415, 380, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "经查明与案件无关，决定解除扣押。";
@@ -814,7 +814,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 110, 445, 180, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 110, 445, 180, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "   特此通知。";
@@ -822,7 +822,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 260, 560, 200, 30, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 260, 560, 200, 30, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = jchkyjdshzw[6] + "年" + jchkyjdshzw[7] + "月" + jchkyjdshzw[8] + "日";
@@ -830,7 +830,7 @@ namespace wordop
             MyShape2.TextFrame.TextRange.Font.Size = 14;
             MyShape2.TextFrame.TextRange.ParagraphFormat.Alignment=WdParagraphAlignment.wdAlignParagraphCenter;
             MyShape2.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse; //不要边框线
-            MyShape2 = wordDoc.Shapes.AddTextbox(MyText, 180, 725, 230, 20, ref Nothing);
+            MyShape2 = wordDoc.Shapes.AddTextbox(orientation, 180, 725, 230, 20, ref Nothing);
             MyShape2.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             MyShape2.Select(ref Nothing);
             MyShape2.TextFrame.TextRange.Text = "第三联送达被扣押物品、文件持有人或其家属";
