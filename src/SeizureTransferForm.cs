@@ -146,34 +146,34 @@ namespace wordop
             Int32 pw = (Int32)wordApp.Selection.PageSetup.PageWidth;
 
             //--填充空白区
-            object okk2 = Word.WdBreakType.wdPageBreak;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
             // Collapse direction "end", used so that the page break goes after the new paragraph
             // mark rather than replacing it.
-            object okk3 = (int)Word.WdCollapseDirection.wdCollapseEnd;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
 
             // Each block of four calls adds one page ahead of the start of the document. The four
             // blocks turn the single empty page into the five pages the copies need. Removing a
             // block leaves a copy without its own page.
             wordApp.Application.Selection.TypeParagraph();                      //在所在光标处插入一回车符
-            wordApp.Application.Selection.Collapse(ref okk3);                    //确定光标新位置是在回车符后
-            wordApp.Application.Selection.InsertBreak(ref okk2);                 //插入分页符
+            wordApp.Application.Selection.Collapse(ref collapseEnd);                    //确定光标新位置是在回车符后
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);                 //插入分页符
             // Returning to position 0 means the next block inserts its break ahead of the earlier
             // ones, so the pages pile up at the front of the document.
             wordApp.Application.Selection.SetRange(0, 0);                        //将光标移动到文档开始处
 
             wordApp.Application.Selection.TypeParagraph();                      //在所在光标处插入一回车符
-            wordApp.Application.Selection.Collapse(ref okk3);                    //确定光标新位置是在回车符后
-            wordApp.Application.Selection.InsertBreak(ref okk2);                 //插入分页符
+            wordApp.Application.Selection.Collapse(ref collapseEnd);                    //确定光标新位置是在回车符后
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);                 //插入分页符
             wordApp.Application.Selection.SetRange(0, 0);                        //将光标移动到文档开始处
 
             wordApp.Application.Selection.TypeParagraph();                      //在所在光标处插入一回车符
-            wordApp.Application.Selection.Collapse(ref okk3);                    //确定光标新位置是在回车符后
-            wordApp.Application.Selection.InsertBreak(ref okk2);                 //插入分页符
+            wordApp.Application.Selection.Collapse(ref collapseEnd);                    //确定光标新位置是在回车符后
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);                 //插入分页符
             wordApp.Application.Selection.SetRange(0, 0);                        //将光标移动到文档开始处
 
             wordApp.Application.Selection.TypeParagraph();                      //在所在光标处插入一回车符
-            wordApp.Application.Selection.Collapse(ref okk3);                    //确定光标新位置是在回车符后
-            wordApp.Application.Selection.InsertBreak(ref okk2);                 //插入分页符
+            wordApp.Application.Selection.Collapse(ref collapseEnd);                    //确定光标新位置是在回车符后
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);                 //插入分页符
             wordApp.Application.Selection.SetRange(0, 0);                        //将光标移动到文档开始处
             
 
@@ -430,13 +430,13 @@ namespace wordop
 
             // The selection moves to a page before this copy's boxes are added. The final GoTo
             // argument is 2 here, then 3, 4 and 5 for the later copies, one for each page.
-            object thePage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            object What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            object Which2 = 2;
-            object Count2 = 2;
-            object pos2 = wordApp.Application.Selection.GoTo(ref thePage, ref What2, ref Which2, ref Count2).Start;
+            object what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            object which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
+            object pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             // This Range result is not kept. The later copies repeat the same step.
-            wordApp.Application.ActiveDocument.Range(ref pos2, ref pos2);
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             newOrientation = MsoTextOrientation.msoTextOrientationHorizontal; //横排               
 
@@ -621,12 +621,12 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 40;
 
             // The GoTo setup from copy two is repeated, with its last argument raised to 3.
-            thePage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            Which2 = 3;
-            Count2 = 3;
-            pos2 = wordApp.Application.Selection.GoTo(ref thePage, ref What2, ref Which2, ref Count2).Start;
-            wordApp.Application.ActiveDocument.Range(ref pos2, ref pos2);
+            what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count = 3;
+            name = 3;
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             newOrientation = MsoTextOrientation.msoTextOrientationHorizontal; //横排               
 
@@ -797,12 +797,12 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 60;
 
             // The GoTo setup is repeated again, with its last argument raised to 4.
-            thePage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            Which2 = 4;
-            Count2 = 4;
-            pos2 = wordApp.Application.Selection.GoTo(ref thePage, ref What2, ref Which2, ref Count2).Start;
-            wordApp.Application.ActiveDocument.Range(ref pos2, ref pos2);
+            what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count = 4;
+            name = 4;
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             newOrientation = MsoTextOrientation.msoTextOrientationHorizontal; //横排               
 
@@ -964,12 +964,12 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 80;
 
             // The GoTo setup is repeated, with its last argument raised to 5.
-            thePage = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            What2 = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            Which2 = 5;
-            Count2 = 5;
-            pos2 = wordApp.Application.Selection.GoTo(ref thePage, ref What2, ref Which2, ref Count2).Start;
-            wordApp.Application.ActiveDocument.Range(ref pos2, ref pos2);
+            what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count = 5;
+            name = 5;
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             newOrientation = MsoTextOrientation.msoTextOrientationHorizontal; //横排               
 
