@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using WOrd = Microsoft.Office.Interop.Word;
+using Word = Microsoft.Office.Interop.Word;
 using System.Data;
 using System.Windows.Forms;
 using System.Threading;
@@ -21,10 +21,10 @@ namespace wordop
         /// One Word process per writer. It is created in the constructor and only ends through
         /// savetofile or quit, so every instance must end with one of those two calls.
         /// </summary>
-        WOrd.ApplicationClass wordApp;
-        WOrd.Document wordDoc;
-        WOrd.Selection MySelection;
-        WOrd.Range MyRange;
+        Word.ApplicationClass wordApp;
+        Word.Document wordDoc;
+        Word.Selection MySelection;
+        Word.Range MyRange;
         Object location;
         /// <summary>
         /// Passed by ref to every optional Interop parameter so Word uses its own default for that
@@ -78,7 +78,7 @@ namespace wordop
 
             // This starts the Word process. Constructing a writer without later calling savetofile
             // or quit leaves that process running.
-            wordApp = new WOrd.ApplicationClass();
+            wordApp = new Word.ApplicationClass();
             wordApp.Visible = false;
 
             wordDoc = wordApp.Documents.Add(ref Nothing, ref Nothing, ref Nothing, ref Nothing);
@@ -145,28 +145,28 @@ namespace wordop
 
             // The fixed coordinates below assume A4 portrait, about 595 by 842 points. The footers
             // at y=725 only fit on a page of that height.
-            wordApp.Selection.PageSetup.PaperSize = WOrd.WdPaperSize.wdPaperA4;
-            wordApp.Selection.PageSetup.Orientation = WOrd.WdOrientation.wdOrientPortrait;
+            wordApp.Selection.PageSetup.PaperSize = Word.WdPaperSize.wdPaperA4;
+            wordApp.Selection.PageSetup.Orientation = Word.WdOrientation.wdOrientPortrait;
 
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
 
 
             // The values stand for collapse-to-end and a page break.
-            object WdCollapseEnd = 0;
-            object WdPageBreak = WOrd.WdBreakType.wdPageBreak;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
             // Two paragraph-plus-break rounds give three pages. Each round collapses to the end,
             // breaks, then jumps back to position 0. The selection therefore ends on the first
             // page, where the stub shapes anchor.
             wordApp.Selection.TypeParagraph();
 
-            wordApp.Selection.Collapse(ref WdCollapseEnd);
-            wordApp.Selection.InsertBreak(ref WdPageBreak);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
 
-            wordApp.Selection.Collapse(ref WdCollapseEnd);
-            wordApp.Selection.InsertBreak(ref WdPageBreak);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
 
 
@@ -190,7 +190,7 @@ namespace wordop
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
             s.TextFrame.TextRange.Font.Bold = 1;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -202,7 +202,7 @@ namespace wordop
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 18;
             s.TextFrame.TextRange.Font.Bold = 1;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -212,7 +212,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "（存 根）";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 12;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -225,7 +225,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "--------------------------------------";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 12;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             pubfun.CurrentProgressForm.ProgressValue = 10;
@@ -237,7 +237,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = DocumentNumber;
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 12;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphRight;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -250,7 +250,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "案由";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -264,8 +264,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jycg[0], 11);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -278,7 +278,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "被告人基本情况";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             // Defendant details wrap at 14 characters. Their extra chunks are added to the offsets
@@ -289,8 +289,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jycg[1], 14);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -303,7 +303,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "送达机关";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -316,8 +316,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jycg[2], 9);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             s = wordDoc.Shapes.AddTextbox(TextOrientation, 170, 400 + 33 * (pubfun.CountChunks(jycg[0], 11) - 1) + 33 * (pubfun.CountChunks(jycg[1], 14) - 1), 150, 30, ref Nothing);
@@ -326,7 +326,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "适用简易程序理由";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             s = wordDoc.Shapes.AddTextbox(TextOrientation, 295, 400 + 33 * (pubfun.CountChunks(jycg[0], 11) - 1) + 33 * (pubfun.CountChunks(jycg[1], 14) - 1), 75, 30, ref Nothing);
@@ -335,8 +335,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jycg[3], 4);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -348,8 +348,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jycg[4], 14);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -363,7 +363,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "批准人";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -373,8 +373,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(ApproverName, 10);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -385,7 +385,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "承办人";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -395,8 +395,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(HandlerName, 10);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -406,7 +406,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "填发人";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -416,8 +416,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(IssuerName, 10);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             // The progress values go 5, 10, 20, 40, 60, 80 and 100. They only show rough stages.
@@ -428,7 +428,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "填发时间";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -438,8 +438,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(IssueDate, 11);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -451,7 +451,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "第一联统一保存";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 11;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -461,12 +461,12 @@ namespace wordop
             // The selection is moved with GoTo before the next page's shapes are added, because
             // each new textbox anchors at the current selection. Skipping this would place the
             // copy's boxes on the stub page.
-            object what = WOrd.WdGoToItem.wdGoToPage;
-            object WdGoToDirection = WOrd.WdGoToDirection.wdGoToAbsolute;
-            object pageNo = 2;
-            object wth = 2;
-            object npageCount = wordApp.Selection.GoTo(ref what, ref WdGoToDirection, ref pageNo, ref wth).Start;
-            wordApp.ActiveDocument.Range(ref npageCount, ref npageCount);
+            object what = Word.WdGoToItem.wdGoToPage;
+            object which = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
+            object pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
 
 
@@ -488,7 +488,7 @@ namespace wordop
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 18;
             s.TextFrame.TextRange.Font.Bold = 1;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -499,7 +499,7 @@ namespace wordop
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 24;
             s.TextFrame.TextRange.Font.Bold = 1;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -510,7 +510,7 @@ namespace wordop
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 18;
             s.TextFrame.TextRange.Font.Bold = 1;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -524,7 +524,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "————————————————————————";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 18;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -536,7 +536,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = DocumentNumber;
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 12;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphRight;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -552,8 +552,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jyzw[0], 22);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -568,7 +568,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "一案，经";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphRight;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             s = wordDoc.Shapes.AddTextbox(TextOrientation, 110, 350, 380, 35, ref Nothing);
@@ -579,7 +579,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "本院审查，符合《中华人民共和国刑事诉讼法》第一百七";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -590,7 +590,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "十四条的规定，建议你院对此案适用简易程序审理。";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -601,7 +601,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "此致";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -613,8 +613,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jyzw[1], 5);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -624,7 +624,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "人民法院";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -636,7 +636,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = jyzw[2] + "年" + jyzw[3] + "月" + jyzw[4] + "日";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             // The stamp box is 160 points square at y=490 and overlaps the date box at y=580. The
             // stamp is meant to sit over the date.
@@ -648,7 +648,7 @@ namespace wordop
                 // through the selection's range.
                 s.Select(ref Nothing);
                 s.TextFrame.TextRange.Text = "";
-                s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+                s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 object linkToFile = false;
                 // The image is embedded, not linked, so the saved document does not depend on the
@@ -666,7 +666,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "第二联附卷";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 11;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             pubfun.CurrentProgressForm.ProgressValue = 60;
@@ -676,12 +676,12 @@ namespace wordop
 
             // Second page jump, the same pattern as above with the final argument 3, so the court
             // copy's shapes anchor on the last page.
-            what = WOrd.WdGoToItem.wdGoToPage;
-            WdGoToDirection = WOrd.WdGoToDirection.wdGoToAbsolute;
-            pageNo = 3;
-            wth = 3;
-            npageCount = wordApp.Selection.GoTo(ref what, ref WdGoToDirection, ref pageNo, ref wth).Start;
-            wordApp.ActiveDocument.Range(ref npageCount, ref npageCount);
+            what = Word.WdGoToItem.wdGoToPage;
+            which = Word.WdGoToDirection.wdGoToAbsolute;
+            count = 3;
+            name = 3;
+            pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
 
 
             TextOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
@@ -702,7 +702,7 @@ namespace wordop
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 18;
             s.TextFrame.TextRange.Font.Bold = 1;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -713,7 +713,7 @@ namespace wordop
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 24;
             s.TextFrame.TextRange.Font.Bold = 1;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -725,7 +725,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "————————————————————————";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 18;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -737,7 +737,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = DocumentNumber;
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 12;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphRight;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -751,8 +751,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jyzw[0], 22);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -763,7 +763,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "一案，经";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphRight;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphRight;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
             s = wordDoc.Shapes.AddTextbox(TextOrientation, 110, 320, 380, 35, ref Nothing);
@@ -772,7 +772,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "本院审查，符合《中华人民共和国刑事诉讼法》第一百七";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -783,7 +783,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "十四条的规定，建议你院对此案适用简易程序审理。";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -794,7 +794,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "此致";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 80;
 
@@ -805,8 +805,8 @@ namespace wordop
             s.TextFrame.TextRange.Text = pubfun.underline(jyzw[1], 5);
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 13;
-            s.TextFrame.TextRange.Underline = WOrd.WdUnderline.wdUnderlineSingle;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.Underline = Word.WdUnderline.wdUnderlineSingle;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -816,7 +816,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "人民法院";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -828,7 +828,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = jyzw[2] + "年" + jyzw[3] + "月" + jyzw[4] + "日";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 14;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphLeft;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             if (StampImagePath.Length != 0)
             {
@@ -838,7 +838,7 @@ namespace wordop
                 s.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
                 s.Select(ref Nothing);
                 s.TextFrame.TextRange.Text = "";
-                s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+                s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
                 s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 object linkToFile = false;
                 object saveWithDocument = true;
@@ -853,7 +853,7 @@ namespace wordop
             s.TextFrame.TextRange.Text = "第三联送达人民法院";
             s.TextFrame.TextRange.Font.Name = "宋体";
             s.TextFrame.TextRange.Font.Size = 11;
-            s.TextFrame.TextRange.ParagraphFormat.Alignment = WOrd.WdParagraphAlignment.wdAlignParagraphCenter;
+            s.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
             s.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
@@ -912,7 +912,7 @@ ref Nothing, ref Nothing, ref Nothing, ref Nothing
         /// </summary>
         public void quit()
         {
-            object saveChanges = WOrd.WdSaveOptions.wdDoNotSaveChanges;
+            object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
             wordDoc.Close(ref saveChanges, ref Nothing, ref Nothing);
             wordApp.Quit(ref Nothing, ref Nothing, ref Nothing);
 
