@@ -127,20 +127,20 @@ namespace wordop
             #region 增加一个空白页
             // The same paragraph, collapse and break sequence runs twice, giving three pages in
             // total: one for each part of the notice.
-            object unit = WdBreakType.wdPageBreak;
-            object a = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             wordApp.Application.Selection.TypeParagraph();
             // A value of 0 collapses the selection to its end, so the break goes after the typed
             // paragraph instead of replacing it.
-            wordApp.Application.Selection.Collapse(ref a);
-            wordApp.Application.Selection.InsertBreak(ref unit);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // Moving the selection back to the start keeps the first batch of shapes on page 1 and
             // makes the second break go in at the start of the document.
             wordApp.Application.Selection.SetRange(0, 0);
 
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref a);
-            wordApp.Application.Selection.InsertBreak(ref unit);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             #endregion
 
