@@ -122,20 +122,20 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
             int h = (int)wordApp.Selection.PageSetup.PageHeight;
             int w = (int)wordApp.Selection.PageSetup.PageWidth;
-            // ba is passed as the break type and ad as the collapse direction. Both must be
+            // pageBreak is passed as the break type and collapseEnd as the collapse direction. Both must be
             // objects because the interop calls take them by ref.
-            object ba = WdBreakType.wdPageBreak;
-            object ad = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Two breaks are inserted, and after each one the selection goes back to the start of
             // the document. The later GoTo page calls depend on the document having the pages
             // these breaks give.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref ad);
-            wordApp.Application.Selection.InsertBreak(ref ba);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref ad);
-            wordApp.Application.Selection.InsertBreak(ref ba);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             // s1 holds the stub's shapes and s2 those of the two later copies. Each variable is
             // reused for every box, so only the last box added stays referenced.
@@ -381,12 +381,12 @@ namespace wordop
             // GoTo moves the selection to a page before any shapes of the second copy are added.
             // Only the selection is kept; the Range built from its start is not stored.
             object item = WdGoToItem.wdGoToPage;
-            object dirction = WdGoToDirection.wdGoToAbsolute;
+            object direction = WdGoToDirection.wdGoToAbsolute;
             object count = 2;
-            // Wh is passed as GoTo's name argument and set to 2 here. The third copy sets it to 3.
-            object Wh = 2;
-            object wrdRng = wordApp.Application.Selection.GoTo(ref item, ref dirction, ref count, ref Wh).Start;
-            wordApp.Application.ActiveDocument.Range(ref wrdRng, ref wrdRng);
+            // name is passed as GoTo's name argument and set to 2 here. The third copy sets it to 3.
+            object name = 2;
+            object pageStart = wordApp.Application.Selection.GoTo(ref item, ref direction, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -695,11 +695,11 @@ namespace wordop
             // The third copy repeats the positioning step with a name argument of 3, before any of
             // its shapes are added.
             item = WdGoToItem.wdGoToPage;
-            dirction = WdGoToDirection.wdGoToAbsolute;
+            direction = WdGoToDirection.wdGoToAbsolute;
             count = 3;
-            Wh = 3;
-            wrdRng = wordApp.Application.Selection.GoTo(ref item, ref dirction, ref count, ref Wh).Start;
-            wordApp.Application.ActiveDocument.Range(ref wrdRng, ref wrdRng);
+            name = 3;
+            pageStart = wordApp.Application.Selection.GoTo(ref item, ref direction, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 
