@@ -114,20 +114,20 @@ namespace wordop
             // reflect portrait A4.
             int pageheigt = (int)wordApp.Selection.PageSetup.PageHeight;
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
-            object count = WdBreakType.wdPageBreak;
-            object start = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Each paragraph followed by a break gives one more page. With the two that are
             // inserted here, the document has three pages, one for each part. Every shape is then
             // placed at absolute coordinates on the page selected when it is added.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref start);
-            wordApp.Application.Selection.InsertBreak(ref count);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // The selection goes back to the very start after each break, so the next break is
             // also inserted ahead of the existing content.
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref start);
-            wordApp.Application.Selection.InsertBreak(ref count);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             Microsoft.Office.Interop.Word.Shape shape1;
             Microsoft.Office.Interop.Word.Shape shape2;
@@ -359,16 +359,16 @@ namespace wordop
 
             // Moves the selection to the page where the next part is drawn before its shapes are
             // added. Only the selection matters here; the Range result is discarded.
-            object what, where, count2, count1, end;
+            object what, which, name, count, pageStart;
 
             what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            where = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            count1 = 2;
-            count2 = 2;
+            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count = 2;
+            name = 2;
             // The count of 2 here and 3 later pick the page for the second and third parts.
             // Changing the number of breaks above means changing these counts as well.
-            end = wordApp.Application.Selection.GoTo(ref what, ref where, ref count1, ref count2).Start;
-            wordApp.Application.ActiveDocument.Range(ref end, ref end);
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             textOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The copy and notice frames are 400 wide at x = 100 and use fixed rows. Unlike the
@@ -677,11 +677,11 @@ namespace wordop
             // Moves to the third page for the notice. The count of 3 relies on the two breaks
             // inserted at the start.
             what = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            where = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
-            count1 = 3;
-            count2 = 3;
-            end = wordApp.Application.Selection.GoTo(ref what, ref where, ref count1, ref count2).Start;
-            wordApp.Application.ActiveDocument.Range(ref end, ref end);
+            which = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToAbsolute;
+            count = 3;
+            name = 3;
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
             textOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             textOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             shape2 = wordDoc.Shapes.AddTextbox(textOrientation, 100, 100, 400, 620, ref Nothing);
