@@ -133,20 +133,20 @@ namespace wordop
             // Each paragraph plus break adds one page. Three rounds give four pages, one per part:
             // stub, file copy, bank copy and receipt. SetRange(0,0) puts the selection back at the
             // start of the document after each break. That leaves the stub shapes on page 1.
-            object Break = WdBreakType.wdPageBreak;
-            object collapse = WdCollapseDirection.wdCollapseEnd;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref collapse);
-            wordApp.Selection.InsertBreak(ref Break);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(-0, 0); 
 
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref collapse);
-            wordApp.Selection.InsertBreak(ref Break);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(-0, 0); 
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref collapse);
-            wordApp.Selection.InsertBreak(ref Break);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(-0, 0); 
 
 
@@ -432,17 +432,17 @@ namespace wordop
             //副本
             //----------
             
-        object Unit = WdGoToItem.wdGoToPage;
+        object what = WdGoToItem.wdGoToPage;
         // Name carries the page number the selection jumps to: 2 here, then 3 and 4 for the later
         // parts. The selection's position decides which page the following shapes attach to, so
         // this jump must come before each part's boxes.
-        object Item = WdGoToDirection.wdGoToAbsolute;
+        object which = WdGoToDirection.wdGoToAbsolute;
         object count = 2;
         object Name = 2;
-        object Locat;
-        Locat = wordApp.Selection.GoTo(ref Unit, ref Item, ref count, ref Name).Start;
+        object pageStart;
+        pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref Name).Start;
         // The returned range is not kept. Only the selection move made by GoTo matters.
-        wordApp.ActiveDocument.Range(ref Locat, ref Locat);
+        wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
         direction = MsoTextOrientation.msoTextOrientationHorizontal;
 
         // From the file copy on, all three parts share one frame: 400 by 620 points at (100,100).
@@ -701,12 +701,12 @@ namespace wordop
 
 
             
-            Unit = WdGoToItem.wdGoToPage;
-            Item = WdGoToDirection.wdGoToAbsolute;
+            what = WdGoToItem.wdGoToPage;
+            which = WdGoToDirection.wdGoToAbsolute;
             count = 3;
             Name = 3;
-            Locat = wordApp.Selection.GoTo(ref Unit, ref Item, ref count, ref Name).Start;
-            wordApp.ActiveDocument.Range(ref Locat, ref Locat);
+            pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref Name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             direction = MsoTextOrientation.msoTextOrientationHorizontal;
 
             wordshape = wordDoc.Shapes.AddTextbox(direction, 100, 100, 400, 620, ref Nothing);
@@ -929,12 +929,12 @@ namespace wordop
                 pubfun.CurrentProgressForm.ProgressValue =75;
 
             
-            Unit = WdGoToItem.wdGoToPage;
-            Item = WdGoToDirection.wdGoToAbsolute;
+            what = WdGoToItem.wdGoToPage;
+            which = WdGoToDirection.wdGoToAbsolute;
             count = 4;
             Name = 4;
-            Locat = wordApp.Selection.GoTo(ref Unit, ref Item, ref count, ref Name).Start;
-            wordApp.ActiveDocument.Range(ref Locat, ref Locat);
+            pageStart = wordApp.Selection.GoTo(ref what, ref which, ref count, ref Name).Start;
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             direction = MsoTextOrientation.msoTextOrientationHorizontal;
 
             wordshape = wordDoc.Shapes.AddTextbox(direction, 100, 100, 400, 620, ref Nothing);
