@@ -98,16 +98,16 @@ namespace wordop
             // pagebreak is the page-break type for InsertBreak, and 0 in Collapse collapses toward
             // the end.
             object pagebreak = Word.WdBreakType.wdPageBreak;
-            object move = 0;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             // Each paragraph-plus-page-break pair adds one page, so two pairs give three pages,
             // one for each part. SetRange(0, 0) then returns the insertion point to the start of
             // the document, so the stub is drawn on the first page.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref move);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             wordApp.Application.Selection.InsertBreak(ref pagebreak);
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref move);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
             wordApp.Application.Selection.InsertBreak(ref pagebreak);
             wordApp.Application.Selection.SetRange(0, 0);
             Word.Shape tb;
@@ -371,14 +371,14 @@ namespace wordop
 
             // This moves the selection to another page before the next part is drawn, so the
             // case-file copy is placed away from the stub. The count differs for the third part.
-            object wdgotoitem = Word.WdGoToItem.wdGoToPage;
-            object wdgotodirection = Word.WdGoToDirection.wdGoToAbsolute;
-            object movewhat = 2;
-            object movenout = 2;
-            object gotoPage;    //入口参数
-            gotoPage = wordApp.Application.Selection.GoTo(ref wdgotoitem, ref wdgotodirection, ref movewhat, ref movenout).Start;
+            object what = Word.WdGoToItem.wdGoToPage;
+            object which = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
+            object pageStart;    //入口参数
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             //选择跳转页码
-            wordApp.Application.ActiveDocument.Range(ref gotoPage, ref gotoPage);
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
             //加载分页选定范围
             Orientation = MsoTextOrientation.msoTextOrientationHorizontal;
             tb = wordDoc.Shapes.AddTextbox(Orientation, 100, 100, 400, 620, ref Nothing);
@@ -598,14 +598,14 @@ namespace wordop
 
             // This is the same page jump as before with a count of 3, placing the agency copy on
             // its own page.
-            object wdgotoitem1 = Word.WdGoToItem.wdGoToPage;
-            object wdgotodirection1 = Word.WdGoToDirection.wdGoToAbsolute;
-            object movewhat1 = 3;
-            object movenout1 = 3;
-            object gotoPage1;    //入口参数
-            gotoPage1 = wordApp.Application.Selection.GoTo(ref wdgotoitem1, ref wdgotodirection1, ref movewhat1, ref movenout1).Start;
+            object what1 = Word.WdGoToItem.wdGoToPage;
+            object which1 = Word.WdGoToDirection.wdGoToAbsolute;
+            object count1 = 3;
+            object name1 = 3;
+            object pageStart1;    //入口参数
+            pageStart1 = wordApp.Application.Selection.GoTo(ref what1, ref which1, ref count1, ref name1).Start;
             //选择跳转页码
-            wordApp.Application.ActiveDocument.Range(ref gotoPage1, ref gotoPage1);
+            wordApp.Application.ActiveDocument.Range(ref pageStart1, ref pageStart1);
             //加载分页选定范围
 
             Orientation = MsoTextOrientation.msoTextOrientationHorizontal;
