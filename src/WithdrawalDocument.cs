@@ -109,23 +109,23 @@ namespace wordop
             // the final page size.
             int pageHeight = (int)wordApp.Selection.PageSetup.PageHeight;
             int pageWidth = (int)wordApp.Selection.PageSetup.PageWidth;
-            // oMissing holds the page-break type for InsertBreak, and oollapse holds 0, used
+            // pageBreak holds the page-break type for InsertBreak, and collapseEnd holds wdCollapseEnd (0), used
             // as the collapse direction. Both are boxed objects because the Interop calls take
             // them by reference.
-            object oMissing = Word.WdBreakType.wdPageBreak;
-            object oollapse = 0;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             // Two paragraph-plus-page-break steps give the document three pages, one for each part
             // of the form. Returning the selection to position 0 after each break keeps the next
             // break at the start of the text, so the breaks stack in front of the first paragraph.
             wordApp.Application.Selection.TypeParagraph();                          //插入段落
-            wordApp.Application.Selection.Collapse(ref oollapse); //折叠选定范围
-            wordApp.Application.Selection.InsertBreak(ref oMissing); //插入分页符   
+            wordApp.Application.Selection.Collapse(ref collapseEnd); //折叠选定范围
+            wordApp.Application.Selection.InsertBreak(ref pageBreak); //插入分页符   
             // Moves the selection back to the start of the document, so the second break is
             // inserted before the first one rather than after it.
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();                          //插入段落
-            wordApp.Application.Selection.Collapse(ref oollapse); //折叠选定范围
-            wordApp.Application.Selection.InsertBreak(ref oMissing); //插入分页符   
+            wordApp.Application.Selection.Collapse(ref collapseEnd); //折叠选定范围
+            wordApp.Application.Selection.InsertBreak(ref pageBreak); //插入分页符   
             // The selection is left at the start of the document before the first part is drawn,
             // so the first set of shapes is anchored there.
             wordApp.Application.Selection.SetRange(0, 0);
@@ -387,15 +387,15 @@ namespace wordop
             shape0.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
             shape0.Line.Visible = MsoTriState.msoFalse;
             //*返回原处
-            object Pagetype = Word.WdGoToItem.wdGoToPage;
-            object GoToPage = Word.WdGoToDirection.wdGoToAbsolute;
-            object ItemCount = 2;
-            object GoToName = 2;
+            object what = Word.WdGoToItem.wdGoToPage;
+            object which = Word.WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
 
-            // The start position of the range returned by GoTo is kept in Start and used to build
+            // The start position of the range returned by GoTo is kept in pageStart and used to build
             // a collapsed range at that spot.
-            object Start = wordApp.Application.Selection.GoTo(ref Pagetype, ref GoToPage, ref ItemCount, ref GoToName).Start;
-            wordApp.Application.ActiveDocument.Range(ref Start, ref Start);
+            object pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
             rotation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             //*副本二
             //**副本二页线框
@@ -577,15 +577,15 @@ namespace wordop
             shape1.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
             shape1.Line.Visible = MsoTriState.msoFalse;
             //*返回原处
-            Pagetype = Word.WdGoToItem.wdGoToPage;
-            GoToPage = Word.WdGoToDirection.wdGoToAbsolute;
-            ItemCount = 3;
-            GoToName = 3;
+            what = Word.WdGoToItem.wdGoToPage;
+            which = Word.WdGoToDirection.wdGoToAbsolute;
+            count = 3;
+            name = 3;
 
             // Same page move as before the second part, with the Name argument 3, so the third
             // part anchors at this selection.
-            Start = wordApp.Application.Selection.GoTo(ref Pagetype, ref GoToPage, ref ItemCount, ref GoToName).Start;
-            wordApp.Application.ActiveDocument.Range(ref Start, ref Start);
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
             rotation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             //*第三联
             //**第三联页线框
