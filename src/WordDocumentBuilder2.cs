@@ -121,25 +121,25 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation=WdOrientation.wdOrientPortrait;
             int hei = (int)wordApp.Selection.PageSetup.PageHeight;
             int wid = (int)wordApp.Selection.PageSetup.PageWidth;
-            // wtype is the break type and o is the collapse direction passed to the next calls.
+            // pageBreak is the break type and collapseEnd is the collapse direction passed to the next calls.
             // The same objects are reused for all three breaks.
-            Object wtype = WdBreakType.wdPageBreak;
-            Object o = 0;
+            Object pageBreak = WdBreakType.wdPageBreak;
+            Object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Each of the three rounds types a paragraph, collapses the selection, inserts a break
             // and returns the selection to the start with SetRange(0, 0). Three breaks give four
             // pages, one for each part. Changing the number of rounds changes how many pages the
             // GoTo calls below can reach.
             wordApp.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref o);
-            wordApp.Application.Selection.InsertBreak(ref wtype);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref o);
-            wordApp.Application.Selection.InsertBreak(ref wtype);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref o);
-            wordApp.Application.Selection.InsertBreak(ref wtype);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
              
             Microsoft.Office.Interop.Word.Shape textbox;
@@ -396,15 +396,15 @@ namespace wordop
 
             //对进度条的值进行更改
             pubfun.CurrentProgressForm.ProgressValue = 25;
-            // GoTo moves the selection to another page before the next part is drawn. theUnit is 2
+            // GoTo moves the selection to another page before the next part is drawn. name is 2
             // here, 3 for the served copy and 4 for the receipt, so it has to stay in step with
             // the part being drawn.
             object GoToWhat = WdGoToItem.wdGoToPage;
             object GoToDirec = WdGoToDirection.wdGoToAbsolute;
             object pageNumber = 2;
-            object theUnit = 2;
+            object name = 2;
 
-            object start = wordApp.Application.Selection.GoTo(ref GoToWhat, ref GoToDirec, ref pageNumber, ref theUnit).Start;
+            object start = wordApp.Application.Selection.GoTo(ref GoToWhat, ref GoToDirec, ref pageNumber, ref name).Start;
             // The range returned here is not stored. Only the selection move done by GoTo affects
             // where later picture insertion happens.
             wordApp.Application.ActiveDocument.Range(ref start, ref start);
@@ -732,10 +732,10 @@ namespace wordop
             GoToWhat = WdGoToItem.wdGoToPage;
             GoToDirec = WdGoToDirection.wdGoToAbsolute;
             pageNumber = 3;
-            // theUnit 3 moves the selection to the page for the third part.
-            theUnit = 3;
+            // name 3 moves the selection to the page for the third part.
+            name = 3;
 
-            start = wordApp.Application.Selection.GoTo(ref GoToWhat, ref GoToDirec, ref pageNumber, ref theUnit).Start;
+            start = wordApp.Application.Selection.GoTo(ref GoToWhat, ref GoToDirec, ref pageNumber, ref name).Start;
             wordApp.Application.ActiveDocument.Range(ref start, ref start);
             //生成这个文书「第三联送达侦查机关中」
             textboxBiaoge = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
@@ -1026,9 +1026,9 @@ namespace wordop
             GoToWhat = WdGoToItem.wdGoToPage;
             GoToDirec = WdGoToDirection.wdGoToAbsolute;
             pageNumber = 4;
-            // theUnit 4 moves the selection to the last page for the receipt.
-            theUnit = 4;
-            start = wordApp.Application.Selection.GoTo(ref GoToWhat, ref GoToDirec, ref pageNumber, ref theUnit).Start;
+            // name 4 moves the selection to the last page for the receipt.
+            name = 4;
+            start = wordApp.Application.Selection.GoTo(ref GoToWhat, ref GoToDirec, ref pageNumber, ref name).Start;
             wordApp.Application.ActiveDocument.Range(ref start, ref start);
             //生成这个文书「第四联侦查机关退回后附卷中」
             textboxBiaoge = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
