@@ -19,7 +19,7 @@ namespace wordop
 		private Word.Document wordDoc;
 		private Word.Selection MySelection;
 		private Word.Range MyRange;
-		Object location;
+		Object what;
 		Object Nothing;
 		private string[] jdscg;//简单程序参数
 		private string[] jdsfb;//简单程序法表参数
@@ -106,17 +106,17 @@ namespace wordop
 			int pageheigth = (int)wordApp.Selection.PageSetup.PageHeight;//获取文档高度
 			int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;//获取文档宽度
 			//新建一页
-			object wdsection = Word.WdBreakType.wdPageBreak;
+			object pageBreak = Word.WdBreakType.wdPageBreak;
 			// 0 is passed to Collapse so the selection collapses to its end before each break.
-			object breakswitch = 0;
+			object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
 			((Word._Application)wordApp.Application).Selection.TypeParagraph();
-			((Word._Application)wordApp.Application).Selection.Collapse(ref breakswitch);
-			((Word._Application)wordApp.Application).Selection.InsertBreak(ref wdsection);
+			((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);
+			((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);
 			((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
 			((Word._Application)wordApp.Application).Selection.TypeParagraph();//创建新行
 			//存根
-			((Word._Application)wordApp.Application).Selection.Collapse(ref breakswitch);//取消选择行
-			((Word._Application)wordApp.Application).Selection.InsertBreak(ref wdsection);//插入分页符
+			((Word._Application)wordApp.Application).Selection.Collapse(ref collapseEnd);//取消选择行
+			((Word._Application)wordApp.Application).Selection.InsertBreak(ref pageBreak);//插入分页符
 			((Word._Application)wordApp.Application).Selection.SetRange(0, 0);
 			// All shapes below are positioned in points from the page edge, with fixed
 			// coordinates, not by document flow. Moving one box does not move its neighbours.
@@ -396,14 +396,14 @@ namespace wordop
 			// method and are not measured work.
 			pubfun.CurrentProgressForm.ProgressValue = 40;
 			//***********新建一页
-			location = Word.WdGoToItem.wdGoToPage;
+			what = Word.WdGoToItem.wdGoToPage;
 			Object direction = Word.WdGoToDirection.wdGoToAbsolute;
-			Object what = 2;
 			Object count = 2;
+			Object name = 2;
 			// The four refs are passed to Selection.GoTo in its parameter order. Only the Start of
 			// the returned range is kept, and it is used just below as a zero-length position.
-			object i = ((Word._Application)wordApp.Application).Selection.GoTo(ref location, ref direction, ref what, ref count).Start;
-			((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref i, ref i);
+			object pageStart = ((Word._Application)wordApp.Application).Selection.GoTo(ref what, ref direction, ref count, ref name).Start;
+			((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref pageStart, ref pageStart);
 			myOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 			// The frames of the file copy and the notified person's copy are 400 points wide from
 			// X 100. That is wider than the stub frame.
@@ -592,14 +592,14 @@ namespace wordop
 			newshape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 			//****************写入第三页公诉副本******************************************
 			//***********新建一页
-			Object location2 = Word.WdGoToItem.wdGoToPage;
+			Object what2 = Word.WdGoToItem.wdGoToPage;
 			Object direction2 = Word.WdGoToDirection.wdGoToAbsolute;
-			Object what2 = 3;
 			Object count2 = 3;
-			// This is the same GoTo pattern as for the second part, with count2 = 3 instead of 2.
+			Object name2 = 3;
+			// This is the same GoTo pattern as for the second part, with name2 = 3 instead of 2.
 			// The returned Start again becomes a zero-length position.
-			object i2 = ((Word._Application)wordApp.Application).Selection.GoTo(ref location2, ref direction2, ref what2, ref count2).Start;
-			((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref i2, ref i2);
+			object pageStart2 = ((Word._Application)wordApp.Application).Selection.GoTo(ref what2, ref direction2, ref count2, ref name2).Start;
+			((Word._Document)(((Word._Application)wordApp.Application).ActiveDocument)).Range(ref pageStart2, ref pageStart2);
 			myOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
 			newshape = wordDoc.Shapes.AddTextbox(myOrientation, 100, 100, 400, 620, ref Nothing);
 			newshape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
