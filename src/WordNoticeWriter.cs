@@ -97,15 +97,15 @@ namespace wordop
             int pageWidth = (int)wordApp.Selection.PageSetup.PageWidth;//宽度
 
 
-            // pa is passed to Collapse, and 0 collapses to the end of the selection. ps is the
+            // collapseEnd is passed to Collapse, and 0 collapses to the end of the selection. pageBreak is the
             // break type passed to InsertBreak.
-            object ps = WdBreakType.wdPageBreak;
-            object pa = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // The new paragraph and the break give the document a second page for the second copy
             // to anchor on.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref pa);
-            wordApp.Application.Selection.InsertBreak(ref ps);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // The selection is moved back to the very start so the first copy's text boxes anchor
             // on page one.
             wordApp.Application.Selection.SetRange(0, 0);
