@@ -74,8 +74,8 @@ namespace wordop
             //计算页面大小
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;//wdOrientPortrait
-            int i = (int)wordApp.Selection.PageSetup.PageHeight;
-            int j = (int)wordApp.Selection.PageSetup.PageWidth;
+            int pageHeight = (int)wordApp.Selection.PageSetup.PageHeight;
+            int pageWidth = (int)wordApp.Selection.PageSetup.PageWidth;
 
             Paragraph para = wordDoc.Paragraphs.Add(ref Nothing);
             para.Range.Text = "样本市检务中心";
