@@ -85,8 +85,8 @@ namespace wordop
             // numbered as well.
             this.wordApp.Selection.Sections[1].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref alignment, ref firstPage);
             this.wordApp.Selection.Sections[1].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.NumberStyle = WdPageNumberStyle.wdPageNumberStyleArabicFullWidth;
-            int num = (int)this.wordApp.Selection.PageSetup.PageHeight;
-            int num2 = (int)this.wordApp.Selection.PageSetup.PageWidth;
+            int pageHeight = (int)this.wordApp.Selection.PageSetup.PageHeight;
+            int pageWidth = (int)this.wordApp.Selection.PageSetup.PageWidth;
             // The progress value goes 10, then 25, then 100 as the build moves on.
             pubfun.CurrentProgressForm.ProgressValue = 10;
             Paragraph paragraph = this.wordDoc.Paragraphs.Add(ref this.Nothing);
@@ -119,9 +119,9 @@ namespace wordop
             // The loop count comes from pubfun.len after getpara, not from array.Length. The two
             // must agree, or array[i] fails.
             string[] array = pubfun.getpara(this.Content.Trim());
-            int num3 = pubfun.len;
-            int num4 = pubfun.len;
-            for (int i = 0; i < num4; i++)
+            int len = pubfun.len;
+            int lineCount = pubfun.len;
+            for (int i = 0; i < lineCount; i++)
             {
                 Paragraph paragraph4 = this.wordDoc.Paragraphs.Add(ref this.Nothing);
                 paragraph4.Range.Text = array[i].Trim();
