@@ -97,18 +97,18 @@ namespace wordop
             wordApp.Selection.PageSetup.PaperSize = Microsoft.Office.Interop.Word.WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = Microsoft.Office.Interop.Word.WdOrientation.wdOrientPortrait;
             //插入分隔符
-            object i = WdBreakType.wdPageBreak;
-            object collapseEnd = 0;
+            object pageBreak = WdBreakType.wdPageBreak;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Each TypeParagraph, Collapse and InsertBreak group adds a page break at the start of
             // the document. After both groups the document has three pages, one for each part of
             // the notice: stub, file copy and complainant copy.
             wordApp.Application.Selection.TypeParagraph();
             wordApp.Application.Selection.Collapse(ref collapseEnd);
-            wordApp.Application.Selection.InsertBreak(ref i);    //操作wordApp
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);    //操作wordApp
             ((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
             wordApp.Application.Selection.Collapse(ref collapseEnd);
-            wordApp.Application.Selection.InsertBreak(ref i);    //操作wordApp
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);    //操作wordApp
             ((Microsoft.Office.Interop.Word._Application)wordApp.Application).Selection.SetRange(0, 0);
             //////////////////////////////////////////////////////////////////////////////////第一联 存根/////////////////////
             // 存根上的边框
@@ -367,14 +367,14 @@ namespace wordop
            //第一联存档完毕 
             pubfun.CurrentProgressForm.ProgressValue = 40;//显示进度
             /////////////////////////////////////////第二联 附卷//////////////////////////////////////////////////////////////
-            object unit = WdGoToItem.wdGoToPage;
-            object _bin = WdGoToDirection.wdGoToAbsolute;
-            object _acount = 2;
-            object next = 2;
+            object what = WdGoToItem.wdGoToPage;
+            object which = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
             //定位文档开始
-            object Start = wordApp.Application.Selection.GoTo(ref unit, ref _bin, ref _acount, ref next).Start;
+            object pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             //定位文档完毕
-            wordApp.Application.ActiveDocument.Range(ref Start, ref Start);
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
             // 边框
             v = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The copy pages use a wider frame, 400 by 620 points from (100,100). Text boxes
@@ -593,14 +593,14 @@ namespace wordop
             // second part and the start of the third.
             pubfun.CurrentProgressForm.ProgressValue =60;
             //////////////////////////////////////////第三联 送达控告人///////////////////////////////////////////////////
-            unit = WdGoToItem.wdGoToPage;
-            _bin = WdGoToDirection.wdGoToAbsolute;
-            _acount = 3;
-            next = 3;
+            what = WdGoToItem.wdGoToPage;
+            which = WdGoToDirection.wdGoToAbsolute;
+            count = 3;
+            name = 3;
             //定位文档开始
-            Start = wordApp.Application.Selection.GoTo(ref unit, ref _bin, ref _acount, ref next).Start;
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             //定位文档完毕
-            wordApp.Application.ActiveDocument.Range(ref Start, ref Start);
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
            // 边框
             v = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             s = wordDoc.Shapes.AddTextbox(v, 100, 100, 400, 620, ref Nothing);  //160 100 布置文本
