@@ -124,14 +124,14 @@ namespace wordop
                 wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
                 int PageH = (int)wordApp.Selection.PageSetup.PageHeight;
                 int PageW = (int)wordApp.Selection.PageSetup.PageWidth;
-                object myum = WdBreakType.wdPageBreak;
-                object end = 0;
+                object pageBreak = WdBreakType.wdPageBreak;
+                object collapseEnd = WdCollapseDirection.wdCollapseEnd;
                 // An empty paragraph followed by a break gives the document a second page.
                 // SetRange(0,0) then returns the selection to the very start, where the stub
                 // shapes are anchored.
                 wordApp.Application.Selection.TypeParagraph();
-                wordApp.Application.Selection.Collapse(ref end);
-                wordApp.Application.Selection.InsertBreak(ref myum);
+                wordApp.Application.Selection.Collapse(ref collapseEnd);
+                wordApp.Application.Selection.InsertBreak(ref pageBreak);
                 wordApp.Application.Selection.SetRange(0, 0);
 
                 Shape objShape,objShape1;
@@ -355,13 +355,13 @@ namespace wordop
                 objShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                 // Moves the selection to the top of the second page before the filed copy is built,
                 // so the second set of shapes is added from that position.
-                object unit = WdGoToItem.wdGoToPage;
-                object unitdirection = WdGoToDirection.wdGoToAbsolute;
-                object st = 2;
-                object endunitother = 2;
+                object what = WdGoToItem.wdGoToPage;
+                object which = WdGoToDirection.wdGoToAbsolute;
+                object count = 2;
+                object name = 2;
                 // GoTo returns a Range, and its Start is the character position used to collapse
                 // the next range to a single point.
-                object headofthepage = wordApp.Application.Selection.GoTo(ref unit, ref unitdirection, ref st, ref endunitother).Start;
+                object headofthepage = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
                 wordApp.Application.ActiveDocument.Range(ref headofthepage, ref headofthepage).Select();
 
                 orientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
