@@ -144,16 +144,16 @@ namespace wordop
             // Break type and collapse argument are passed by ref as objects, because InsertBreak
             // and Collapse are COM methods.
             object pagebreak = Word.WdBreakType.wdPageBreak;
-            object noffSet = 0;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             // Paragraph, collapse and break give the document a second page.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref noffSet);
+            wordApp.Selection.Collapse(ref collapseEnd);
             wordApp.Selection.InsertBreak(ref pagebreak);
             // The cursor returns to the very start, so the next break is inserted in front of the
             // first one. The two breaks together leave three pages.
             wordApp.Selection.SetRange(0, 0);
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref noffSet);
+            wordApp.Selection.Collapse(ref collapseEnd);
 
             wordApp.Selection.InsertBreak(ref pagebreak);
             // The cursor is left at the document start. The stub shapes that follow are anchored
@@ -453,9 +453,9 @@ namespace wordop
             object name = 2;
             // The start position returned here is only used to build a range that is not kept. The
             // shapes of part two are placed by the current selection.
-            object missing = wordApp.Selection.GoTo(ref item, ref direction,
+            object pageStart = wordApp.Selection.GoTo(ref item, ref direction,
                 ref count, ref name).Start;
-            wordApp.ActiveDocument.Range(ref missing, ref missing);
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             text = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             //竖框
             HLine = wordDoc.Shapes.AddTextbox(text, 100, 100, 400, 620, ref Nothing);
@@ -663,9 +663,9 @@ namespace wordop
             count = 3;
             // The part two jump used 2 here.
             name = 3;
-            missing = wordApp.Selection.GoTo(ref item, ref direction,
+            pageStart = wordApp.Selection.GoTo(ref item, ref direction,
                 ref count, ref name).Start;
-            wordApp.ActiveDocument.Range(ref missing, ref missing);
+            wordApp.ActiveDocument.Range(ref pageStart, ref pageStart);
             text = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             //竖框
             HLine = wordDoc.Shapes.AddTextbox(text, 100, 100, 400, 620, ref Nothing);
