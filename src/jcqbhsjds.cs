@@ -116,23 +116,23 @@ namespace wordop
             int pagehight = (int)wordApp.Selection.PageSetup.PageHeight;
             int pagewidth = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            object page1 = Word.WdBreakType.wdPageBreak;
-            object page0 = 0;
+            object pageBreak = Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             // This block runs three times. Each pass inserts a paragraph and a page break at the
             // start of the document, giving four pages in all, one for each part.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref page0);
-            wordApp.Application.Selection.InsertBreak(ref page1);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // Returning the selection to position 0 makes each new break go in at the top, so the
             // blank pages stack in front of the first one.
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref page0);
-            wordApp.Application.Selection.InsertBreak(ref page1);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref page0);
-            wordApp.Application.Selection.InsertBreak(ref page1);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
 
             //插入横向文本框1
@@ -388,9 +388,9 @@ namespace wordop
             object what = Word.WdGoToItem.wdGoToPage;
             object which = Word.WdGoToDirection.wdGoToAbsolute;
             object count = 2;
-            object mCount = 2;
-            object mypagecount = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref mCount).Start;
-            wordApp.Application.ActiveDocument.Range(ref mypagecount, ref mypagecount);
+            object name = 2;
+            object pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
             //插入横向文本框1
             tbFirstChapterText = MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -565,14 +565,14 @@ namespace wordop
 
             //送达被取保人
 
-            object tpOut = Word.WdGoToItem.wdGoToPage;
-            object tpNext = Word.WdGoToDirection.wdGoToAbsolute;
-            object tpOut1 = 3;
-            object tpOutAdd = 3;
+            object what1 = Word.WdGoToItem.wdGoToPage;
+            object which1 = Word.WdGoToDirection.wdGoToAbsolute;
+            object count1 = 3;
+            object name1 = 3;
             // Moves to page 3 before the copy that is served on the suspect is laid out. This
             // copy's rows start 30 points higher than part two's, because it has no "副本" line.
-            object tpPage = wordApp.Application.Selection.GoTo(ref tpOut, ref tpNext, ref tpOut1, ref tpOutAdd).Start;
-            wordApp.Application.ActiveDocument.Range(ref tpPage, ref tpPage);
+            object pageStart1 = wordApp.Application.Selection.GoTo(ref what1, ref which1, ref count1, ref name1).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart1, ref pageStart1);
             //插入横向文本框1
             tbFirstChapterText = MsoTextOrientation.msoTextOrientationHorizontal;
 
@@ -725,14 +725,14 @@ namespace wordop
             shape.Line.Visible = MsoTriState.msoFalse;
 
 
-            object next = Word.WdGoToItem.wdGoToPage;
-            object previous = Word.WdGoToDirection.wdGoToAbsolute;
-            object num1 = 4;
-            object num2 = 4;
+            object what2 = Word.WdGoToItem.wdGoToPage;
+            object which2 = Word.WdGoToDirection.wdGoToAbsolute;
+            object count2 = 4;
+            object name2 = 4;
             // Moves to page 4 for the notice to the enforcing agency. This notice is a fixed
             // template with blanks; none of the input fields go into it except wh.
-            object page = wordApp.Application.Selection.GoTo(ref next, ref previous, ref num1, ref num2).Start;
-            wordApp.Application.ActiveDocument.Range(ref page, ref page);
+            object pageStart2 = wordApp.Application.Selection.GoTo(ref what2, ref which2, ref count2, ref name2).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart2, ref pageStart2);
             //插入横向文本框
             tbFirstChapterText = MsoTextOrientation.msoTextOrientationHorizontal;
 
