@@ -145,18 +145,18 @@ namespace wordop
 
             // The page-break and cursor steps below turn the empty document into three pages, one
             // for each part.
-            object Unite = WdBreakType.wdPageBreak;//插入分页符
-            object CountROW = 0;
+            object pageBreak = WdBreakType.wdPageBreak;//插入分页符
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref CountROW);//空白行
-            wordApp.Application.Selection.InsertBreak(ref Unite);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);//空白行
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             // The cursor goes back to the start of the document after each break, so the next
             // break is also inserted at the top. This gives three pages, with the selection left
             // on the first one.
             wordApp.Application.Selection.SetRange(0, 0);//设置焦点 
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref CountROW);
-            wordApp.Application.Selection.InsertBreak(ref Unite);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
 
             // NS is reused for every text box. Only the most recently added shape is styled at any
@@ -488,17 +488,17 @@ namespace wordop
              * ****************************************************/
             pubfun.CurrentProgressForm.ProgressValue = 60;
             //定位
-            object Unit = WdGoToItem.wdGoToPage;
-            object WdGoToD = WdGoToDirection.wdGoToAbsolute;
+            object what = WdGoToItem.wdGoToPage;
+            object which = WdGoToDirection.wdGoToAbsolute;
             object count = 2;
             // This selects which page the GoTo lands on for the second part. The next part uses a
             // different value here so that it lands on another page.
-            object ActionType = 2;
+            object name = 2;
             // Moving the selection decides which page the following text boxes attach to. The same
             // coordinates, from 100 to 725, are reused on every page, so this step is the only
             // thing that separates the three parts.
-            object Range = wordApp.Application.Selection.GoTo(ref Unit, ref WdGoToD, ref count, ref ActionType).Start;
-            ((Document)((Application)wordApp.Application).ActiveDocument).Range(ref Range, ref Range);
+            object pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Document)((Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             //定位
             TextWrap = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The frames of the two copies are 400 pt wide at x = 100. On a 595 pt page this
@@ -767,14 +767,14 @@ namespace wordop
              * ****************************************************/
             pubfun.CurrentProgressForm.ProgressValue = 80;
             //定位
-            Unit = WdGoToItem.wdGoToPage;
-            WdGoToD = WdGoToDirection.wdGoToAbsolute;
+            what = WdGoToItem.wdGoToPage;
+            which = WdGoToDirection.wdGoToAbsolute;
             count = 3;
             // This differs from the value used for the second part, so the selection moves to a
             // different page before the third part's boxes are added.
-            ActionType = 3;
-            Range = wordApp.Application.Selection.GoTo(ref Unit, ref WdGoToD, ref count, ref ActionType).Start;
-            ((Document)((Application)wordApp.Application).ActiveDocument).Range(ref Range, ref Range);
+            name = 3;
+            pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+            ((Document)((Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             //定位
             TextWrap = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             NS = wordDoc.Shapes.AddTextbox(TextWrap, 100, 100, 400, 620, ref Nothing);//插入文本框
