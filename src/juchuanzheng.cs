@@ -99,17 +99,17 @@ namespace wordop
             int iPageHeight = (int)wordApp.Selection.PageSetup.PageHeight;
             int iPageWidth = (int)wordApp.Selection.PageSetup.PageWidth;
 
-            // Count and unit are passed by ref because the Word interop signatures take object
-            // parameters. The unit value 0 is the collapse direction given to Collapse.
-            object Count = Word.WdBreakType.wdPageBreak;
-            object unit = 0;
+            // pageBreak and collapseEnd are passed by ref because the Word interop signatures take object
+            // parameters. collapseEnd (0) is the collapse direction given to Collapse.
+            object pageBreak = Word.WdBreakType.wdPageBreak;
+            object collapseEnd = Word.WdCollapseDirection.wdCollapseEnd;
             // Typing a paragraph, collapsing the selection and inserting a break creates the
             // second page. SetRange(0, 0) then moves the selection back to the start of the
             // document, so the stub shapes that follow are placed while the selection is on the
             // first page.
             wordApp.Application.Selection.TypeParagraph();
-            wordApp.Application.Selection.Collapse(ref unit);
-            wordApp.Application.Selection.InsertBreak(ref Count);
+            wordApp.Application.Selection.Collapse(ref collapseEnd);
+            wordApp.Application.Selection.InsertBreak(ref pageBreak);
             wordApp.Application.Selection.SetRange(0, 0);
 
             Word.Shape shpTxtBox;
@@ -353,9 +353,9 @@ namespace wordop
             object item = Word.WdGoToItem.wdGoToPage;
             object direction = Word.WdGoToDirection.wdGoToAbsolute;
             object count = 2;
-            object s = 2;
+            object name = 2;
 
-            object start = wordApp.Application.Selection.GoTo(ref item, ref direction, ref count, ref s).Start;
+            object start = wordApp.Application.Selection.GoTo(ref item, ref direction, ref count, ref name).Start;
             Word.Document doc = wordApp.Application.ActiveDocument;
             doc.Range(ref start, ref start).Select();
 
