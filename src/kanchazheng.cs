@@ -339,8 +339,8 @@ namespace wordop
             // This GoTo moves the selection to page 2 before the main copy's shapes are
             // added. The returned start position builds a collapsed range, but that range is not
             // stored, so later shapes are placed by Shapes.AddTextbox on the document.
-            object GoToRange = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
-            wordApp.Application.ActiveDocument.Range(ref GoToRange, ref GoToRange);
+            object pageStart = wordApp.Application.Selection.GoTo(ref What, ref Which, ref Count, ref Name).Start;
+            wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
 
             Orie = MsoTextOrientation.msoTextOrientationHorizontal;
             // The main copy's frame is 400 points wide and almost fills the text width of an A4
