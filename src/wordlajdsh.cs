@@ -98,24 +98,24 @@ namespace wordop
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
-            Object unit = WdBreakType.wdPageBreak;
-            Object count = 0;
+            Object pageBreak = WdBreakType.wdPageBreak;
+            Object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // The paragraph and break create a second page for the file copy. SetRange(0, 0) then
             // puts the selection back at the very start, so the stub's shapes attach to page one.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref count);
-            wordApp.Selection.InsertBreak(ref unit);
+            wordApp.Selection.Collapse(ref collapseEnd);
+            wordApp.Selection.InsertBreak(ref pageBreak);
             wordApp.Selection.SetRange(0, 0);
             Microsoft.Office.Interop.Word.Shape textBox,textBox1;
-            MsoTextOrientation pageVertical = MsoTextOrientation.msoTextOrientationHorizontal;
+            MsoTextOrientation textOrientation = MsoTextOrientation.msoTextOrientationHorizontal;
             //2-2：加边框
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 160, 100, 220, 620);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 160, 100, 220, 620);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
             textBox.Line.Style = MsoLineStyle.msoLineSingle;
             //2-3：文书标题用组合
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 180, 120, 190, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 180, 120, 190, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "示例单位";
@@ -125,7 +125,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 180, 150, 190, 35);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 180, 150, 190, 35);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "立 案 决 定 书";
@@ -135,7 +135,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 180, 185, 190, 20);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 180, 185, 190, 20);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "（存 根）";
@@ -144,7 +144,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 165, 210, 200, 20);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 165, 210, 200, 20);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "--------------------------------------";
@@ -153,7 +153,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 180, 230, 190, 20);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 180, 230, 190, 20);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = CaseNumber;
@@ -162,7 +162,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //2-4：案由
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 170, 280, 50, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 170, 280, 50, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "案由";
@@ -171,7 +171,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //案由内容
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 215, 280, 150, 33 * pubfun.CountChunks(lajdshcg[0], 11));
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 215, 280, 150, 33 * pubfun.CountChunks(lajdshcg[0], 11));
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = pubfun.underline(lajdshcg[0], 11);
@@ -182,7 +182,7 @@ namespace wordop
             textBox.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 20;
             //嫌疑人
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 170, 310 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1), 180, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 170, 310 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1), 180, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "犯罪嫌疑人基本情况";
@@ -191,7 +191,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //2-5：嫌疑人基本情况内容
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 170, 340 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1), 200, 33 * pubfun.CountChunks(lajdshcg[1], 14));
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 170, 340 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1), 200, 33 * pubfun.CountChunks(lajdshcg[1], 14));
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = pubfun.underline(lajdshcg[1], 14);
@@ -201,7 +201,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //批准人
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 170, 370 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 70, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 170, 370 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 70, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "批准人";
@@ -210,7 +210,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //批准人
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 225, 370 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 140, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 225, 370 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 140, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = pubfun.underline(ApproverName, 10);
@@ -220,7 +220,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //承办人
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 170, 400 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 70, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 170, 400 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 70, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "承办人";
@@ -229,7 +229,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //2-7：承办人
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 225, 400 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 140, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 225, 400 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 140, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = pubfun.underline(HandlerName, 10);
@@ -239,7 +239,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //填发人
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 170, 430 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 70, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 170, 430 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 70, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "填发人";
@@ -248,7 +248,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //填发人名字
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 225, 430 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 140, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 225, 430 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 140, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = pubfun.underline(IssuerName, 10);
@@ -258,7 +258,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //填发时间
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 170, 460 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 85, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 170, 460 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 85, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "填发时间";
@@ -267,7 +267,7 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //填时间
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 235, 460 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 135, 30);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 235, 460 + 33 * (pubfun.CountChunks(lajdshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(lajdshcg[1], 14) - 1), 135, 30);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             // The date is padded with width 11, not the 10 used for names, and its box starts 10
@@ -280,7 +280,7 @@ namespace wordop
             textBox.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 40;
             //提示
-            textBox = wordDoc.Shapes.AddTextbox(pageVertical, 230, 725, 100, 20);
+            textBox = wordDoc.Shapes.AddTextbox(textOrientation, 230, 725, 100, 20);
             textBox.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox.Select(ref Nothing);
             textBox.TextFrame.TextRange.Text = "第一联统一保存";
@@ -289,23 +289,23 @@ namespace wordop
             textBox.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox.Line.Visible = MsoTriState.msoFalse;
             //换页
-            object Style = WdGoToItem.wdGoToPage;
-            object Direction = WdGoToDirection.wdGoToAbsolute;
-            object count1 = 2;
-            object Which = 2;
-            object start = wordApp.Selection.GoTo(ref Style, ref Direction, ref count1, ref Which).Start;
+            object what = WdGoToItem.wdGoToPage;
+            object which = WdGoToDirection.wdGoToAbsolute;
+            object count = 2;
+            object name = 2;
+            object start = wordApp.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             wordApp.ActiveDocument.Range(ref start, ref start);
-            pageVertical = MsoTextOrientation.msoTextOrientationHorizontal;
+            textOrientation = MsoTextOrientation.msoTextOrientationHorizontal;
             // The file copy's frame is 400 wide, from x 100 to 500. Its contents run from x 110 to
             // 490. Unlike the stub, nothing on this page is shifted by text length. Every position
             // is fixed.
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 100, 100, 400, 620);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 100, 100, 400, 620);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.Line.DashStyle = MsoLineDashStyle.msoLineSolid;
             textBox1.Line.Style = MsoLineStyle.msoLineSingle;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 110, 120, 380, 35);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 110, 120, 380, 35);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = "示例单位";
@@ -315,7 +315,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 110, 155, 380, 40);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 110, 155, 380, 40);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = "立　案　决　定　书";
@@ -325,7 +325,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 110, 200, 380, 35);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 110, 200, 380, 35);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = "————————————————————————";
@@ -334,7 +334,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 110, 235, 380, 25);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 110, 235, 380, 25);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = CaseNumber;
@@ -343,7 +343,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphRight;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 110, 290, 285, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 110, 290, 285, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             // The fixed wording is split around the article number. The underlined field at x 385
@@ -355,7 +355,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 385, 290, 105, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 385, 290, 105, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             // lajdshzw[0] is the article number that fills the blank in the sentence above. It is
@@ -368,7 +368,7 @@ namespace wordop
             textBox1.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 60;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 110, 320, 155, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 110, 320, 155, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = "条的规定，本院决定对";
@@ -377,7 +377,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 265, 320, 220, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 265, 320, 220, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             // lajdshzw[1] finishes the first line, padded to 16. lajdshzw[2] takes the whole next
@@ -388,7 +388,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.Underline = WdUnderline.wdUnderlineSingle;
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox1.Line.Visible = MsoTriState.msoFalse;
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 110, 350, 380, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 110, 350, 380, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = pubfun.underline(lajdshzw[2], 28);
@@ -398,7 +398,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 110, 380, 50, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 110, 380, 50, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = "涉嫌";
@@ -407,7 +407,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 155, 380, 200, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 155, 380, 200, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             // lajdshzw[3] sits between "涉嫌" and "一案立案侦查。". Its box ends at 355, overlapping the
@@ -419,7 +419,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 350, 380, 140, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 350, 380, 140, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = "一案立案侦查。";
@@ -428,7 +428,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 300, 500, 180, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 300, 500, 180, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             // The chief's name is appended without padding or underline, unlike the other
@@ -440,7 +440,7 @@ namespace wordop
             textBox1.Line.Visible = MsoTriState.msoFalse;
             pubfun.CurrentProgressForm.ProgressValue = 80;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 250, 540, 220, 30);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 250, 540, 220, 30);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             // The date comes from three separate fields, in the order year, month, day. For
@@ -451,7 +451,7 @@ namespace wordop
             textBox1.TextFrame.TextRange.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;
             textBox1.Line.Visible = MsoTriState.msoFalse;
             //
-            textBox1 = wordDoc.Shapes.AddTextbox(pageVertical, 220, 725, 150, 20);
+            textBox1 = wordDoc.Shapes.AddTextbox(textOrientation, 220, 725, 150, 20);
             textBox1.ZOrder(MsoZOrderCmd.msoSendBehindText);
             textBox1.Select(ref Nothing);
             textBox1.TextFrame.TextRange.Text = "第二联附卷";
