@@ -141,19 +141,19 @@ namespace wordop
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
             object pagebreak = WdBreakType.wdPageBreak;
-            object p = 0;
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
             // Each paragraph plus break pair adds a page. Two pairs give the three pages that the
             // GoTo calls for pages 2 and 3 rely on, so removing one makes the page-three GoTo land
             // on the wrong page.
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref p);
+            wordApp.Selection.Collapse(ref collapseEnd);
             wordApp.Selection.InsertBreak(ref pagebreak); //插入一个分页符
             // Moving the cursor back to the start of the document keeps the next break, and the
             // stub's text boxes, on page one.
             wordApp.Selection.SetRange(0, 0);//光标移动到新页
 
             wordApp.Selection.TypeParagraph();
-            wordApp.Selection.Collapse(ref p);
+            wordApp.Selection.Collapse(ref collapseEnd);
             wordApp.Selection.InsertBreak(ref pagebreak); //插入一个分页符
             wordApp.Selection.SetRange(0, 0);//光标移动到新页
 
@@ -549,15 +549,15 @@ namespace wordop
                 pubfun.CurrentProgressForm.ProgressValue = 40;
                 // The GoTo arguments are what, which, count and name. Here they ask for the page
                 // named 2, which moves the selection to the start of page two.
-                object object1 = WdGoToItem.wdGoToPage;
-                object object2 = WdGoToDirection.wdGoToAbsolute;
-                object object3 = 2;
-                object object4 = 2;//物理位置B是第二页
+                object what = WdGoToItem.wdGoToPage;
+                object which = WdGoToDirection.wdGoToAbsolute;
+                object count = 2;
+                object name = 2;//物理位置B是第二页
                 // The next text boxes use the default anchor, so they depend on the selection
                 // having just moved to page two. If that move is dropped, they anchor to page one
                 // and print over the stub.
-                object start1 = wordApp.Application.Selection.GoTo(ref object1, ref object2, ref object3, ref object4).Start;
-                wordApp.Application.ActiveDocument.Range(ref start1, ref start1);
+                object pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
+                wordApp.Application.ActiveDocument.Range(ref pageStart, ref pageStart);
                 mTxtOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
                 // The frame for the file copy is wider than the stub's: 400 by 620 points,
                 // starting at x 100.
@@ -892,12 +892,12 @@ namespace wordop
                     ss.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
                     // LinkToFile is false and SaveWithDocument is true, so the image is embedded
                     // in the saved file and not read again from SealPath later.
-                    object mfalse = false;
-                    object mtrue = true;
-                    object range = ss.TextFrame.TextRange;
+                    object linkToFile = false;
+                    object saveWithDocument = true;
+                    object anchor = ss.TextFrame.TextRange;
                     // The image is placed inside a 160-square box at x 275, y 510, so it sits over
                     // the date line at y 600.
-                    wordDoc.InlineShapes.AddPicture(SealPath, ref mfalse, ref mtrue, ref range);
+                    wordDoc.InlineShapes.AddPicture(SealPath, ref linkToFile, ref saveWithDocument, ref anchor);
                 }
 
                 // Footer for the file copy, in the same spot as the stub footer at y 725.
@@ -915,12 +915,12 @@ namespace wordop
 
                 //第三页
 
-                object object12 = WdGoToItem.wdGoToPage;
-                object object22 = WdGoToDirection.wdGoToAbsolute;
-                object object32 = 3;
-                object object42 = 3;
-                object start12 = wordApp.Application.Selection.GoTo(ref object12, ref object22, ref object32, ref object42).Start;
-                wordApp.Application.ActiveDocument.Range(ref start12, ref start12);
+                object what1 = WdGoToItem.wdGoToPage;
+                object which1 = WdGoToDirection.wdGoToAbsolute;
+                object count1 = 3;
+                object name1 = 3;
+                object pageStart1 = wordApp.Application.Selection.GoTo(ref what1, ref which1, ref count1, ref name1).Start;
+                wordApp.Application.ActiveDocument.Range(ref pageStart1, ref pageStart1);
                 mTxtOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
                 ss = wordDoc.Shapes.AddTextbox(mTxtOrientation, 100, 100, 400, 620, ref Nothing);
                 ss.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
@@ -1231,10 +1231,10 @@ namespace wordop
                     ss.TextFrame.TextRange.Text = "";
                     ss.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter;
                     ss.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
-                    object mfalse1 = false;
-                    object mtrue1 = true;
-                    object range1 = ss.TextFrame.TextRange;
-                    wordDoc.InlineShapes.AddPicture(SealPath, ref mfalse1, ref mtrue1, ref range1);
+                    object linkToFile1 = false;
+                    object saveWithDocument1 = true;
+                    object anchor1 = ss.TextFrame.TextRange;
+                    wordDoc.InlineShapes.AddPicture(SealPath, ref linkToFile1, ref saveWithDocument1, ref anchor1);
                 }
 
                 // Footer for the copy served on the investigating body, at the same position as
