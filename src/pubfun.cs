@@ -198,10 +198,10 @@ namespace wordop
         public static string underline(string str, int num)
         {
             int lent = str.Length;
-            string str1 = "";
+            string padding = "";
             string str12 = "";
-            string str2 = "";
-            string str22 = "";
+            string fullLines = "";
+            string lastLine = "";
 
             if (lent > num)
             {
@@ -252,19 +252,19 @@ namespace wordop
                 }
                 for (int i = 0; i < j - 1; ++i)
                 {
-                    str2 = str2 + str2array[i] + "\n";
+                    fullLines = fullLines + str2array[i] + "\n";
                 }
-                str22 = str2array[j - 1];
-                str1 = "";
-                for (int i = 1; i <= num - str22.Length; ++i)
+                lastLine = str2array[j - 1];
+                padding = "";
+                for (int i = 1; i <= num - lastLine.Length; ++i)
                 {
-                    str1 = str1 + " ";
+                    padding = padding + " ";
                 }
                 // The padding is added twice, so the last line ends with 2*(num - its length)
                 // spaces. For example, 25 characters with num 10 leaves a 5-character last line
                 // followed by 10 spaces.
-                str22 = str22 + str1 + str1;//字符串末尾加上空格，用于占满整行
-                str = str2 + str22;
+                lastLine = lastLine + padding + padding;//字符串末尾加上空格，用于占满整行
+                str = fullLines + lastLine;
 
             }
 
@@ -273,9 +273,9 @@ namespace wordop
                 // Text that is exactly num characters long gets no padding.
                 for (int i = 1; i <= num - lent; ++i)
                 {
-                    str1 = str1 + " ";
+                    padding = padding + " ";
                 }
-                str = str1 + str + str1;
+                str = padding + str + padding;
             }
             return str;
         }
