@@ -77,11 +77,11 @@ namespace wordop
             object fieldType = Word.WdFieldType.wdFieldPage;
             wordApp.ActiveWindow.ActivePane.View.SeekView = Word.WdSeekView.wdSeekCurrentPageHeader;
             object objAlignment = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
-            object IvBoolean = true;
+            object firstPage = true;
             objAlignment = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
             // Adds centred page numbers to the primary footer of the first section; true also
             // numbers the first page.
-            wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref objAlignment, ref IvBoolean);
+            wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref objAlignment, ref firstPage);
             // Full-width Arabic digits match the full-width Chinese text.
             wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.NumberStyle = Word.WdPageNumberStyle.wdPageNumberStyleArabicFullWidth;
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
@@ -267,10 +267,10 @@ namespace wordop
             object fieldType = Word.WdFieldType.wdFieldPage;
             wordApp.ActiveWindow.ActivePane.View.SeekView = Word.WdSeekView.wdSeekCurrentPageHeader;
             object objAlignment = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
-            object IvBoolean = true;
+            object firstPage = true;
             objAlignment = Word.WdPageNumberAlignment.wdAlignPageNumberCenter;
             // Centred page numbers in the primary footer of section one, including the first page.
-            wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref objAlignment, ref IvBoolean);
+            wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.Add(ref objAlignment, ref firstPage);
             wordApp.Selection.Sections[1].Footers[Word.WdHeaderFooterIndex.wdHeaderFooterPrimary].PageNumbers.NumberStyle = Word.WdPageNumberStyle.wdPageNumberStyleArabicFullWidth;
             int height = (int)wordApp.Selection.PageSetup.PageHeight;
             int width = (int)wordApp.Selection.PageSetup.PageWidth;
