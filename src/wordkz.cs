@@ -83,8 +83,8 @@ namespace wordop
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
 
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
-            int aa = (int)(wordApp.Selection.PageSetup.PageHeight);
-            int bb = (int)(wordApp.Selection.PageSetup.PageWidth);
+            int pageHeight = (int)(wordApp.Selection.PageSetup.PageHeight);
+            int pageWidth = (int)(wordApp.Selection.PageSetup.PageWidth);
 
             Paragraph oPara1;
             oPara1 = wordDoc.Paragraphs.Add(ref Nothing);
@@ -279,8 +279,8 @@ namespace wordop
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
 
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
-            int aa = (int)(wordApp.Selection.PageSetup.PageHeight);
-            int bb = (int)(wordApp.Selection.PageSetup.PageWidth);
+            int pageHeight = (int)(wordApp.Selection.PageSetup.PageHeight);
+            int pageWidth = (int)(wordApp.Selection.PageSetup.PageWidth);
 
             Paragraph oPara1;
             oPara1 = wordDoc.Paragraphs.Add(ref Nothing);
@@ -445,8 +445,8 @@ namespace wordop
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
 
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
-            int aa = (int)(wordApp.Selection.PageSetup.PageHeight);
-            int bb = (int)(wordApp.Selection.PageSetup.PageWidth);
+            int pageHeight = (int)(wordApp.Selection.PageSetup.PageHeight);
+            int pageWidth = (int)(wordApp.Selection.PageSetup.PageWidth);
 
             Paragraph oPara1;
             oPara1 = wordDoc.Paragraphs.Add(ref Nothing);
@@ -633,8 +633,8 @@ namespace wordop
             wordApp.ActiveWindow.HorizontalPercentScrolled = 11;
             wordApp.Selection.PageSetup.PaperSize = WdPaperSize.wdPaperA4;
             wordApp.Selection.PageSetup.Orientation = WdOrientation.wdOrientPortrait;
-            int aa = (int)(wordApp.Selection.PageSetup.PageHeight);
-            int bb = (int)(wordApp.Selection.PageSetup.PageWidth);
+            int pageHeight = (int)(wordApp.Selection.PageSetup.PageHeight);
+            int pageWidth = (int)(wordApp.Selection.PageSetup.PageWidth);
             // Content is split before any paragraphs are written. The count is still read later
             // from pubfun.len, so no other getpara call may come between.
             string[] para = pubfun.getpara(Content);
