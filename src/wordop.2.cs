@@ -145,14 +145,14 @@ namespace wordop
                     count++;
                 else
                 {
-                    int mm = number / 33;
+                    int fullLines = number / 33;
                     if ((number % 33) == 0)
                     {
-                        count = count + mm;
+                        count = count + fullLines;
                     }
                     else
                     {
-                        count = count + mm + 1;
+                        count = count + fullLines + 1;
                     }
                 }
                 par9.Range.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;   //左对齐
@@ -534,11 +534,11 @@ namespace wordop
             oTable.Cell(1, 1).Merge(oTable.Cell(3, 8));
             Word.Shape shape;
             //文本方向  
-            Core.MsoTextOrientation oTT = Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            Core.MsoTextOrientation textOrientation = Core.MsoTextOrientation.msoTextOrientationHorizontal;
             //横排方式插入文本框  
-            oTT = Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            textOrientation = Core.MsoTextOrientation.msoTextOrientationHorizontal;
             //插入文本框  
-            shape = this.wordDoc.Shapes.AddTextbox(oTT, (Single)225, (Single)80, (Single)160, (Single)40, ref Nothing);
+            shape = this.wordDoc.Shapes.AddTextbox(textOrientation, 225, 80, 160, 40, ref Nothing);
             // Sending the box behind the text keeps it from pushing aside the table's contents.
             shape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             //选中该文本框  
@@ -550,9 +550,9 @@ namespace wordop
             shape.TextFrame.TextRange.ParagraphFormat.Alignment =
             Word.WdParagraphAlignment.wdAlignParagraphCenter;
             shape.Line.Visible = Core.MsoTriState.msoFalse;
-            oTT = Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            textOrientation = Core.MsoTextOrientation.msoTextOrientationHorizontal;
             //插入文本框  
-            shape = this.wordDoc.Shapes.AddTextbox(oTT, (Single)165, (Single)130, (Single)260, (Single)120, ref Nothing);
+            shape = this.wordDoc.Shapes.AddTextbox(textOrientation, 165, 130, 260, 120, ref Nothing);
             shape.ZOrder(Core.MsoZOrderCmd.msoSendBehindText);
             //选中该文本框 
             shape.Select(ref Nothing);
