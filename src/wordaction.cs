@@ -54,8 +54,8 @@ namespace wordop
 			// pubfun.CurrentProgressForm.
 			pubfun.CurrentProgressForm= new showjincheng();
 			System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-			System.Threading.Thread t66 = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
-			t66.Start();
+			System.Threading.Thread progressThread = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
+			progressThread.Start();
 			try {
 			//设置页边距
 			wordApp.Selection.PageSetup.LeftMargin=wordApp.CentimetersToPoints(float.Parse("2"));
@@ -162,8 +162,8 @@ namespace wordop
 			ssjp.Range.InsertParagraphAfter();
 			// Progress is set to 100 before the progress thread is stopped.
 			pubfun.CurrentProgressForm.ProgressValue = 100; 
-			t66.Abort();
-			} finally { t66.Abort(); }
+			progressThread.Abort();
+			} finally { progressThread.Abort(); }
 		}
 		//打印文件
 		public void printfile()
@@ -230,8 +230,8 @@ namespace wordop
 			strFileName = filename;
 			pubfun.CurrentProgressForm= new showjincheng();
 			System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
-			System.Threading.Thread t66 = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
-			t66.Start();
+			System.Threading.Thread progressThread = new System.Threading.Thread(new System.Threading.ThreadStart(pubfun.showjinchengforprint));
+			progressThread.Start();
 			try {
 			//设置页边距
 			wordApp.Selection.PageSetup.LeftMargin=wordApp.CentimetersToPoints(float.Parse("2"));
@@ -325,8 +325,8 @@ namespace wordop
 			ssjp.Format .CharacterUnitFirstLineIndent=19F;
 			ssjp.Range.InsertParagraphAfter();
 			pubfun.CurrentProgressForm.ProgressValue = 100; 
-			t66.Abort();
-			} finally { t66.Abort(); }
+			progressThread.Abort();
+			} finally { progressThread.Abort(); }
 		}
 		//打印文件
 		public void printfile()
