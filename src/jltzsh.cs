@@ -122,8 +122,8 @@ namespace wordop
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             // The progress window is shown on a separate thread so it can appear while the Word
             // calls below keep this thread busy.
-            System.Threading.Thread demo1 = new System.Threading.Thread(pubfun.showjinchengforprint);
-            demo1.Start();
+            System.Threading.Thread progressThread = new System.Threading.Thread(pubfun.showjinchengforprint);
+            progressThread.Start();
             try
             {
             // Everything below reads these fields by fixed index. If a field is missing, an
@@ -165,11 +165,11 @@ namespace wordop
             /******************************************
              * 生成拘留处所通知书存根联
              * *****************************************/
-            Microsoft.Office.Core.MsoTextOrientation TextWrap = new Microsoft.Office.Core.MsoTextOrientation();
-            TextWrap = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            Microsoft.Office.Core.MsoTextOrientation textOrientation = new Microsoft.Office.Core.MsoTextOrientation();
+            textOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // This is the outer frame of the stub: 220 x 620 pt at (160, 100). It is the only box
             // in this part that keeps a visible solid border.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 160, 100, 220, 620, ref Nothing);//插入文本框
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 160, 100, 220, 620, ref Nothing);//插入文本框
             // Every box is sent behind text so the paragraph and page-break marks in the body do
             // not cover or move the boxes.
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下放
@@ -177,7 +177,7 @@ namespace wordop
             NS.Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;//实线
             NS.Line.Style = Microsoft.Office.Core.MsoLineStyle.msoLineSingle;//单线
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 180, 120, 190, 30, ref Nothing);//插入文本框
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 180, 120, 190, 30, ref Nothing);//插入文本框
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // This text is fixed. All three parts print the same issuing body name.
@@ -190,7 +190,7 @@ namespace wordop
             // in all three parts.
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 180, 150, 190, 35, ref Nothing);//插入文本框 “拘 留 通 知 书”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 180, 150, 190, 35, ref Nothing);//插入文本框 “拘 留 通 知 书”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "拘 留 通 知 书";
@@ -200,7 +200,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 180, 185, 190, 20, ref Nothing);//插入文本框 “（存 根）”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 180, 185, 190, 20, ref Nothing);//插入文本框 “（存 根）”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "（存 根）";
@@ -210,7 +210,7 @@ namespace wordop
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 165, 210, 200, 20, ref Nothing);//插入文本框 “--------------------------------------”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 165, 210, 200, 20, ref Nothing);//插入文本框 “--------------------------------------”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "--------------------------------------";
@@ -221,7 +221,7 @@ namespace wordop
 
             // The number line is right-aligned so the number ends at the right edge of the 190 pt
             // box. It is printed exactly as wh holds it, with no underline.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 180, (float)230, 190, 20, ref Nothing);//插入文本框 “（） 字第     号”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 180, (float)230, 190, 20, ref Nothing);//插入文本框 “（） 字第     号”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = wh;
@@ -230,7 +230,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight; //居右             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)280, 50, 30, ref Nothing);//插入文本框 “案由”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)280, 50, 30, ref Nothing);//插入文本框 “案由”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "案由";
@@ -242,7 +242,7 @@ namespace wordop
             // The height of this box grows with the length of the case field. If CountChunks gives
             // 3 pieces of 11, the height is 3 x 33 = 99 pt. Each extra piece beyond the first
             // pushes every later row of the stub down by 33 pt.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 215, (float)280, 160, (float)(pubfun.CountChunks(jltzshcg[0],11)*33), ref Nothing);//插入文本框 “案由内容”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 215, (float)280, 160, (float)(pubfun.CountChunks(jltzshcg[0],11)*33), ref Nothing);//插入文本框 “案由内容”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // Both underline and CountChunks get the same width of 11. If only one of them is
@@ -260,7 +260,7 @@ namespace wordop
 
             // Rows below the case field start at their base y plus 33 for each extra case piece.
             // For example, with 3 pieces this row is at 310 + 33 x 2 = 376.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(310 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) -1)), 85, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(310 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) -1)), 85, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "犯罪嫌疑人";
@@ -269,7 +269,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 250, (float)(310 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 125, 30, ref Nothing);//插入文本框 “犯罪嫌疑人姓名”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 250, (float)(310 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 125, 30, ref Nothing);//插入文本框 “犯罪嫌疑人姓名”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // The width numbers passed to underline match the box widths: 8 for the 125 pt name
@@ -282,7 +282,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(340 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 85, 30, ref Nothing);//插入文本框 “拘留时间”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(340 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 85, 30, ref Nothing);//插入文本框 “拘留时间”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "拘留时间";
@@ -291,7 +291,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 235, (float)(340 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 135, 30, ref Nothing);//插入文本框 “拘留时间”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 235, (float)(340 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 135, 30, ref Nothing);//插入文本框 “拘留时间”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshcg[2], 9);
@@ -301,7 +301,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(370 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 85, 30, ref Nothing);//插入文本框 “羁押处所”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(370 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 85, 30, ref Nothing);//插入文本框 “羁押处所”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "羁押处所";
@@ -310,7 +310,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
           
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 235, (float)(370 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 135, 30, ref Nothing);//插入文本框 “羁押处所”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 235, (float)(370 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 135, 30, ref Nothing);//插入文本框 “羁押处所”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshcg[3], 9);
@@ -320,7 +320,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(400 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 145, 30, ref Nothing);//插入文本框 “家属姓名（单位名称）”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(400 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 145, 30, ref Nothing);//插入文本框 “家属姓名（单位名称）”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "家属姓名（单位名称）";
@@ -331,7 +331,7 @@ namespace wordop
             
             // This box is only 60 pt wide at x = 310, next to the long label that runs to x = 315.
             // Longer family names wrap inside the fixed 30 pt height.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 310, (float)(400 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 60, 30, ref Nothing);//插入文本框 “家属姓名（单位名称）”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 310, (float)(400 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 60, 30, ref Nothing);//插入文本框 “家属姓名（单位名称）”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshcg[4],3);
@@ -344,7 +344,7 @@ namespace wordop
             // Field 5 gets a full-width box, 200 pt wide, whose height is 33 pt for each 14-width
             // piece. Its offset only accounts for the case field. The next row then adds the
             // growth of this field too.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(430 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 200, (float)(33 * pubfun.CountChunks(jltzshcg[5],14)), ref Nothing);//插入文本框 “通知拘留原因”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(430 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1)), 200, (float)(33 * pubfun.CountChunks(jltzshcg[5],14)), ref Nothing);//插入文本框 “通知拘留原因”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshcg[5],14);
@@ -356,7 +356,7 @@ namespace wordop
             
             // From here on, the y position adds growth from two fields. For example, with case = 2
             // pieces and field 5 = 3 pieces, y = 460 + 33 + 66 = 559.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(460 + (33 * (pubfun.CountChunks(jltzshcg[0], 11) -1)) + (33 * (pubfun.CountChunks(jltzshcg[5], 14)-1))), 145, 30, ref Nothing);//插入文本框 “家属住址（单位地址）”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(460 + (33 * (pubfun.CountChunks(jltzshcg[0], 11) -1)) + (33 * (pubfun.CountChunks(jltzshcg[5], 14)-1))), 145, 30, ref Nothing);//插入文本框 “家属住址（单位地址）”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "家属住址（单位地址）";
@@ -365,7 +365,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 310, (float)(460 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1)), 60, 30, ref Nothing);//插入文本框 “家属住址（单位地址）”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 310, (float)(460 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1)), 60, 30, ref Nothing);//插入文本框 “家属住址（单位地址）”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshcg[6],3);
@@ -377,7 +377,7 @@ namespace wordop
             
             // Field 7 gets the same kind of growing box as field 5. Its own growth only affects
             // the footer rows that come after it.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(490 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1)), 200, (float)(33*pubfun.CountChunks(jltzshcg[7],14)), ref Nothing);//插入文本框 “家属地址”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(490 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1)), 200, (float)(33*pubfun.CountChunks(jltzshcg[7],14)), ref Nothing);//插入文本框 “家属地址”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshcg[7],14);
@@ -394,7 +394,7 @@ namespace wordop
             // Footer rows add growth from all three variable fields. For example, with 2, 1 and 3
             // pieces, y = 520 + 33 + 0 + 66 = 619. Nothing limits the total, so long fields can
             // push these rows past the frame's bottom edge at 720 and the label at 725.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(520 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 70, 30, ref Nothing);//插入文本框 “批准人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(520 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 70, 30, ref Nothing);//插入文本框 “批准人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "批准人";
@@ -403,7 +403,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 225, (float)(520 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 140, 30, ref Nothing);//插入文本框 “批准人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 225, (float)(520 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 140, 30, ref Nothing);//插入文本框 “批准人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(pzr,10);
@@ -413,7 +413,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(550 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 70, 30, ref Nothing);//插入文本框 “承办人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(550 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 70, 30, ref Nothing);//插入文本框 “承办人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "承办人";
@@ -422,7 +422,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 225, (float)(550 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 140, 30, ref Nothing);//插入文本框 “承办人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 225, (float)(550 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 140, 30, ref Nothing);//插入文本框 “承办人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(cbr,10);
@@ -432,7 +432,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
            
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(580 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 70, 30, ref Nothing);//插入文本框 “填发人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(580 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 70, 30, ref Nothing);//插入文本框 “填发人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "填发人";
@@ -441,7 +441,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 225, (float)(580 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 140, 30, ref Nothing);//插入文本框 “填发人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 225, (float)(580 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 140, 30, ref Nothing);//插入文本框 “填发人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(tfr,10);
@@ -451,7 +451,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 170, (float)(610 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 85, 30, ref Nothing);//插入文本框 “填发时间”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 170, (float)(610 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 85, 30, ref Nothing);//插入文本框 “填发时间”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "填发时间";
@@ -460,7 +460,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 235, (float)(610 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 135, 30, ref Nothing);//插入文本框 “填发时间”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 235, (float)(610 + 33 * (pubfun.CountChunks(jltzshcg[0], 11) - 1) + 33 * (pubfun.CountChunks(jltzshcg[5], 14) - 1) + 33 * (pubfun.CountChunks(jltzshcg[7], 14) - 1)), 135, 30, ref Nothing);//插入文本框 “填发时间”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // The extra semicolon after the call is an empty statement and does nothing.
@@ -474,7 +474,7 @@ namespace wordop
             
             // This label is fixed at y = 725, just below the 620 pt frame that starts at 100.
             // Unlike the rows above it, it does not move when fields grow.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 230, 725, 100, 20, ref Nothing);//插入文本框 “第一联统一保存”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 230, 725, 100, 20, ref Nothing);//插入文本框 “第一联统一保存”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "第一联统一保存";
@@ -500,17 +500,17 @@ namespace wordop
             object pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             ((Document)((Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             //定位
-            TextWrap = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            textOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
             // The frames of the two copies are 400 pt wide at x = 100. On a 595 pt page this
             // leaves about 97.5 pt on each side, so they are centred, unlike the narrower stub.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 100, 100, 400, 620, ref Nothing);//插入文本框
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 100, 100, 400, 620, ref Nothing);//插入文本框
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下放
             NS.Select(ref Nothing);
             NS.Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;//实线
             NS.Line.Style = Microsoft.Office.Core.MsoLineStyle.msoLineSingle;//单线
 
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 120, 380, 35, ref Nothing);//插入文本框
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 120, 380, 35, ref Nothing);//插入文本框
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "示例检察机关";
@@ -520,7 +520,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 155, 380, 40, ref Nothing);//插入文本框 “拘 留 通 知 书”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 155, 380, 40, ref Nothing);//插入文本框 “拘 留 通 知 书”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "拘 留 通 知 书";
@@ -530,7 +530,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 200, 380, 35, ref Nothing);//插入文本框 “（副  本）”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 200, 380, 35, ref Nothing);//插入文本框 “（副  本）”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "（副  本）";
@@ -540,7 +540,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 235, 380, 30, ref Nothing);//插入文本框 “————————————————————————”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 235, 380, 30, ref Nothing);//插入文本框 “————————————————————————”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // This rule is drawn with a run of dash characters inside a text box, not a border.
@@ -551,7 +551,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中  
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 265, 380, 25, ref Nothing);//插入文本框 “（） 字第     号”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 265, 380, 25, ref Nothing);//插入文本框 “（） 字第     号”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = wh;
@@ -560,7 +560,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight; //居右             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 320, 140, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 320, 140, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // A colon is added after the underlined recipient field. It is underlined too, because
@@ -572,7 +572,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 350, 110, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 350, 110, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // The leading spaces indent the first line of the body, to suit the body paragraphs.
@@ -585,7 +585,7 @@ namespace wordop
             // The body is built as one sentence from separate boxes in a row. The x positions 110,
             // 215, 280, 340 and 470 must stay in order with their widths. If one box gets wider,
             // it will overlap the next.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 215, 350, 70, 30, ref Nothing);//插入文本框 “犯罪嫌疑人姓名”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 215, 350, 70, 30, ref Nothing);//插入文本框 “犯罪嫌疑人姓名”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[1],4);
@@ -595,7 +595,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 280, 350, 65, 30, ref Nothing);//插入文本框 “因涉嫌”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 280, 350, 65, 30, ref Nothing);//插入文本框 “因涉嫌”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "因涉嫌";
@@ -604,7 +604,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 340, 350, 135, 30, ref Nothing);//插入文本框 “犯罪嫌疑人涉嫌情况”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 340, 350, 135, 30, ref Nothing);//插入文本框 “犯罪嫌疑人涉嫌情况”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[2],9);
@@ -614,7 +614,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 470, 350, 20, 30, ref Nothing);//插入文本框 “，”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 470, 350, 20, 30, ref Nothing);//插入文本框 “，”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "，";
@@ -623,7 +623,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 380, 110, 30, ref Nothing);//插入文本框 “经本院决定，于”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 380, 110, 30, ref Nothing);//插入文本框 “经本院决定，于”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "经本院决定，于";
@@ -634,7 +634,7 @@ namespace wordop
 
             // The year, month and day of detention come from fields 3, 4 and 5, each in its own
             // box. The fixed characters 年 and 月 are placed in separate boxes between them.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 215, 380, 50, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——年”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 215, 380, 50, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——年”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[3],5);
@@ -644,7 +644,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 260, 380, 30, 30, ref Nothing);//插入文本框 “年”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 260, 380, 30, 30, ref Nothing);//插入文本框 “年”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "年";
@@ -653,7 +653,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 285, 380, 30, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——月”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 285, 380, 30, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——月”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[4],2);
@@ -663,7 +663,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 310, 380, 30, 30, ref Nothing);//插入文本框 “月”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 310, 380, 30, 30, ref Nothing);//插入文本框 “月”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "月";
@@ -672,7 +672,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 335, 380, 30, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——日”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 335, 380, 30, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——日”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[5],2);
@@ -682,7 +682,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 360, 380, 130, 30, ref Nothing);//插入文本框 “日被刑事拘留，现”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 360, 380, 130, 30, ref Nothing);//插入文本框 “日被刑事拘留，现”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "日被刑事拘留，现";
@@ -691,7 +691,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 410, 70, 30, ref Nothing);//插入文本框 “羁押于”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 410, 70, 30, ref Nothing);//插入文本框 “羁押于”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "羁押于";
@@ -700,7 +700,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 175, 410, 140, 30, ref Nothing);//插入文本框 “羁押于”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 175, 410, 140, 30, ref Nothing);//插入文本框 “羁押于”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // Fields 6 and 7 are joined with no separator before being underlined to width 9. The
@@ -712,7 +712,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 310, 410, 80, 30, ref Nothing);//插入文本框 “看守所”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 310, 410, 80, 30, ref Nothing);//插入文本框 “看守所”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = " 看守所。";
@@ -721,7 +721,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 440, 380, 30, ref Nothing);//插入文本框 “根据《中华人民共和国刑事诉讼法》第六十四条”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 440, 380, 30, ref Nothing);//插入文本框 “根据《中华人民共和国刑事诉讼法》第六十四条”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "   根据《中华人民共和国刑事诉讼法》第六十四条的规定，";
@@ -730,7 +730,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 470, 100, 30, ref Nothing);//插入文本框 “特此通知”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 470, 100, 30, ref Nothing);//插入文本框 “特此通知”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "特此通知 。";
@@ -739,7 +739,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 300, 560, 180, 30, ref Nothing);//插入文本框 “年 月 日”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 300, 560, 180, 30, ref Nothing);//插入文本框 “年 月 日”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             // The date under the body is built from fields 8, 9 and 10 with 年, 月 and 日 between
@@ -753,7 +753,7 @@ namespace wordop
 
             // This label sits at the same y = 725 as the stub's label, but on the second part's
             // page.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 220, 725, 150, 20, ref Nothing);//插入文本框 “第二联附卷”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 220, 725, 150, 20, ref Nothing);//插入文本框 “第二联附卷”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "第二联附卷";
@@ -776,15 +776,15 @@ namespace wordop
             pageStart = wordApp.Application.Selection.GoTo(ref what, ref which, ref count, ref name).Start;
             ((Document)((Application)wordApp.Application).ActiveDocument).Range(ref pageStart, ref pageStart);
             //定位
-            TextWrap = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 100, 100, 400, 620, ref Nothing);//插入文本框
+            textOrientation = Microsoft.Office.Core.MsoTextOrientation.msoTextOrientationHorizontal;
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 100, 100, 400, 620, ref Nothing);//插入文本框
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下放
             NS.Select(ref Nothing);
             NS.Line.DashStyle = Microsoft.Office.Core.MsoLineDashStyle.msoLineSolid;//实线
             NS.Line.Style = Microsoft.Office.Core.MsoLineStyle.msoLineSingle;//单线
 
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 120, 380, 35, ref Nothing);//插入文本框
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 120, 380, 35, ref Nothing);//插入文本框
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "示例检察机关";
@@ -794,7 +794,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 155, 380, 40, ref Nothing);//插入文本框 “拘 留 通 知 书”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 155, 380, 40, ref Nothing);//插入文本框 “拘 留 通 知 书”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "拘 留 通 知 书";
@@ -804,7 +804,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 200, 380, 35, ref Nothing);//插入文本框 “————————————————————————”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 200, 380, 35, ref Nothing);//插入文本框 “————————————————————————”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "————————————————————————";
@@ -813,7 +813,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中  
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 230, 380, 25, ref Nothing);//插入文本框 “（） 字第     号”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 230, 380, 25, ref Nothing);//插入文本框 “（） 字第     号”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = wh;
@@ -822,7 +822,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphRight; //居右             
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 290, 140, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 290, 140, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[0], 9) + "：";
@@ -832,7 +832,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 320, 110, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 320, 110, 30, ref Nothing);//插入文本框 “犯罪嫌疑人”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "   犯罪嫌疑人";
@@ -841,7 +841,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 215, 320, 70, 30, ref Nothing);//插入文本框 “犯罪嫌疑人姓名”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 215, 320, 70, 30, ref Nothing);//插入文本框 “犯罪嫌疑人姓名”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[1],4);
@@ -851,7 +851,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 280, 320, 65, 30, ref Nothing);//插入文本框 “因涉嫌”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 280, 320, 65, 30, ref Nothing);//插入文本框 “因涉嫌”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "因涉嫌";
@@ -860,7 +860,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 340, 320, 135, 30, ref Nothing);//插入文本框 “犯罪嫌疑人涉嫌情况”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 340, 320, 135, 30, ref Nothing);//插入文本框 “犯罪嫌疑人涉嫌情况”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[2],9);
@@ -870,7 +870,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 470, 320, 20, 30, ref Nothing);//插入文本框 “，”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 470, 320, 20, 30, ref Nothing);//插入文本框 “，”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "，";
@@ -879,7 +879,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphCenter; //居中
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 350, 110, 30, ref Nothing);//插入文本框 “经本院决定，于”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 350, 110, 30, ref Nothing);//插入文本框 “经本院决定，于”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "经本院决定，于";
@@ -888,7 +888,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 215, 350, 50, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——年”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 215, 350, 50, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——年”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[3],5);
@@ -898,7 +898,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 260, 350, 30, 30, ref Nothing);//插入文本框 “年”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 260, 350, 30, 30, ref Nothing);//插入文本框 “年”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "年";
@@ -907,7 +907,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 285, 350, 30, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——月”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 285, 350, 30, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——月”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[4],2);
@@ -917,7 +917,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 310, 350, 30, 30, ref Nothing);//插入文本框 “月”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 310, 350, 30, 30, ref Nothing);//插入文本框 “月”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "月";
@@ -926,7 +926,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 335, 350, 30, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——日”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 335, 350, 30, 30, ref Nothing);//插入文本框 “犯罪嫌疑人拘留时间——日”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[5],2);
@@ -936,7 +936,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 360, 350, 130, 30, ref Nothing);//插入文本框 “日被刑事拘留，现”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 360, 350, 130, 30, ref Nothing);//插入文本框 “日被刑事拘留，现”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "日被刑事拘留，现";
@@ -945,7 +945,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 380, 70, 30, ref Nothing);//插入文本框 “羁押于”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 380, 70, 30, ref Nothing);//插入文本框 “羁押于”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "羁押于";
@@ -954,7 +954,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 175, 380, 140, 30, ref Nothing);//插入文本框 “羁押于”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 175, 380, 140, 30, ref Nothing);//插入文本框 “羁押于”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = pubfun.underline(jltzshzw[6] + jltzshzw[7],9);
@@ -964,7 +964,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 310, 380, 80, 30, ref Nothing);//插入文本框 “看守所”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 310, 380, 80, 30, ref Nothing);//插入文本框 “看守所”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = " 看守所。";
@@ -973,7 +973,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 410, 380, 30, ref Nothing);//插入文本框 “根据《中华人民共和国刑事诉讼法》第六十四条”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 410, 380, 30, ref Nothing);//插入文本框 “根据《中华人民共和国刑事诉讼法》第六十四条”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "   根据《中华人民共和国刑事诉讼法》第六十四条的规定，";
@@ -982,7 +982,7 @@ namespace wordop
             NS.TextFrame.TextRange.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             NS.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
 
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 110, 440, 100, 30, ref Nothing);//插入文本框 “特此通知”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 110, 440, 100, 30, ref Nothing);//插入文本框 “特此通知”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "特此通知 。";
@@ -993,7 +993,7 @@ namespace wordop
 
             // The date box is at 530 here, 30 pt above the second part's 560, for the same 30 pt
             // shift.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 300, 530, 180, 30, ref Nothing);//插入文本框 “年 月 日”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 300, 530, 180, 30, ref Nothing);//插入文本框 “年 月 日”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = jltzshzw[8] + "年" + jltzshzw[9] + "月" + jltzshzw[10] + "日";
@@ -1004,7 +1004,7 @@ namespace wordop
 
             // This label is wider, 230 pt at x = 180, because its fixed text is longer than the
             // other two parts' labels.
-            NS = wordDoc.Shapes.AddTextbox(TextWrap, 180, 725, 230, 20, ref Nothing);//插入文本框 “第三联送达被拘留人家属或者其所在单位”
+            NS = wordDoc.Shapes.AddTextbox(textOrientation, 180, 725, 230, 20, ref Nothing);//插入文本框 “第三联送达被拘留人家属或者其所在单位”
             NS.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);//设置文本框衬于文字下方
             NS.Select(ref Nothing);
             NS.TextFrame.TextRange.Text = "第三联送达被拘留人家属或者其所在单位";
@@ -1019,12 +1019,12 @@ namespace wordop
             pubfun.CurrentProgressForm.ProgressValue = 100;
             // The progress thread is ended before the message box, so the progress window is not
             // left running behind the modal message.
-            demo1.Abort();
+            progressThread.Abort();
             System.Windows.Forms.MessageBox.Show("文书已生成");
             }
             finally
             {
-                demo1.Abort();
+                progressThread.Abort();
             }
         }
         /// <summary>
