@@ -98,11 +98,9 @@ namespace wordop
             Control.CheckForIllegalCrossThreadCalls = false;
             System.Threading.Thread threadshowjincheng = new System.Threading.Thread(pubfun.showjinchengforprint);
             threadshowjincheng.Start();
+            #endregion
             try
             {
-            #endregion
-            #region 删除旧文书
-            #endregion
             // The stub reads indexes 0 to 3 of the first split result. The other copies read
             // indexes 0 to 9 of the second. Input with fewer pipe-separated fields than that fails
             // when an index is read. These results replace the arrays allocated in the
