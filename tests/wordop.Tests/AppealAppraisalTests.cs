@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 namespace wordop.Tests
@@ -46,9 +45,7 @@ namespace wordop.Tests
                 MaterialContent = "赵明|钱明", BodyContent = "郑明|王明|冯明|陈明|褚明|卫明|蒋明|沈明|韩明|杨明|朱明",
                 Approver = "秦明", IssueDate = "2024年2月14日", Issuer = "许明", DocumentNumber = "京检〔2024〕105号",
             };
-            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
-            Assert.Contains("NullReferenceException", e.Message);
+            Assert.Contains("NullReferenceException", DocumentRunner.Failure(doc));
         }
 
         [Fact]

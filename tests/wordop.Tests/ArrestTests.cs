@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 namespace wordop.Tests
@@ -56,9 +55,7 @@ namespace wordop.Tests
                 bodyText = "卫明|蒋明|沈明|韩明|杨明|朱明|秦明|尤明|许明|何明|吕明|施明|张明|孔明|曹明", approverName = "严明",
                 handlerName = "华明", issuerName = "金明", issueDate = "2024年1月7日", docNumber = "京检〔2024〕128号",
             };
-            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
-            Assert.Contains("NullReferenceException", e.Message);
+            Assert.Contains("NullReferenceException", DocumentRunner.Failure(doc));
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 namespace wordop.Tests
@@ -121,8 +120,7 @@ namespace wordop.Tests
                 CaseContent = "内容06|内容07",
                 SuspectContent = "内容09|内容10|内容11|内容12|内容13|内容14",
             };
-            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
+            DocumentRunner.Failure(doc);
         }
 
         [Fact]
@@ -185,8 +183,7 @@ namespace wordop.Tests
                 SuspectText = "内容06|女|张三|内容09|内容10|刘建国|内容12|李四|王五|内容15|内容16|内容17|内容18|内容19|内容20|内容21|内容22",
                 DocumentNumber = "示检刑〔2024〕37号",
             };
-            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
+            DocumentRunner.Failure(doc);
         }
 
         [Fact]
@@ -242,8 +239,7 @@ namespace wordop.Tests
                 tfr = "刘德明",
                 wh = "示检刑〔2024〕34号",
             };
-            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
+            DocumentRunner.Failure(doc);
         }
 
         [Fact]

@@ -76,6 +76,17 @@ namespace wordop.Tests
             }
         }
 
+        /// <summary>
+        /// Runs the document as Save does where liantoword is to fail, and hands back the error
+        /// that came back: the document's own exception, not a run that hung.
+        /// </summary>
+        public static string Failure(object document)
+        {
+            var e = Assert.Throws<InvalidOperationException>(() => Save(document));
+            Assert.DoesNotContain("no end", e.Message);
+            return e.Message;
+        }
+
         private const int DocumentFailed = 3;
         private const string RowKey = "pubfun.row";
 

@@ -135,8 +135,7 @@ namespace wordop.Tests
                 CaseReasonText = "理由06",
                 OfficialsText = "内容09",
             };
-            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
+            DocumentRunner.Failure(doc);
         }
 
         [Fact]

@@ -114,9 +114,7 @@ namespace wordop.Tests
                 Issuer = "胡建平",
                 DocumentNumber = "示检刑〔2024〕25号",
             };
-            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
-            Assert.Contains("NullReferenceException", e.Message);
+            Assert.Contains("NullReferenceException", DocumentRunner.Failure(doc));
         }
 
         [Fact]

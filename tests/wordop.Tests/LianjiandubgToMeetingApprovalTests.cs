@@ -121,9 +121,7 @@ namespace wordop.Tests
                 Issuer = "赵刚",
                 DocumentNumber = "示检字〔2024〕11号",
             };
-            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
-            Assert.Contains("NullReferenceException", e.Message);
+            Assert.Contains("NullReferenceException", DocumentRunner.Failure(doc));
         }
     }
 }

@@ -121,8 +121,7 @@ namespace wordop.Tests
                 Date = "2024年3月1日",
                 Content = "该单位在执法活动中存在违法情形。",
             };
-            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
+            DocumentRunner.Failure(doc);
         }
 
         [Fact]

@@ -30,8 +30,7 @@ namespace wordop.Tests
                 PageTwoDetails = "示例县工商银行",
                 DocumentNumber = "示检字〔2024〕11号",
             };
-            var e = Assert.Throws<System.InvalidOperationException>(() => DocumentRunner.Save(doc));
-            Assert.DoesNotContain("no end", e.Message);
+            DocumentRunner.Failure(doc);
         }
 
         [Fact]

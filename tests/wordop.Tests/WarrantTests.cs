@@ -109,16 +109,14 @@ namespace wordop.Tests
         public void SummonsDocumentWithTooFewCaseFieldsEndsWithItsError()
         {
             var d = new SummonsDocument { CaseText = "传唤案由", SuspectText = Inputs.Fit("被传唤人", 13, 3, 3, 5, 2, 2, 2, 11, 0, 0, 0), Approver = A, Handler = Hd, IssueTime = D, Issuer = I, DocumentNumber = N };
-            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(d));
-            Assert.DoesNotContain("no end", e.Message);
+            DocumentRunner.Failure(d);
         }
 
         [Fact]
         public void WordDocumentGeneratorWithTooFewFieldsEndsWithItsError()
         {
             var d = new WordDocumentGenerator { accusationText = "决定常规", notificationText = Inputs.Fit("决定法表", 9, 11, 0, 0, 0, 0, 0), Approver = A, Handler = Hd, Issuer = I, IssueDate = D, DocumentNumber = N, SealImagePath = Seal };
-            var e = Assert.Throws<InvalidOperationException>(() => DocumentRunner.Save(d));
-            Assert.DoesNotContain("no end", e.Message);
+            DocumentRunner.Failure(d);
         }
 
         [Fact]
