@@ -260,6 +260,22 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void juchuanzhengWithTooFewFieldsReportsItsError()
+        {
+            var doc = new juchuanzheng
+            {
+                causeText = "内容01",
+                suspectText = "内容04",
+                approver = "马永红",
+                handler = "朱国庆",
+                issuer = "胡建平",
+                issueTime = "2024年4月25日",
+                documentNumber = "示检刑〔2024〕26号",
+            };
+            DocumentRunner.Failure(doc);
+        }
+
+        [Fact]
         public void GuaranteeDocumentSavesItsInputs()
         {
             var doc = new GuaranteeDocument

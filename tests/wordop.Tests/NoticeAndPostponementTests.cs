@@ -39,6 +39,22 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void NoticeDocument2WithTooFewFieldsReportsItsError()
+        {
+            var doc = new NoticeDocument2
+            {
+                caseDescription = "挪用公款案",
+                subjectName = "王红",
+                approver = "李明",
+                handler = "王芳",
+                issueTime = "2024年3月1日",
+                issuer = "赵刚",
+                docNumber = "示检字〔2024〕11号",
+            };
+            DocumentRunner.Failure(doc);
+        }
+
+        [Fact]
         public void PostponementDocumentSavesItsInputs()
         {
             var doc = new PostponementDocument
