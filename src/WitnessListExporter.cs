@@ -10,8 +10,8 @@ namespace wordop
 {
     /// <summary>
     /// Builds the witness list in a live Word instance. Fill the witness arrays and case fields,
-    /// call liantoword, then either printfile, savetofile or quit. Up to nine witnesses fit on one
-    /// page and up to eighteen on two.
+    /// call liantoword, then either printfile, savetofile or quit. Nine witnesses fit on a page,
+    /// and each further nine get a page of their own.
     /// </summary>
     public class WitnessListExporter
     {
@@ -282,13 +282,13 @@ namespace wordop
 					}
 				}
 			}
-			// A second page is added only for 10 to 18 witnesses. With more than 18, only the
-			// first nine appear.
-			if (pubfun.row > 9 && pubfun.row <= 18)
+			// One more page is added for each further nine witnesses: with 10 to 18 one, with 19
+			// to 27 two, and so on.
+			while (pubfun.row > 9 * pagenum)
 			{
-				// pagenum must be 2 before the second fill loop, because it offsets the witness
-				// index by nine.
-				pagenum = 2;
+				// pagenum must go up before the next fill loop, because it offsets the witness
+				// index by nine a page.
+				pagenum++;
 				// Page two repeats the heading as ordinary paragraphs, not floating text boxes.
 				// The 150-point space before the first paragraph moves it down to the start of the
 				// next page, below the first table.

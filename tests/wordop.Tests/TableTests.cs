@@ -32,6 +32,19 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void WitnessListExporterKeepsWitnessesPastTheEighteenth()
+        {
+            pubfun.SetRow(20);
+            var d = new WitnessListExporter { CaseNumber = "检诉〔2024〕9号", CaseCause = "盗窃案", DefendantName = "张某", ProcuratorateName = "某县" };
+            for (int i = 0; i < 20; i++)
+            {
+                d.SerialNumbers[i] = "序" + (i + 1); d.WitnessNames[i] = "证人" + (i + 1); d.WitnessGenders[i] = "男";
+                d.WitnessAges[i] = "4" + i; d.WitnessEthnicities[i] = "汉族"; d.WitnessWorkUnits[i] = "单位" + (i + 1);
+            }
+            Inputs.AssertHeld(DocumentRunner.Save(d), "证人10", "单位18", "序19", "证人19", "证人20", "单位20");
+        }
+
+        [Fact]
         public void WordDocumentBuilderPutsEachDefendantAtTheTopOfItsThreeRows()
         {
             var lines = DocumentRunner.Save(NewBuilder()).Split('\n').ToList();
