@@ -268,10 +268,10 @@ namespace wordop
             objTable.Cell(4, 6).Range.Text = OriginalHandlingResult;
             objTable.Cell(4, 6).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalCenter;
 
-            // This vertical merge covers rows 5 to 15 and uses the cell numbering left by the row
+            // This vertical merge covers rows 5 to 14 and uses the cell numbering left by the row
             // merges above. Rows 6 to 14 are addressed below with the same renumbered indices. The
             // opinion blocks that follow depend on this merge running first.
-            objTable.Cell(5, 1).Merge(objTable.Cell(15, 2));
+            objTable.Cell(5, 1).Merge(objTable.Cell(14, 2));
             // Each character is placed in its own paragraph, so the label reads top to bottom in
             // the narrow merged column.
             objTable.Cell(5, 1).Range.Text = "申\r\n诉\r\n内\r\n容\r\n摘\r\n要";
@@ -279,7 +279,7 @@ namespace wordop
 
             // This is the summary text area beside the vertical label. Its column span is given in
             // current cell numbers, not in original grid columns.
-            objTable.Cell(5, 2).Merge(objTable.Cell(15, 19));
+            objTable.Cell(5, 2).Merge(objTable.Cell(14, 19));
             objTable.Cell(5, 2).VerticalAlignment = Microsoft.Office.Interop.Word.WdCellVerticalAlignment.wdCellAlignVerticalTop;
             objTable.Cell(5, 2).Range.ParagraphFormat.Alignment = Microsoft.Office.Interop.Word.WdParagraphAlignment.wdAlignParagraphLeft;
             // The four leading spaces indent the first line of the free text. They are added even
