@@ -254,10 +254,9 @@ namespace wordop
             m_table.Cell(8, 2).Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphLeft;
             m_table.Cell(8, 2).Range.Cells.VerticalAlignment = WdCellVerticalAlignment.wdCellAlignVerticalTop;
 
-            // This merge uses the same end cell as the one before it, counted against the table as
-            // the earlier merges left it.
-            m_table.Cell(9, 1).Merge(m_table.Cell(13, 3));
-            m_table.Cell(9, 2).Merge(m_table.Cell(13, 23));
+            // This merge ends on row 12, the last row the earlier merges leave in the table.
+            m_table.Cell(9, 1).Merge(m_table.Cell(12, 3));
+            m_table.Cell(9, 2).Merge(m_table.Cell(12, 23));
 
             m_table.Cell(9, 1).Range.Text = "上级院\n审查\n意见";
             m_table.Cell(9, 2).Range.Text = SuperiorReviewOpinion;
