@@ -7,8 +7,7 @@ namespace wordop
 {
     /// <summary>
     /// Builds the evidence catalogue in a new visible Word instance: a title block and one 9-item
-    /// table, plus a second page and table only when pubfun.row is 10 to 18. Items past 18 are
-    /// never written.
+    /// table, plus one more page and table for each further 9 items of pubfun.row.
     /// </summary>
     public class EvidenceListWriter
     {
@@ -105,8 +104,8 @@ namespace wordop
 
             pubfun.CurrentProgressForm.ProgressValue = 60;
             int pagecount = 0;
-            // The first table always starts at item 0. The offset 9 * (pagecount - 1) gives 0 here
-            // and 9 on page 2.
+            // The first table always starts at item 0. The offset 9 * (pagecount - 1) gives 0 here,
+            // 9 on page 2, 18 on page 3 and so on.
             pagecount = 1;
             {
                 Word.Paragraph ccc = wordDoc.Paragraphs.Add(ref Nothing);
@@ -235,13 +234,13 @@ namespace wordop
 
             }
 
-            // A second page is built only for 10 to 18 items. With more than 18, items from index
-            // 18 on are silently dropped. With 9 or fewer, no second table is added.
-            if (pubfun.row > 9 && pubfun.row <= 9 * 2)
+            // One more page is built for each further 9 items: with 10 to 18 items one, with 19 to
+            // 27 two, and so on. With 9 or fewer, no second table is added.
+            while (pubfun.row > 9 * pagecount)
             {
                 //另起一个页面。
 
-                pagecount = 2;
+                pagecount++;
 
                 Word.Paragraph mypara = wordDoc.Paragraphs.Add(ref Nothing);
                 mypara.Range.Text = "";
@@ -352,8 +351,8 @@ namespace wordop
                 {
                     for (int j = 0; j < 9; j++)
                     {
-                        // With pagecount 2, row j holds item 9 + j. For example, with 12 items,
-                        // items 9 to 11 go into rows 2 to 4.
+                        // Row j holds item 9 * (pagecount - 1) + j. For example, with 12 items,
+                        // page 2 puts items 9 to 11 into rows 2 to 4.
                         if (j + 9 * (pagecount - 1) < pubfun.row)
                         {
                             newTable2.Cell(j + 2, i + 1).Range.Text = total[i, j + 9 * (pagecount - 1)];

@@ -30,6 +30,28 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void EvidenceListWriterKeepsItemsPastTheEighteenth()
+        {
+            int rows = pubfun.row;
+            pubfun.row = 20;
+            try
+            {
+                var doc = new EvidenceListWriter();
+                for (int i = 0; i < 20; i++)
+                {
+                    doc.SerialNumbers[i] = "序" + (i + 1); doc.EvidenceKinds[i] = "种" + (i + 1); doc.EvidenceNames[i] = "名" + (i + 1);
+                    doc.Quantities[i] = "量" + (i + 1); doc.Units[i] = "位" + (i + 1); doc.Remarks[i] = "注" + (i + 1);
+                }
+                string text = DocumentRunner.Save(doc);
+                Inputs.AssertHeld(text, "序10", "名10", "注18", "序19", "种19", "名20", "量20", "位20", "注20");
+            }
+            finally
+            {
+                pubfun.row = rows;
+            }
+        }
+
+        [Fact]
         public void EvidenceListWriter2SavesItsInputs()
         {
             var doc = new EvidenceListWriter2 { Transferor = "李移交", Receiver = "王接收", ReceiptYear = "2024", ReceiptMonth = "05", ReceiptDay = "17" };
