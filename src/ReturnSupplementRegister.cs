@@ -33,7 +33,8 @@ namespace wordop
         public string[] Remarks = new string[10];
         /// <summary>
         /// Rows of total are the nine table columns in order and columns of total are the ten data
-        /// rows. The table is written only from total, never from the separate arrays.
+        /// rows. The table is written from total, into which liantoword first takes each entry set
+        /// in the separate arrays above.
         /// </summary>
         public string[,] total = new string[9, 10];
         public ReturnSupplementRegister()
@@ -46,8 +47,8 @@ namespace wordop
             wordDoc = wordApp.Documents.Add(ref Nothing, ref Nothing,
                 ref Nothing, ref Nothing);
             filename = "退回补充侦查案件登记表";
-            // Runs once, at construction. The table gets whatever total holds when liantoword
-            // runs, and a SerialNumbers entry left at 0 is written as "0".
+            // Runs once, at construction, while the arrays are still empty, so total starts as "0"
+            // for each serial number and null elsewhere; liantoword takes in what the arrays hold then.
             for (int i = 0; i < 10; i++)
             {
                 total[0, i] = SerialNumbers[i].ToString();
@@ -141,9 +142,13 @@ namespace wordop
             newTable.Cell(1, 8).Range.Text = "卷宗\n册数";
             newTable.Cell(1, 9).Range.Text = "备    注";
             //从字符串数组中获取相关的数据，在表格中写入信息；
+            // An array entry set after construction (a serial number other than 0, a text other
+            // than null) replaces that of total; one left unset keeps what total holds.
+            string[][] columns = { Array.ConvertAll(SerialNumbers, n => n == 0 ? null : n.ToString()), CaseCauses,
+                Suspects, ReturnTimes, EscortOfficers, Receivers, ReceiveTimes, FileVolumeCounts, Remarks };
             for (int i = 0; i < 9; i++)
                 for (int j = 0; j < 10; j++)
-                    newTable.Cell(j + 2, i + 1).Range.Text = total[i, j];
+                    newTable.Cell(j + 2, i + 1).Range.Text = total[i, j] = columns[i][j] ?? total[i, j];
         }
 
         public void printfile()

@@ -41,5 +41,21 @@ namespace wordop.Tests
             string text = DocumentRunner.Save(doc);
             Inputs.AssertHeld(text, doc.total.Cast<string>().ToArray());
         }
+
+        [Fact]
+        public void ReturnSupplementRegisterSavesItsColumnArrays()
+        {
+            var doc = new ReturnSupplementRegister();
+            string[][] columns = { doc.CaseCauses, doc.Suspects, doc.ReturnTimes, doc.EscortOfficers, doc.Receivers, doc.ReceiveTimes, doc.FileVolumeCounts, doc.Remarks };
+            string[] kinds = { "案由", "嫌疑人", "2024年4月", "押送人", "接收人", "2024年5月", "卷", "备注" };
+            for (int i = 0; i < 10; i++)
+            {
+                doc.SerialNumbers[i] = 701 + i;
+                for (int k = 0; k < 8; k++)
+                    columns[k][i] = kinds[k] + (i + 1).ToString("00");
+            }
+            string text = DocumentRunner.Save(doc);
+            Inputs.AssertHeld(text, doc.SerialNumbers.Select(n => n.ToString()).Concat(columns.SelectMany(c => c)).ToArray());
+        }
     }
 }
