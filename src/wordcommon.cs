@@ -411,7 +411,7 @@ namespace wordop
         public string[] InspectionSuggestions = new string[5];//检查建议
         /// <summary>
         /// This is 17 items by 5 rows. Rows 0 to 15 are the count arrays in field order, and row 16
-        /// is InspectionSuggestions.
+        /// is InspectionSuggestions. liantoword takes into it each entry set in those arrays.
         /// </summary>
         public string[,] ReportData = new string[17,5];//数据汇总
 
@@ -437,8 +437,7 @@ namespace wordop
             Preparer = "";
             // ReportData is filled here from the count arrays as they are at construction, when
             // every int element is 0 and every InspectionSuggestions element is null. Values
-            // assigned to those arrays later reach the table only if ReportData is set again,
-            // because liantoword reads ReportData alone.
+            // assigned to those arrays later are taken into ReportData when liantoword runs.
             for (i = 0; i < 5; i++)
             {
                 ReportData[0, i] = ArrestedCounts[i].ToString();
@@ -620,11 +619,17 @@ namespace wordop
             // ReportData's first index picks the column and its second picks the row.
             // ReportData[i, j] goes to Cell(j + 4, i + 1), so its 17 rows fill columns 1 to 17 and
             // its 5 columns fill table rows 4 to 8. For example, ReportData[3, 0] lands in Cell(4,
-            // 4).
+            // 4). An array entry set after construction (a count other than 0, a suggestion other
+            // than null) replaces that of ReportData; one left unset keeps what ReportData holds.
+            int[][] counts = { ArrestedCounts, ReleasedCounts, sysy, OverdueCounts, CorrectedCounts, AccidentInspectionCounts,
+                OnSiteInspectionCounts, IndividualInterviewCounts, AppointmentInterviewCounts, JointMeetingCounts, lssy,
+                DetainedPersonCounts, PatrolInspectionCounts, SentenceReductionCounts, ParoleCounts, ViolationCorrectionCounts };
             for (int i = 0; i < 17; i++)
             {
                 for (int j = 0; j < 5; j++)
                 {
+                    if (i < 16 ? counts[i][j] != 0 : InspectionSuggestions[j] != null)
+                        ReportData[i, j] = i < 16 ? counts[i][j].ToString() : InspectionSuggestions[j];
                     table1.Cell(j + 4, i + 1).Range.Text = ReportData[i, j];
                     
                 }

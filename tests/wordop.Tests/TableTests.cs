@@ -24,6 +24,19 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void DetentionHouseInspectionDocumentSavesItsCountArrays()
+        {
+            var d = new DetentionHouseInspectionDocument();
+            var counts = typeof(DetentionHouseInspectionDocument).GetFields().Where(f => f.FieldType == typeof(int[])).Select(f => (int[])f.GetValue(d)).ToList();
+            for (int i = 0; i < counts.Count; i++)
+                for (int j = 0; j < 5; j++)
+                    counts[i][j] = 7000 + 100 * j + i;
+            for (int j = 0; j < 5; j++)
+                d.InspectionSuggestions[j] = "建议" + (j + 1);
+            Inputs.AssertHeld(DocumentRunner.Save(d), counts.SelectMany(c => c).Select(n => n.ToString()).Concat(d.InspectionSuggestions).ToArray());
+        }
+
+        [Fact]
         public void WitnessListExporter()
         {
             pubfun.SetRow(2);
