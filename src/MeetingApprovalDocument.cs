@@ -366,11 +366,13 @@ namespace wordop
             MyShape.TextFrame.TextRange.ParagraphFormat.Alignment = word::WdParagraphAlignment.wdAlignParagraphLeft;
             MyShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;
             // This value box starts 7 points lower than its label at 510 and uses 11-point type.
-            // Its vertical offsets still match the other rows.
+            // Its vertical offsets still match the other rows. CaseReason holds no time field, so
+            // it shows the meeting date from MeetingText, the same pzhhjzw[2] to pzhhjzw[4] that
+            // parts two to four print after "会见开始时间".
             MyShape = wordDoc.Shapes.AddTextbox(orientation, 270, 517 + 33 * (pubfun.CountChunks(pzhhjcg[0], 11) - 1) + 33 * (pubfun.CountChunks(pzhhjcg[7], 14) - 1), 103, 30, ref Nothing);
             MyShape.ZOrder(MsoZOrderCmd.msoSendBehindText);
             MyShape.Select(ref Nothing);
-            MyShape.TextFrame.TextRange.Text = pubfun.underline(pzhhjcg[7], 11);
+            MyShape.TextFrame.TextRange.Text = pubfun.underline(pzhhjzw[2] + "年" + pzhhjzw[3] + "月" + pzhhjzw[4] + "日", 11);
             MyShape.TextFrame.TextRange.Font.Name = "宋体";
             MyShape.TextFrame.TextRange.Font.Size = 11;
             MyShape.TextFrame.TextRange.Font.Underline = word::WdUnderline.wdUnderlineSingle;

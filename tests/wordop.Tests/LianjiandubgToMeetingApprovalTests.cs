@@ -109,6 +109,18 @@ namespace wordop.Tests
         }
 
         [Fact]
+        public void MeetingApprovalDocumentStubShowsTheMeetingDateAsApprovalTime()
+        {
+            var doc = new MeetingApprovalDocument
+            {
+                CaseReason = "受贿案|张伟|示例律师事务所|男|45岁|示例县交通局|了解案情|核实证据材料|在场",
+                MeetingText = "王磊|李强|2025|01|15|10|示例县看守所会见室|2024|12|28",
+            };
+            string[] lines = DocumentRunner.Save(doc).Split('\n');
+            Assert.Equal("2025年01月15日", lines[System.Array.IndexOf(lines, "批准会见时间") + 1].Trim());
+        }
+
+        [Fact]
         public void MeetingApprovalDocumentEndsWhenCaseReasonHasTooFewFields()
         {
             var doc = new MeetingApprovalDocument
