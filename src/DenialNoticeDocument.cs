@@ -336,7 +336,7 @@ namespace wordop
             myShape.TextFrame.TextRange.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphLeft;
             myShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;//取消外边框 
 
-            myShape = wordDoc.Shapes.AddTextbox(msoTextOrientationVertical, 280, 460 + 33 * (pubfun.CountChunks(bzhjshcg[0], 10) - 1), 90, 30, ref Nothing);
+            myShape = wordDoc.Shapes.AddTextbox(msoTextOrientationVertical, 280, 460 + 33 * (pubfun.CountChunks(bzhjshcg[0], 10) - 1), 90, (int)(33 * pubfun.CountChunks(bzhjshcg[6], 5)), ref Nothing);
             myShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             myShape.Select(ref Nothing);
             myShape.TextFrame.TextRange.Text = pubfun.underline(bzhjshcg[6], 5);
@@ -347,9 +347,10 @@ namespace wordop
             myShape.Line.Visible = Microsoft.Office.Core.MsoTriState.msoFalse;//取消外边框 
 
             // This box is 200 points wide and its height is 33 points per row that CountChunks
-            // gives for item 7 at width 14. The rows below are pushed down by the same amount in
-            // the offset that begins with the approver row.
-            myShape = wordDoc.Shapes.AddTextbox(msoTextOrientationVertical, 170, 490 + 33 * (pubfun.CountChunks(bzhjshcg[0], 10) - 1), 200, (int)(33 * pubfun.CountChunks(bzhjshcg[7], 14)), ref Nothing);
+            // gives for item 7 at width 14. Its top moves down for the extra rows of the case text
+            // and of item 6 above it. The rows below are pushed down by the same amount in the
+            // offset that begins with the approver row.
+            myShape = wordDoc.Shapes.AddTextbox(msoTextOrientationVertical, 170, 490 + 33 * (pubfun.CountChunks(bzhjshcg[0], 10) - 1) + 33 * (pubfun.CountChunks(bzhjshcg[6], 5) - 1), 200, (int)(33 * pubfun.CountChunks(bzhjshcg[7], 14)), ref Nothing);
             myShape.ZOrder(Microsoft.Office.Core.MsoZOrderCmd.msoSendBehindText);
             myShape.Select(ref Nothing);
             myShape.TextFrame.TextRange.Text = pubfun.underline(bzhjshcg[7], 14);
